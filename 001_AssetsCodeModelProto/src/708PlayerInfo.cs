@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using ProtoBuf;
-using ProtoCommon;
+
 
 namespace Assets.Code.Model.Proto {
 	[ProtoBuf.ProtoContract(Name=@"PlayerProfileRequest")]

@@ -1,6 +1,6 @@
 using System;
 using ProtoBuf;
-using ProtoCommon;
+
 
 namespace Assets.Code.Model.Proto {
 	[ProtoBuf.ProtoContract(Name=@"ServerShutdownReply")]

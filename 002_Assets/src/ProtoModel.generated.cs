@@ -78,7 +78,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteDouble(value2, dest);
 
 		var value3 = instance.type;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		// Only type values 1, 2 and 3 can be written. Any other value throws, including the enum's
 		// default 0, so a Quest whose type was never set cannot be serialized.
 		switch (value3)
@@ -91,7 +91,7 @@ public sealed partial class ProtoSerializer : TypeModel
 
 		// finished is always written, so false is sent explicitly as a varint 0.
 		var value4 = instance.finished;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value4, dest);
 
 		// Kept unknown fields go last, after all known fields.
@@ -287,7 +287,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::Assets.Code.Model.Proto.Quest.Type instance, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance)
 		{
 			case (global::Assets.Code.Model.Proto.Quest.Type)1: ProtoWriter.WriteInt32((global::System.Int32)1, dest); break;
@@ -341,7 +341,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// questType is always written, so a default (0) questType throws here instead of being
 		// left out.
 		value2 = (global::Assets.Code.Model.Proto.Quest.Type)(hasValue2 ? value2 : instance.questType);
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		switch (value2)
 		{
 			case (global::Assets.Code.Model.Proto.Quest.Type)1: ProtoWriter.WriteInt32((global::System.Int32)1, dest); break;
@@ -805,7 +805,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		var value = default(global::System.Boolean);
 		
 		value = (global::System.Boolean)(hasValue ? value : instance.fiveStars);
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value, dest);
 		// comment is written only when commentSpecified is true and the text is not null. A value
 		// set without the flag is not sent.

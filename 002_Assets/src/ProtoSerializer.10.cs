@@ -694,7 +694,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// Packed form: the block is a sub-item holding only varints, read until
 					// HasSubValue reports that the block is used up. An empty block adds nothing.
 					token = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						fishSizes.Add(source.ReadInt32());
 					}

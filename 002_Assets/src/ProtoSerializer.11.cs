@@ -16,7 +16,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         global::Assets.Code.Model.Proto.GetClanInvitationsReply.Status val_status = obj.status;
         // The header is written before the status is checked, so an unknown status throws after
         // the header has already gone to the writer. The output is incomplete either way.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Only Ok is mapped, and it goes on the wire as 1. Any other enum value, including the
         // default value of the enum if it is not Ok, throws instead of writing a number the reader
         // would reject.
@@ -141,7 +141,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// throwing on any other value as the reply writer.
     /// </summary>
     static void Write(global::Assets.Code.Model.Proto.GetClanInvitationsReply.Status val_status, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (val_status) {
             case global::Assets.Code.Model.Proto.GetClanInvitationsReply.Status.Ok:
                 ProtoWriter.WriteInt32((int)1, writer);
@@ -227,7 +227,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // real 0 be sent, and lets an unset field be left off the wire.
         if(obj.myClanPlaceSpecified != false) {
             int val_myClanPlace = obj.myClanPlace;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // WriteInt32 writes a negative value as a ten-byte varint. For example, a place of -1
             // takes ten bytes, while 1 takes one byte.
             ProtoWriter.WriteInt32(val_myClanPlace, writer);
@@ -235,7 +235,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         
         if(obj.myClanPrestigePointsSpecified != false) {
             int val_myClanPrestigePoints = obj.myClanPrestigePoints;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val_myClanPrestigePoints, writer);
         }
         
@@ -363,7 +363,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         
         if(obj.myClanPlaceSpecified != false) {
             int val_myClanPlace = obj.myClanPlace;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val_myClanPlace, writer);
         }
         
@@ -371,7 +371,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // assigned stays off the wire.
         if(obj.myClanTrophiesSpecified != false) {
             int val_myClanTrophies = obj.myClanTrophies;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val_myClanTrophies, writer);
         }
         
@@ -536,13 +536,13 @@ public sealed partial class ProtoSerializer : TypeModel {
         
         if(obj.myPlaceSpecified != false) {
             int val_myPlace = obj.myPlace;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val_myPlace, writer);
         }
         
         if(obj.pointsSpecified != false) {
             int val_points = obj.points;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val_points, writer);
         }
         

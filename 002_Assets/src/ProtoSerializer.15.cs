@@ -56,7 +56,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (value.instanceIdSpecified)
 		{
 			ulong instanceId = value.instanceId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt64(instanceId, writer);
 		}
 		if (value.gearIdSpecified)
@@ -387,7 +387,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				// Non-packed encoding: every element gets its own field-4 header. Three locked
 				// features produce three header/varint pairs.
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				// The wire numbers 1 to 11 come from this switch, not from the enum's underlying
 				// values. When a LockedFeatureType member is added, this switch and both switches
 				// in Read must change together. Otherwise writing the new member goes to
@@ -454,13 +454,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (value.unreadInboxMessagesCountSpecified)
 		{
 			uint unreadInboxMessagesCount = value.unreadInboxMessagesCount;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(unreadInboxMessagesCount, writer);
 		}
 		if (value.waitingInvitationCountSpecified)
 		{
 			uint waitingInvitationCount = value.waitingInvitationCount;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(waitingInvitationCount, writer);
 		}
 		// Each product becomes its own length-delimited field-10 entry. A null list writes
@@ -614,7 +614,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					// HasSubValue keeps reading until the block's length is used up, and an empty
 					// block adds nothing.
 					SubItemToken packedToken = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						int rawValue = reader.ReadInt32();
 						switch (rawValue)

@@ -56,10 +56,10 @@ public sealed partial class ProtoSerializer : TypeModel
         // Both booleans are always written, even when false, so the reader always sees fields 1
         // and 2.
         bool changePossible = a.changePossible;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteBoolean(changePossible, b);
         bool changeForced = a.changeForced;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteBoolean(changeForced, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -128,7 +128,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // The result is written unconditionally, so false is sent explicitly.
         bool result = a.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteBoolean(result, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -267,7 +267,7 @@ public sealed partial class ProtoSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(ZenvalorLoginCheckReply), a.GetType());
         }
         ZenvalorLoginCheckReply.State state = a.state;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // State is mapped member by member to fixed wire numbers 1 and 2, not cast, so renumbering
         // the enum in C# does not change the bytes. Any value outside those two members throws
         // instead of sending a number the reader would reject.
@@ -354,7 +354,7 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(ZenvalorLoginCheckReply.State a, ProtoWriter b)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a)
         {
             case ZenvalorLoginCheckReply.State.NEED_AGREEMENT_CONFIRMATION:
@@ -410,7 +410,7 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.EndSubItem(token, b);
         }
         ZenvalorLoginCheckRequest.Platform platform = a.platform;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         // Platform starts at wire value 0 (IOS), unlike State, which starts at 1. Protobuf does
         // not distinguish a value of 0 from a field that was never set, so an absent field 2 and
         // IOS look alike to a peer that applies proto defaults.
@@ -515,7 +515,7 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(ZenvalorLoginCheckRequest.Platform a, ProtoWriter b)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a)
         {
             case ZenvalorLoginCheckRequest.Platform.IOS:
@@ -586,7 +586,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // The price is always written, including 0; the string fields are written only when they
         // are not null.
         int price = a.price;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32(price, b);
         string currencyCode = a.currencyCode;
         if (currencyCode != null)
@@ -711,7 +711,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // The id is always written as int64 in field 1, even when it is 0.
         long id = a.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt64(id, b);
         string channelId = a.channelId;
         if (channelId != null)
@@ -873,7 +873,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // The flag is always written. Field 1 is the only known field, and anything else is
         // carried as extension data.
         bool isRestartForced = a.isRestartForced;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteBoolean(isRestartForced, b);
         ProtoWriter.AppendExtensionData(a, b);
     }

@@ -81,13 +81,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if (instance.amountSpecified)
         {
             uint amount = (uint)instance.amount;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(amount, writer);
         }
         if (instance.levelSpecified)
         {
             uint level = (uint)instance.level;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(level, writer);
         }
         // Unknown fields captured during a previous read are written back after the known fields.
@@ -203,7 +203,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(Assets.Code.Model.Proto.AfterLoginDuelStatusMessage)) ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.AfterLoginDuelStatusMessage), instance.GetType());
         Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status status = (Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status)instance.status;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Status codes on the wire start at 1: FISHING is 1, WAITING is 2 and IN_DUEL is 3. Any
         // other enum value throws, so an unmapped status can never be written silently.
         switch (status)
@@ -356,7 +356,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status instance, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (instance)
         {
             case Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status.FISHING:
@@ -490,7 +490,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(Assets.Code.Model.Proto.ApplyToClanReply)) ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ApplyToClanReply), instance.GetType());
         Assets.Code.Model.Proto.ApplyToClanReply.Status status = (Assets.Code.Model.Proto.ApplyToClanReply.Status)instance.status;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Wire codes run from 1 (OK) to 8 (OFTEN) in enum declaration order. Reordering either
         // switch without the other would change the meaning of codes already stored or in flight.
         switch (status)
@@ -611,7 +611,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.ApplyToClanReply.Status instance, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (instance)
         {
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.OK:

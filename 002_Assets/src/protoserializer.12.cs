@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using Assets.Code.Model.Proto;
 
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
    private static GetInitClanListForPlayerReply Read(GetInitClanListForPlayerReply
      instance, ProtoReader source)

@@ -3,7 +3,6 @@ using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
 
-namespace ProtoBuf {
   public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(Assets.Code.Model.Proto.FishToChooseInfo instance, ProtoWriter writer) {
       SubItemToken token__;
@@ -729,4 +728,3 @@ namespace ProtoBuf {
       return instance;
     }
   }
-}

@@ -6,8 +6,7 @@ using global::System.Collections.Generic;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 
-namespace Assets.Code.Model.Proto
-{
+using Assets.Code.Model.Proto;
     public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         
@@ -62,7 +61,7 @@ namespace Assets.Code.Model.Proto
             global::Assets.Code.Model.Proto.Store valueobj2 = obj.store;
             // Price, result and lifeTime are always written, even when zero, unlike the optional
             // string fields.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // The writer uses the same fixed 0 to 6 numbering as the reader. Any enum value
             // without a case here throws instead of being sent. The header for field 2 is already
             // written at that point, so the output is unusable after the exception. A new Store
@@ -88,7 +87,7 @@ namespace Assets.Code.Model.Proto
                 if(sobj5 != null) global::ProtoBuf.ProtoWriter.WriteString(sobj5, writer);
             }
             uint valueobj6 = obj.price;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             // Price is an unsigned varint. A reader using a signed type would see values above
             // int.MaxValue as negative.
             global::ProtoBuf.ProtoWriter.WriteUInt32(valueobj6, writer);
@@ -148,7 +147,7 @@ namespace Assets.Code.Model.Proto
         {
             if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptReply)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptReply), ((object)obj).GetType());
             bool valueobj1 = obj.result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(valueobj1, writer);
             string sobj2 = obj.itemId;
             if(sobj2 != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
@@ -184,7 +183,7 @@ namespace Assets.Code.Model.Proto
             if(sobj1 != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             if(sobj1 != null) global::ProtoBuf.ProtoWriter.WriteString(sobj1, writer);
             global::Assets.Code.Model.Proto.Store valueobj2 = obj.store;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (valueobj2) {
                 case global::Assets.Code.Model.Proto.Store.None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
                 case global::Assets.Code.Model.Proto.Store.GooglePlay: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
@@ -339,7 +338,7 @@ namespace Assets.Code.Model.Proto
         {
             if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.InDuelInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.InDuelInfo), ((object)obj).GetType());
             int valueobj1 = obj.lifeTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(valueobj1, writer);
             // The player scores use field 2 and the opponent scores use field 3. Swapping the
             // field numbers would swap the two sides on decode without any error.
@@ -388,7 +387,7 @@ namespace Assets.Code.Model.Proto
             {
                 // Lure levels are written unpacked, one header per value. The reader also takes
                 // the packed form, so either encoding decodes to the same list.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 // Negative levels are written by WriteInt32 as ten-byte varints. Reading them back
                 // with ReadInt32 restores the sign. For example, -1 is encoded as ten bytes and
                 // decodes back to -1.
@@ -457,7 +456,7 @@ namespace Assets.Code.Model.Proto
                     if (reader.WireType == ProtoBuf.WireType.String)
                     {
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) list4.Add(reader.ReadInt32());
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) list4.Add(reader.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     }
                     else
@@ -484,11 +483,10 @@ namespace Assets.Code.Model.Proto
             // The result bool is always written, so a false result is still present on the wire
             // rather than omitted.
             bool valueobj1 = obj.result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(valueobj1, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Assets.Code.Model.Proto
-{
+using Assets.Code.Model.Proto;
 
     public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -15,7 +14,7 @@ var typed = (global::Assets.Code.Model.Proto.ParametrizedTranslation)obj;
 // Extra members of a derived type would otherwise be lost without notice.
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.ParametrizedTranslation)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.ParametrizedTranslation), obj.GetType());
 // isSet=1 bool
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 // isSet is written on every call, so false still costs 2 bytes: header 0x08 and a 0 byte.
 global::ProtoBuf.ProtoWriter.WriteBoolean(typed.isSet, writer);
 // translationId=2 string
@@ -83,7 +82,7 @@ if (typed.parameters != null)
                     do
                     {
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var item = global::Assets.Code.Model.Proto.ProtoSerializer.Read((global::Assets.Code.Model.Proto.ParametrizedTranslationParameter)null, reader);
+                        var item = ProtoSerializer.Read((global::Assets.Code.Model.Proto.ParametrizedTranslationParameter)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
@@ -236,7 +235,7 @@ if (typed.perkEffects != null)
                         // Each effect is read inside its own length frame, so a nested Read stops
                         // at the effect's end rather than the slot's.
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var item = global::Assets.Code.Model.Proto.ProtoSerializer.Read((global::Assets.Code.Model.Proto.PerkEffect)null, reader);
+                        var item = ProtoSerializer.Read((global::Assets.Code.Model.Proto.PerkEffect)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
@@ -255,7 +254,7 @@ if (typed.perkEffects != null)
 var typed = (global::Assets.Code.Model.Proto.PerkSlot)obj;
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.PerkSlot)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.PerkSlot), obj.GetType());
 // slotIndex=1 int
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 // Always written, even for slot 0, so a reader gets field 1 from every PerkSlot this writer
 // produces.
 global::ProtoBuf.ProtoWriter.WriteInt32(typed.slotIndex, writer);
@@ -299,7 +298,7 @@ if (typed.shuffleIds != null)
                     // The current perkInfo is passed in, so a second field 2 in the stream, or
                     // reading into a PerkSlot that already has one, merges into that instance
                     // instead of replacing it.
-                    var tmp2 = global::Assets.Code.Model.Proto.ProtoSerializer.Read(tmp0, reader);
+                    var tmp2 = ProtoSerializer.Read(tmp0, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(tmp1, reader);
                     var tmp3 = tmp2;
                     // Every Read overload shown in this class returns a new instance even for an
@@ -357,7 +356,7 @@ if(typed.country != null)
     global::ProtoBuf.ProtoWriter.WriteString(typed.country, writer);
 }
 // rank=4 int
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 // Always written, even when 0. A negative int is sign-extended to a 10-byte varint, so rank -1
 // costs 11 bytes with its header, while rank 300 costs 3 (1 header + 2).
 global::ProtoBuf.ProtoWriter.WriteInt32(typed.rank, writer);
@@ -371,7 +370,7 @@ if (typed.facebookUserIdSpecified)
     }
 }
 // throphies=6 int
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 global::ProtoBuf.ProtoWriter.WriteInt32(typed.throphies, writer);
 // leagueId=7 string
 if(typed.leagueId != null)
@@ -380,7 +379,7 @@ if(typed.leagueId != null)
     global::ProtoBuf.ProtoWriter.WriteString(typed.leagueId, writer);
 }
 // level=8 int
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 global::ProtoBuf.ProtoWriter.WriteInt32(typed.level, writer);
 // clanName=9 string
 if (typed.clanNameSpecified)
@@ -396,26 +395,26 @@ if (typed.clanBadgeSpecified)
 {
     // Written whenever the flag is set, including a badge of 0. Without the flag even a nonzero
     // badge is dropped.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(typed.clanBadge, writer);
 }
 // clanId=11 int64
 if (typed.clanIdSpecified)
 {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
     // Plain varint, not zigzag: clanId 1 takes one byte, but any negative id takes ten.
     global::ProtoBuf.ProtoWriter.WriteInt64(typed.clanId, writer);
 }
 // prestigePoints=12 int
 if (typed.prestigePointsSpecified)
 {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(typed.prestigePoints, writer);
 }
 // playerId=13 int
 if (typed.playerIdSpecified)
 {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(typed.playerId, writer);
 }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(typed, writer);
@@ -503,5 +502,4 @@ if (typed.playerIdSpecified)
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

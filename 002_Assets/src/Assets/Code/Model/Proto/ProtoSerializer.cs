@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
-namespace Assets.Code.Model.Proto
-{
+using Assets.Code.Model.Proto;
     public sealed partial class ProtoSerializer : TypeModel
     {
         /// <summary>
@@ -851,4 +850,3 @@ namespace Assets.Code.Model.Proto
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}

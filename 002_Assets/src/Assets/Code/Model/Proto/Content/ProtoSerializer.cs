@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS0618, CS1570
-namespace Assets.Code.Model.Proto.Content
-{
+using Assets.Code.Model.Proto.Content;
     public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -427,5 +426,4 @@ namespace Assets.Code.Model.Proto.Content
             return a;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS0618, CS1570

@@ -60,14 +60,14 @@ namespace Assets.Code.Model.Proto {
     [global::ProtoBuf.ProtoContract(Name=@"Status")]
     public enum Status {
       
-      [global::ProtoBuf.ProtoEnum(Name=@"OK", Value=1)]
-      OK = 1,
+      [global::ProtoBuf.ProtoEnum(Name=@"SUCCESS", Value=1)]
+      SUCCESS = 1,
       
-      [global::ProtoBuf.ProtoEnum(Name=@"ERROR_NOT_A_MEMBER", Value=2)]
-      ERROR_NOT_A_MEMBER = 2,
+      [global::ProtoBuf.ProtoEnum(Name=@"FAIL_UNSPECIFIED", Value=2)]
+      FAIL_UNSPECIFIED = 2,
       
-      [global::ProtoBuf.ProtoEnum(Name=@"ERROR_CHEST_ALREADY_OPENED", Value=3)]
-      ERROR_CHEST_ALREADY_OPENED = 3
+      [global::ProtoBuf.ProtoEnum(Name=@"FAIL_NO_CHEST", Value=3)]
+      FAIL_NO_CHEST = 3
     }
   }
   

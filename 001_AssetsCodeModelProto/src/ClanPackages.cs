@@ -275,9 +275,9 @@ namespace Assets.Code.Model.Proto {
         
         [global::ProtoBuf.ProtoMember(6, IsRequired=false, Name=@"newRole", DataFormat=global::ProtoBuf.DataFormat.ZigZag)]
         public ClanRole newRole {
-            // An absent newRole reads as ClanRole.LEADER rather than as "no role". Only
+            // An absent newRole reads as ClanRole.Leader rather than as "no role". Only
             // announcements with newRoleSpecified true carry a role that was actually sent.
-            get { return _newRole ?? ClanRole.LEADER; }
+            get { return _newRole ?? ClanRole.Leader; }
             set { _newRole = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]

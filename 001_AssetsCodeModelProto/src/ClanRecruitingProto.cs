@@ -312,14 +312,14 @@ namespace Assets.Code.Model.Proto
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
         /// <summary>
-        /// OK is the only defined status, so an empty invitations list is the way to say there is
+        /// Ok is the only defined status, so an empty invitations list is the way to say there is
         /// nothing, not an error code.
         /// </summary>
         [ProtoContract(Name = @"Status")]
         public enum Status
         {
-            [ProtoEnum(Name = @"OK", Value = 1)]
-            OK = 1
+            [ProtoEnum(Name = @"Ok", Value = 1)]
+            Ok = 1
         }
 
     }

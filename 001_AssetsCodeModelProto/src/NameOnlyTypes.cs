@@ -79,64 +79,6 @@ namespace Assets.Code.Model.Proto
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AddResourceRequest")]
-    public class AddResourceRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AddRodRequest")]
-    public class AddRodRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AfterLoginClaimableRewards")]
-    public class AfterLoginClaimableRewards : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AfterLoginDuelStatusMessage")]
-    public class AfterLoginDuelStatusMessage : global::ProtoBuf.IExtensible
-    {
-        [global::ProtoBuf.ProtoContract(Name=@"Status")]
-        public enum Status
-        {
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AppLinkData")]
-    public class AppLinkData : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ApplyToClanReply")]
-    public class ApplyToClanReply : global::ProtoBuf.IExtensible
-    {
-        [global::ProtoBuf.ProtoContract(Name=@"Status")]
-        public enum Status
-        {
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AppsflyerEvents")]
     public class AppsflyerEvents : global::ProtoBuf.IExtensible
     {
@@ -187,38 +129,6 @@ namespace Assets.Code.Model.Proto
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Buff")]
     public class Buff : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ChallengeDemotionMessage")]
-    public class ChallengeDemotionMessage : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ChallengeFish")]
-    public class ChallengeFish : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ChallengePromotionMessage")]
-    public class ChallengePromotionMessage : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ChallengeRanking")]
-    public class ChallengeRanking : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -368,22 +278,6 @@ namespace Assets.Code.Model.Proto
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ChosenDuelFishMessage")]
     public class ChosenDuelFishMessage : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClaimableReward")]
-    public class ClaimableReward : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClaimableRewardPart")]
-    public class ClaimableRewardPart : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -557,35 +451,6 @@ namespace Assets.Code.Model.Proto
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClanEventContributionInfo")]
-    public class ClanEventContributionInfo : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClanEventGoalProgressInfo")]
-    public class ClanEventGoalProgressInfo : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClanEventInfo")]
-    public class ClanEventInfo : global::ProtoBuf.IExtensible
-    {
-        [global::ProtoBuf.ProtoContract(Name=@"Status")]
-        public enum Status
-        {
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClanEventIntervalInfo")]
     public class ClanEventIntervalInfo : global::ProtoBuf.IExtensible
     {
@@ -664,11 +529,6 @@ namespace Assets.Code.Model.Proto
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::ProtoBuf.ProtoContract(Name=@"ClanRole")]
-    public enum ClanRole
-    {
     }
 
     [global::ProtoBuf.ProtoContract(Name=@"ClanType")]
@@ -920,11 +780,6 @@ namespace Assets.Code.Model.Proto
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::ProtoBuf.ProtoContract(Name=@"DuelResult")]
-    public enum DuelResult
-    {
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DuelStartMessage")]
     public class DuelStartMessage : global::ProtoBuf.IExtensible
     {
@@ -1161,45 +1016,8 @@ namespace Assets.Code.Model.Proto
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GameModelReply")]
-    public class GameModelReply : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GameModelRequest")]
     public class GameModelRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GameObject")]
-    public class GameObject : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GetClanApplicationsReply")]
-    public class GetClanApplicationsReply : global::ProtoBuf.IExtensible
-    {
-        [global::ProtoBuf.ProtoContract(Name=@"Status")]
-        public enum Status
-        {
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GetClanPrestigeRankingReply")]
-    public class GetClanPrestigeRankingReply : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -1235,85 +1053,8 @@ namespace Assets.Code.Model.Proto
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GetMyClanInfoReply")]
-    public class GetMyClanInfoReply : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GiftCodeClaimRequest")]
-    public class GiftCodeClaimRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GivenClanEventReward")]
-    public class GivenClanEventReward : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Hello")]
-    public class Hello : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"HelloReply")]
-    public class HelloReply : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"InAppPurchaseCompletedMessage")]
-    public class InAppPurchaseCompletedMessage : global::ProtoBuf.IExtensible
-    {
-        [global::ProtoBuf.ProtoContract(Name=@"Result")]
-        public enum Result
-        {
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"InboxOpenedReply")]
-    public class InboxOpenedReply : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"InboxOpenedRequest")]
     public class InboxOpenedRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"InDuelInfo")]
-    public class InDuelInfo : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"InstantLooseReply")]
-    public class InstantLooseReply : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -1326,37 +1067,6 @@ namespace Assets.Code.Model.Proto
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ItemReward")]
-    public class ItemReward : global::ProtoBuf.IExtensible
-    {
-        [global::ProtoBuf.ProtoContract(Name=@"Type")]
-        public enum Type
-        {
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"JoinClanReply")]
-    public class JoinClanReply : global::ProtoBuf.IExtensible
-    {
-        [global::ProtoBuf.ProtoContract(Name=@"Status")]
-        public enum Status
-        {
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::ProtoBuf.ProtoContract(Name=@"LockedFeatureType")]
-    public enum LockedFeatureType
-    {
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Lockit")]
@@ -1404,48 +1114,8 @@ namespace Assets.Code.Model.Proto
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LoginRequest")]
-    public class LoginRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Lure")]
-    public class Lure : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MarkClanWallMessageSeenReply")]
     public class MarkClanWallMessageSeenReply : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MarkClanWallMessageSeenRequest")]
-    public class MarkClanWallMessageSeenRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MarkLureAsSeenReply")]
-    public class MarkLureAsSeenReply : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MarkLureAsSeenRequest")]
-    public class MarkLureAsSeenRequest : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -1460,14 +1130,6 @@ namespace Assets.Code.Model.Proto
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MarkRodAsSeenRequest")]
-    public class MarkRodAsSeenRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MarkSeenWindowIntroductionReply")]
     public class MarkSeenWindowIntroductionReply : global::ProtoBuf.IExtensible
     {
@@ -1476,85 +1138,8 @@ namespace Assets.Code.Model.Proto
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MarkSeenWindowIntroductionRequest")]
-    public class MarkSeenWindowIntroductionRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MultiMessageReply")]
-    public class MultiMessageReply : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MyProfileReply")]
-    public class MyProfileReply : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"NewContentNotificationMessage")]
-    public class NewContentNotificationMessage : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"OneSignalIdSubmit")]
-    public class OneSignalIdSubmit : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"OpeningTimedBoosterInfo")]
-    public class OpeningTimedBoosterInfo : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::ProtoBuf.ProtoContract(Name=@"OperatingSystemType")]
-    public enum OperatingSystemType
-    {
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"OpponentFoundMessage")]
     public class OpponentFoundMessage : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ParametrizedTranslation")]
-    public class ParametrizedTranslation : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ParametrizedTranslationParameter")]
-    public class ParametrizedTranslationParameter : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PlayerGeneralInfo")]
-    public class PlayerGeneralInfo : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -1577,53 +1162,8 @@ namespace Assets.Code.Model.Proto
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Price")]
-    public class Price : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Quest")]
-    public class Quest : global::ProtoBuf.IExtensible
-    {
-        [global::ProtoBuf.ProtoContract(Name=@"Type")]
-        public enum Type
-        {
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"QuestCompletedMessage")]
-    public class QuestCompletedMessage : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RateUsMessage")]
     public class RateUsMessage : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RateUsReply")]
-    public class RateUsReply : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RateUsRequest")]
-    public class RateUsRequest : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -1694,29 +1234,8 @@ namespace Assets.Code.Model.Proto
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::ProtoBuf.ProtoContract(Name=@"ResourceType")]
-    public enum ResourceType
-    {
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RestartFishingRequest")]
     public class RestartFishingRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SearchForClanRequest")]
-    public class SearchForClanRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SelectDuelFishMessage")]
-    public class SelectDuelFishMessage : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -1731,40 +1250,8 @@ namespace Assets.Code.Model.Proto
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SelectDuelFishRequest")]
-    public class SelectDuelFishRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SerializedMessage")]
-    public class SerializedMessage : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ServerError")]
-    public class ServerError : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SessionSupersededReply")]
     public class SessionSupersededReply : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SetInstantFishing")]
-    public class SetInstantFishing : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -1876,122 +1363,8 @@ namespace Assets.Code.Model.Proto
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StartOpenTimedBoosterReply")]
-    public class StartOpenTimedBoosterReply : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StartOpenTimedBoosterRequest")]
-    public class StartOpenTimedBoosterRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::ProtoBuf.ProtoContract(Name=@"Store")]
-    public enum Store
-    {
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StoryQuestInfo")]
-    public class StoryQuestInfo : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SuccessFinishFishingInfo")]
-    public class SuccessFinishFishingInfo : global::ProtoBuf.IExtensible
-    {
-        [global::ProtoBuf.ProtoContract(Name=@"Badge")]
-        public enum Badge
-        {
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TimedBooster")]
-    public class TimedBooster : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TimedBoosterInfo")]
-    public class TimedBoosterInfo : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TimedBoosterInstantOpenPrice")]
-    public class TimedBoosterInstantOpenPrice : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TimedBoosterReward")]
-    public class TimedBoosterReward : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TimeLimitedLureInfo")]
-    public class TimeLimitedLureInfo : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Tutorial")]
-    public class Tutorial : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TutorialChampionshipRankingRequest")]
     public class TutorialChampionshipRankingRequest : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TutorialDuelChooseFishMessage")]
-    public class TutorialDuelChooseFishMessage : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TutorialDuelOpponentInfo")]
-    public class TutorialDuelOpponentInfo : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TutorialDuelStartMessage")]
-    public class TutorialDuelStartMessage : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -2048,40 +1421,6 @@ namespace Assets.Code.Model.Proto
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"WindowIntroduction")]
     public class WindowIntroduction : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ZenvalorLoginCheckReply")]
-    public class ZenvalorLoginCheckReply : global::ProtoBuf.IExtensible
-    {
-        [global::ProtoBuf.ProtoContract(Name=@"State")]
-        public enum State
-        {
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ZenvalorLoginCheckRequest")]
-    public class ZenvalorLoginCheckRequest : global::ProtoBuf.IExtensible
-    {
-        [global::ProtoBuf.ProtoContract(Name=@"Platform")]
-        public enum Platform
-        {
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ZenvalorUser")]
-    public class ZenvalorUser : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -98,17 +98,17 @@ namespace Assets.Code.Model.Proto {
         [ProtoContract(Name="Type")]
         public enum Type {
             
-            [ProtoEnum(Name="CYCLED_SEGMENTED", Value=1)]
-            CYCLED_SEGMENTED = 1,
+            [ProtoEnum(Name="SMALL", Value=1)]
+            SMALL = 1,
             
-            [ProtoEnum(Name="OFFER_PACK", Value=2)]
-            OFFER_PACK = 2,
+            [ProtoEnum(Name="END_OF_WEEK_SUBSCRIBERS_REWARD", Value=2)]
+            END_OF_WEEK_SUBSCRIBERS_REWARD = 2,
             
-            [ProtoEnum(Name="WHISKEY_OFFER", Value=3)]
-            WHISKEY_OFFER = 3,
+            [ProtoEnum(Name="WELCOME_OFFER", Value=3)]
+            WELCOME_OFFER = 3,
             
-            [ProtoEnum(Name="CHALLENGE_OFFER", Value=4)]
-            CHALLENGE_OFFER = 4
+            [ProtoEnum(Name="SPECIAL_OFFER", Value=4)]
+            SPECIAL_OFFER = 4
         }
     }
 }

@@ -91,4 +91,47 @@ namespace Assets.Code.Model.Proto {
 		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Tutorial")]
+	public class Tutorial : global::ProtoBuf.IExtensible
+	{
+		public Tutorial() {}
+
+		private string _id = null;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private string _stepId = null;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"stepId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string stepId
+		{
+			get { return _stepId; }
+			set { _stepId = value; }
+		}
+
+		private string _miniStepId = null;
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"miniStepId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string miniStepId
+		{
+			get { return _miniStepId ?? ""; }
+			set { _miniStepId = value; }
+		}
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool miniStepIdSpecified
+		{
+			get { return _miniStepId != null; }
+			set { if (value == (_miniStepId == null)) _miniStepId = value ? this.miniStepId : (string)null; }
+		}
+		private bool ShouldSerializeminiStepId() { return miniStepIdSpecified; }
+		private void ResetminiStepId() { miniStepIdSpecified = false; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
 }

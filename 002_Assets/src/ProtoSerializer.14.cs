@@ -72,22 +72,22 @@ public sealed partial class ProtoSerializer : TypeModel
 		// outside the six known members throws instead of sending an undefined number.
 		switch (osType)
 		{
-			case Assets.Code.Model.Proto.OperatingSystemType.OS_ANDROID:
+			case Assets.Code.Model.Proto.OperatingSystemType.ANDROID:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case Assets.Code.Model.Proto.OperatingSystemType.OS_IOS:
+			case Assets.Code.Model.Proto.OperatingSystemType.IOS:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case Assets.Code.Model.Proto.OperatingSystemType.OS_WINPHONE:
+			case Assets.Code.Model.Proto.OperatingSystemType.UNITY_EDITOR:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case Assets.Code.Model.Proto.OperatingSystemType.OS_WINDOWS:
+			case Assets.Code.Model.Proto.OperatingSystemType.TIZEN:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case Assets.Code.Model.Proto.OperatingSystemType.OS_MAC:
+			case Assets.Code.Model.Proto.OperatingSystemType.SYMBIAN:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case Assets.Code.Model.Proto.OperatingSystemType.OS_UNKNOWN:
+			case Assets.Code.Model.Proto.OperatingSystemType.WINDOWSPHONE:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:
@@ -253,22 +253,22 @@ public sealed partial class ProtoSerializer : TypeModel
 					switch (rawOsType)
 					{
 						case 0:
-							osType = Assets.Code.Model.Proto.OperatingSystemType.OS_ANDROID;
+							osType = Assets.Code.Model.Proto.OperatingSystemType.ANDROID;
 							break;
 						case 1:
-							osType = Assets.Code.Model.Proto.OperatingSystemType.OS_IOS;
+							osType = Assets.Code.Model.Proto.OperatingSystemType.IOS;
 							break;
 						case 2:
-							osType = Assets.Code.Model.Proto.OperatingSystemType.OS_WINPHONE;
+							osType = Assets.Code.Model.Proto.OperatingSystemType.UNITY_EDITOR;
 							break;
 						case 3:
-							osType = Assets.Code.Model.Proto.OperatingSystemType.OS_WINDOWS;
+							osType = Assets.Code.Model.Proto.OperatingSystemType.TIZEN;
 							break;
 						case 4:
-							osType = Assets.Code.Model.Proto.OperatingSystemType.OS_MAC;
+							osType = Assets.Code.Model.Proto.OperatingSystemType.SYMBIAN;
 							break;
 						case 5:
-							osType = Assets.Code.Model.Proto.OperatingSystemType.OS_UNKNOWN;
+							osType = Assets.Code.Model.Proto.OperatingSystemType.WINDOWSPHONE;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(Assets.Code.Model.Proto.OperatingSystemType), rawOsType);

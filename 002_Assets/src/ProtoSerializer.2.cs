@@ -160,22 +160,22 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void WriteStatusValue(global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status value, global::ProtoBuf.ProtoWriter writer) {
     switch (value) {
-      case global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.CanInvite:
+      case global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.OK:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-      case global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.AlreadyInvited:
+      case global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.ERROR_CLAN_FULL:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-      case global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.AlreadyWasInvitedBy:
+      case global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.ERROR_PLAYER_ALREADY_IN_CLAN:
         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
-      case global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.NoInvitesLeft:
+      case global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.ERROR_REQUEST_ALREADY_SENT:
         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
-      case global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.AlreadyRegistered:
+      case global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.ERROR_NOT_A_MEMBER:
         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         break;
-      case global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.NoSuchPlayer:
+      case global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.ERROR_NOT_ENOUGH_PERMISSIONS:
         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         break;
       default:
@@ -193,12 +193,12 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   private static global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status ReadStatusValue(global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status current, global::ProtoBuf.ProtoReader reader) {
     int raw = reader.ReadInt32();
     switch (raw) {
-      case 1: return global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.CanInvite;
-      case 2: return global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.AlreadyInvited;
-      case 3: return global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.AlreadyWasInvitedBy;
-      case 4: return global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.NoInvitesLeft;
-      case 5: return global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.AlreadyRegistered;
-      case 6: return global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.NoSuchPlayer;
+      case 1: return global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.OK;
+      case 2: return global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.ERROR_CLAN_FULL;
+      case 3: return global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.ERROR_PLAYER_ALREADY_IN_CLAN;
+      case 4: return global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.ERROR_REQUEST_ALREADY_SENT;
+      case 5: return global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.ERROR_NOT_A_MEMBER;
+      case 6: return global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status.ERROR_NOT_ENOUGH_PERMISSIONS;
       default:
         reader.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.CanInvitePlayerReply.Status), raw);
         // Only reached if ThrowEnumException returns; the caller's current value is then kept

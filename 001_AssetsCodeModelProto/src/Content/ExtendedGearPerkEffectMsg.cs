@@ -20,9 +20,9 @@ namespace Assets.Code.Model.Proto.Content {
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"effectType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ExtendedGearPerkEffectTypeEnumProto effectType
     {
-      // Unset reads as GPE_FISH_PROBABILITY, so check effectTypeSpecified before treating that
+      // Unset reads as Time, so check effectTypeSpecified before treating that
       // kind as chosen.
-      get { return _effectType ?? ExtendedGearPerkEffectTypeEnumProto.GPE_FISH_PROBABILITY; }
+      get { return _effectType ?? ExtendedGearPerkEffectTypeEnumProto.Time; }
       set { _effectType = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -30,7 +30,7 @@ namespace Assets.Code.Model.Proto.Content {
     public bool effectTypeSpecified
     {
       get { return _effectType != null; }
-      // Setting true on an unset field stores GPE_FISH_PROBABILITY; setting false clears it to
+      // Setting true on an unset field stores Time; setting false clears it to
       // null.
       set { if (value == (_effectType == null)) _effectType = value ? this.effectType : (ExtendedGearPerkEffectTypeEnumProto?)null; }
     }

@@ -324,14 +324,6 @@ namespace Assets.Code.Model.Proto.Content
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClanSettingsMsg")]
-    public class ClanSettingsMsg : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClanWallAchievementsLimitMsg")]
     public class ClanWallAchievementsLimitMsg : global::ProtoBuf.IExtensible
     {
@@ -596,64 +588,6 @@ namespace Assets.Code.Model.Proto.Content
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ExtendedGearMsg")]
-    public class ExtendedGearMsg : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ExtendedGearPerkConditionMsg")]
-    public class ExtendedGearPerkConditionMsg : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::ProtoBuf.ProtoContract(Name=@"ExtendedGearPerkConditionTypeEnumProto")]
-    public enum ExtendedGearPerkConditionTypeEnumProto
-    {
-    }
-
-    [global::ProtoBuf.ProtoContract(Name=@"ExtendedGearPerkEffectTypeEnumProto")]
-    public enum ExtendedGearPerkEffectTypeEnumProto
-    {
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ExtendedGearPerkMsg")]
-    public class ExtendedGearPerkMsg : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ExtendedGearShuffleMsg")]
-    public class ExtendedGearShuffleMsg : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ExtendedGearUpgradeMsg")]
-    public class ExtendedGearUpgradeMsg : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ExtraPackParameterMsg")]
-    public class ExtraPackParameterMsg : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"FacebookProductMsg")]
     public class FacebookProductMsg : global::ProtoBuf.IExtensible
     {
@@ -816,14 +750,6 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"FreeRewardMsg")]
     public class FreeRewardMsg : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GameModelCoreMsg")]
-    public class GameModelCoreMsg : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -1181,11 +1107,6 @@ namespace Assets.Code.Model.Proto.Content
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::ProtoBuf.ProtoContract(Name=@"PerkRarityEnumProto")]
-    public enum PerkRarityEnumProto
-    {
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PerksShuffleMsg")]
     public class PerksShuffleMsg : global::ProtoBuf.IExtensible
     {
@@ -1289,11 +1210,6 @@ namespace Assets.Code.Model.Proto.Content
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::ProtoBuf.ProtoContract(Name=@"QuestConditionTypeEnumProto")]
-    public enum QuestConditionTypeEnumProto
-    {
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"QuestMsg")]
     public class QuestMsg : global::ProtoBuf.IExtensible
     {
@@ -1374,30 +1290,6 @@ namespace Assets.Code.Model.Proto.Content
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RodLevelMsg")]
-    public class RodLevelMsg : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RodModificatorIconMsg")]
-    public class RodModificatorIconMsg : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RodModificatorMsg")]
-    public class RodModificatorMsg : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RodMsg")]
     public class RodMsg : global::ProtoBuf.IExtensible
     {
@@ -1440,14 +1332,6 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ScheduledShortEventMsg")]
     public class ScheduledShortEventMsg : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SettingsMsg")]
-    public class SettingsMsg : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

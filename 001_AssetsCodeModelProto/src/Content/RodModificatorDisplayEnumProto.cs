@@ -13,13 +13,13 @@ namespace Assets.Code.Model.Proto.Content
 	public enum RodModificatorDisplayEnumProto
 	{
 		/// <summary>
-		/// Percent display is what a missing field yields, since it holds zero.
+		/// ABSOLUTE display is what a missing field yields, since it holds zero.
 		/// </summary>
-		[ProtoEnum(Name = @"ROD_DISPLAY_PERCENT", Value = 0)]
-		ROD_DISPLAY_PERCENT = 0,
-		[ProtoEnum(Name = @"ROD_DISPLAY_DAMAGE", Value = 1)]
-		ROD_DISPLAY_DAMAGE = 1,
-		[ProtoEnum(Name = @"ROD_DISPLAY_TIME", Value = 2)]
-		ROD_DISPLAY_TIME = 2,
+		[ProtoEnum(Name = @"ABSOLUTE", Value = 0)]
+		ABSOLUTE = 0,
+		[ProtoEnum(Name = @"PERCENTAGE", Value = 1)]
+		PERCENTAGE = 1,
+		[ProtoEnum(Name = @"FORMULA", Value = 2)]
+		FORMULA = 2,
 	}
 }

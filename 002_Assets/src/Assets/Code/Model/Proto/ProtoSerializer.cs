@@ -411,22 +411,22 @@ using Assets.Code.Model.Proto;
                 // writing it throws.
                 switch (osType)
                 {
-                    case OperatingSystemType.Android:
+                    case OperatingSystemType.ANDROID:
                         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
                     case OperatingSystemType.IOS:
                         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case OperatingSystemType.OSX:
+                    case OperatingSystemType.UNITY_EDITOR:
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case OperatingSystemType.Windows:
+                    case OperatingSystemType.TIZEN:
                         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case OperatingSystemType.WindowsPhone8:
+                    case OperatingSystemType.SYMBIAN:
                         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case OperatingSystemType.PS4:
+                    case OperatingSystemType.WINDOWSPHONE:
                         ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
                     default:
@@ -486,22 +486,22 @@ using Assets.Code.Model.Proto;
                         switch (osTypeValue)
                         {
                             case 0:
-                                operatingSystemType = OperatingSystemType.Android;
+                                operatingSystemType = OperatingSystemType.ANDROID;
                                 break;
                             case 1:
                                 operatingSystemType = OperatingSystemType.IOS;
                                 break;
                             case 2:
-                                operatingSystemType = OperatingSystemType.OSX;
+                                operatingSystemType = OperatingSystemType.UNITY_EDITOR;
                                 break;
                             case 3:
-                                operatingSystemType = OperatingSystemType.Windows;
+                                operatingSystemType = OperatingSystemType.TIZEN;
                                 break;
                             case 4:
-                                operatingSystemType = OperatingSystemType.WindowsPhone8;
+                                operatingSystemType = OperatingSystemType.SYMBIAN;
                                 break;
                             case 5:
-                                operatingSystemType = OperatingSystemType.PS4;
+                                operatingSystemType = OperatingSystemType.WINDOWSPHONE;
                                 break;
                             default:
                                 // A number this mapping does not know, for example 6, throws here

@@ -222,17 +222,17 @@ using Assets.Code.Model.Proto.Content;
                 {
                     // Wire numbers 0 to 10 must match the switch for field 3 in Read. A new member
                     // needs an entry in both places, or writing it throws.
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Q: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.NVE: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.FLOTATION: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.TAP_POSITION_X: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.TAP_POSITION_Y: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.TAP_DURATION: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.HOOK: global::ProtoBuf.ProtoWriter.WriteInt32(6, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.TREND: global::ProtoBuf.ProtoWriter.WriteInt32(7, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.DISTANCE: global::ProtoBuf.ProtoWriter.WriteInt32(8, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.CAST_TIME_CURVE: global::ProtoBuf.ProtoWriter.WriteInt32(9, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.DURATION_DECREASE: global::ProtoBuf.ProtoWriter.WriteInt32(10, b); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_WEIGHT_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_DPS_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_STRIKE_DAMAGE_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_LINE_STRENGTH_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CRITICAL_STRIKE_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CHANCE_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_VERY_BIG_FISH_CHANCE: global::ProtoBuf.ProtoWriter.WriteInt32(6, b); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_NO_BAD_LUCK_CHANCE: global::ProtoBuf.ProtoWriter.WriteInt32(7, b); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SONAR_PRECISION_ENHANCER: global::ProtoBuf.ProtoWriter.WriteInt32(8, b); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(9, b); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR_PERCENT: global::ProtoBuf.ProtoWriter.WriteInt32(10, b); break;
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, e); break;
                 }
             }
@@ -270,12 +270,12 @@ using Assets.Code.Model.Proto.Content;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
                     switch (o)
                     {
-                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.Common: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.Rare: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.Expert: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.Unique: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.Legendary: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
-                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.Mythical: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
+                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
+                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
+                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
+                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
+                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
                         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, o); break;
                     }
                 }
@@ -316,17 +316,17 @@ using Assets.Code.Model.Proto.Content;
                         d = b.ReadInt32();
                         switch (d)
                         {
-                            case 0: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Q; break;
-                            case 1: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.NVE; break;
-                            case 2: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.FLOTATION; break;
-                            case 3: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.TAP_POSITION_X; break;
-                            case 4: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.TAP_POSITION_Y; break;
-                            case 5: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.TAP_DURATION; break;
-                            case 6: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.HOOK; break;
-                            case 7: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.TREND; break;
-                            case 8: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.DISTANCE; break;
-                            case 9: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.CAST_TIME_CURVE; break;
-                            case 10: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.DURATION_DECREASE; break;
+                            case 0: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_WEIGHT_MODIFICATOR; break;
+                            case 1: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_DPS_MODIFICATOR; break;
+                            case 2: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_STRIKE_DAMAGE_MODIFICATOR; break;
+                            case 3: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_LINE_STRENGTH_MODIFICATOR; break;
+                            case 4: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CRITICAL_STRIKE_MODIFICATOR; break;
+                            case 5: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CHANCE_MODIFICATOR; break;
+                            case 6: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_VERY_BIG_FISH_CHANCE; break;
+                            case 7: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_NO_BAD_LUCK_CHANCE; break;
+                            case 8: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SONAR_PRECISION_ENHANCER; break;
+                            case 9: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR; break;
+                            case 10: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR_PERCENT; break;
                             default: b.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto), d); break;
                         }
                         a.modificatorTypeSpecified = true;
@@ -368,7 +368,7 @@ using Assets.Code.Model.Proto.Content;
                         if (m == null) m = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.RarityEnumProto>();
                         // Field 6 accepts both encodings. A length-delimited wire type means a
                         // packed block of varints. Any other wire type means one varint per
-                        // record. Write only emits the unpacked form: [Rare, Mythical] becomes 30
+                        // record. Write only emits the unpacked form: [RARE, SPECIAL] becomes 30
                         // 01 30 05. The packed form of the same list, 32 02 01 05, is read here
                         // just the same.
                         if (b.WireType != global::ProtoBuf.WireType.String)
@@ -380,12 +380,12 @@ using Assets.Code.Model.Proto.Content;
                                 var o = b.ReadInt32();
                                 switch (o)
                                 {
-                                    case 0: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.Common); break;
-                                    case 1: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.Rare); break;
-                                    case 2: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.Expert); break;
-                                    case 3: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.Unique); break;
-                                    case 4: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.Legendary); break;
-                                    case 5: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.Mythical); break;
+                                    case 0: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON); break;
+                                    case 1: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE); break;
+                                    case 2: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC); break;
+                                    case 3: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL); break;
+                                    case 4: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY); break;
+                                    case 5: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL); break;
                                     default: b.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RarityEnumProto), o); break;
                                 }
                             }
@@ -403,12 +403,12 @@ using Assets.Code.Model.Proto.Content;
                                 d = b.ReadInt32();
                                 switch (d)
                                 {
-                                    case 0: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.Common); break;
-                                    case 1: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.Rare); break;
-                                    case 2: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.Expert); break;
-                                    case 3: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.Unique); break;
-                                    case 4: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.Legendary); break;
-                                    case 5: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.Mythical); break;
+                                    case 0: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON); break;
+                                    case 1: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE); break;
+                                    case 2: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC); break;
+                                    case 3: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL); break;
+                                    case 4: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY); break;
+                                    case 5: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL); break;
                                     default: b.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RarityEnumProto), d); break;
                                 }
                             }

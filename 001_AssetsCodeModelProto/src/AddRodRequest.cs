@@ -1,0 +1,51 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace Assets.Code.Model.Proto
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AddRodRequest")]
+    public class AddRodRequest : global::ProtoBuf.IExtensible
+    {
+        public AddRodRequest() {}
+
+        private uint? _amount = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint amount
+        {
+            get { return _amount ?? default(uint); }
+            set { _amount = value; }
+        }
+        [XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool amountSpecified
+        {
+            get { return _amount != null; }
+            set { if (value == (_amount == null)) _amount = value ? this.amount : (uint?)null; }
+        }
+        private bool ShouldSerializeamount() { return amountSpecified; }
+        private void Resetamount() { amountSpecified = false; }
+
+        private uint? _level = null;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint level
+        {
+            get { return _level ?? default(uint); }
+            set { _level = value; }
+        }
+        [XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool levelSpecified
+        {
+            get { return _level != null; }
+            set { if (value == (_level == null)) _level = value ? this.level : (uint?)null; }
+        }
+        private bool ShouldSerializelevel() { return levelSpecified; }
+        private void Resetlevel() { levelSpecified = false; }
+
+        private ProtoBuf.IExtension extensionObject;
+        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

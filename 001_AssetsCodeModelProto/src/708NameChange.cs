@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 
-
 namespace Assets.Code.Model.Proto {
 	[ProtoBuf.ProtoContract(Name=@"NameChangeRequest")]
 	[System.Serializable]

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-
 namespace Assets.Code.Model.Proto {
 	[ProtoBuf.ProtoContract(Name=@"PlayerProfileRequest")]
 	[System.Serializable]

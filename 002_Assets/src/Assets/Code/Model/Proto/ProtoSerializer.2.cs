@@ -6,7 +6,6 @@ using global::System.Collections.Generic;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 
-using Assets.Code.Model.Proto;
     public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         

@@ -1,5 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-using Assets.Code.Model.Proto;
 
     public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {

@@ -1,5 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS0618, CS1570
-using Assets.Code.Model.Proto.Content;
     public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>

@@ -25,7 +25,7 @@ public class RegistryTests
         "Assets.Code.Model.Proto.ShortEventRewardsMessage",
     };
 
-    static Dictionary<Type, int> Registry() =>
+    internal static Dictionary<Type, int> Registry() =>
         (Dictionary<Type, int>)typeof(ProtoSerializer).GetField("knownTypes", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 
     public static IEnumerable<object[]> Keys() => Registry().Select(e => new object[] { e.Value, e.Key.FullName });

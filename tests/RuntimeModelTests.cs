@@ -32,7 +32,7 @@ public class RuntimeModelTests
     /// </summary>
     public static IEnumerable<object[]> ClassesOutsideTheRegistry()
     {
-        var registry = (Dictionary<Type, int>)typeof(ProtoSerializer).GetField("knownTypes", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        Dictionary<Type, int> registry = RegistryTests.Registry();
         return typeof(Rod).Assembly.GetTypes()
             .Where(t => t.IsClass && t.GetCustomAttribute<ProtoContractAttribute>() != null && !registry.ContainsKey(t))
             .Select(t => new object[] { t.FullName });

@@ -44,7 +44,7 @@ namespace Assets.Code.Model.Proto {
         public int myPlace {
             get {
                 // Reads as 0 when absent; check myPlaceSpecified to tell that from a real 0.
-                return (int) (this._myPlace ?? 0);
+                return this._myPlace ?? 0;
             }
             set {
                 this._myPlace = new int?(value);
@@ -83,7 +83,7 @@ namespace Assets.Code.Model.Proto {
         [ProtoMember(4, IsRequired=false, Name="myScore", DataFormat=DataFormat.ZigZag)]
         public int myScore {
             get {
-                return (int) (this._myScore ?? 0);
+                return this._myScore ?? 0;
             }
             set {
                 this._myScore = new int?(value);

@@ -705,9 +705,9 @@ namespace ProtoBuf {
 		/// Default is int.MaxValue (2147483647). It is not written when unchanged, which saves the
 		/// 5 bytes its varint would need. Setting any other count, including 0, writes it.
 		/// </summary>
-		private int _LimitCount = (int)(2147483647);
+		private int _LimitCount = int.MaxValue;
 		[global::ProtoBuf.ProtoMember(108, IsRequired = false, Name=@"LimitCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)(2147483647))]
+		[global::System.ComponentModel.DefaultValue(int.MaxValue)]
 		public int LimitCount {
 			get { return _LimitCount; }
 			set { _LimitCount = value; }

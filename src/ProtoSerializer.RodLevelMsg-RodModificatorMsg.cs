@@ -5,424 +5,419 @@
         /// Merges fields into the given instance. An instance is created only when the first field
         /// arrives, and it is passed to NoteObject before any member is filled.
         /// </summary>
-        private static Assets.Code.Model.Proto.Content.RodLevelMsg Read(Assets.Code.Model.Proto.Content.RodLevelMsg a, global::ProtoBuf.ProtoReader b)
+        private static Assets.Code.Model.Proto.Content.RodLevelMsg Read(Assets.Code.Model.Proto.Content.RodLevelMsg obj, global::ProtoBuf.ProtoReader source)
         {
-            int c;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the stream or of the current sub-item, which
             // ends the loop.
-            while ((c = b.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (c)
+                switch (fieldNumber)
                 {
                     case 1:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodLevelMsg)o; }
-                        a.criticalStrikeChance = b.ReadSingle();
-                        a.criticalStrikeChanceSpecified = true;
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        obj.criticalStrikeChance = source.ReadSingle();
+                        obj.criticalStrikeChanceSpecified = true;
                         break;
                     case 2:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodLevelMsg)o; }
-                        a.dps = b.ReadSingle();
-                        a.dpsSpecified = true;
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        obj.dps = source.ReadSingle();
+                        obj.dpsSpecified = true;
                         break;
                     case 3:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodLevelMsg)o; }
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                         // The current value is handed to the nested read. The member is only
                         // overwritten when that read returns non-null.
-                        var d = a.gearLargeIcon;
+                        var gearLargeIcon = obj.gearLargeIcon;
                         // StartSubItem and EndSubItem must bracket the nested read. The token
                         // limits the inner loop to the length prefix, and EndSubItem checks that
                         // the nested message ended on that boundary.
-                        var e = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        var f = Read(d, b);
-                        global::ProtoBuf.ProtoReader.EndSubItem(e, b);
-                        if (f != null) a.gearLargeIcon = f;
+                        var gearLargeIconToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var gearLargeIconResult = Read(gearLargeIcon, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(gearLargeIconToken, source);
+                        if (gearLargeIconResult != null) obj.gearLargeIcon = gearLargeIconResult;
                         break;
                     case 4:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodLevelMsg)o; }
-                        var g = a.gearLine;
-                        var h = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        var j = Read(g, b);
-                        global::ProtoBuf.ProtoReader.EndSubItem(h, b);
-                        if (j != null) a.gearLine = j;
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        var gearLine = obj.gearLine;
+                        var gearLineToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var gearLineResult = Read(gearLine, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(gearLineToken, source);
+                        if (gearLineResult != null) obj.gearLine = gearLineResult;
                         break;
                     case 5:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodLevelMsg)o; }
-                        var k = a.gearModel;
-                        var l = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        var m = Read(k, b);
-                        global::ProtoBuf.ProtoReader.EndSubItem(l, b);
-                        if (m != null) a.gearModel = m;
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        var gearModel = obj.gearModel;
+                        var gearModelToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var gearModelResult = Read(gearModel, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(gearModelToken, source);
+                        if (gearModelResult != null) obj.gearModel = gearModelResult;
                         break;
                     case 6:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodLevelMsg)o; }
-                        var n = a.gearSmallIcon;
-                        var p = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        var q = Read(n, b);
-                        global::ProtoBuf.ProtoReader.EndSubItem(p, b);
-                        if (q != null) a.gearSmallIcon = q;
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        var gearSmallIcon = obj.gearSmallIcon;
+                        var gearSmallIconToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var gearSmallIconResult = Read(gearSmallIcon, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(gearSmallIconToken, source);
+                        if (gearSmallIconResult != null) obj.gearSmallIcon = gearSmallIconResult;
                         break;
                     case 7:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodLevelMsg)o; }
-                        a.lineStrength = b.ReadSingle();
-                        a.lineStrengthSpecified = true;
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        obj.lineStrength = source.ReadSingle();
+                        obj.lineStrengthSpecified = true;
                         break;
                     case 8:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodLevelMsg)o; }
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                         // A null string leaves the previous value in place, but the field still
                         // counts as specified.
-                        string r = b.ReadString();
-                        if (r != null) a.propertyBasket = r;
-                        a.propertyBasketSpecified = true;
+                        string propertyBasket = source.ReadString();
+                        if (propertyBasket != null) obj.propertyBasket = propertyBasket;
+                        obj.propertyBasketSpecified = true;
                         break;
                     case 9:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodLevelMsg)o; }
-                        a.rodsRequiredForEvolve = b.ReadInt32();
-                        a.rodsRequiredForEvolveSpecified = true;
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        obj.rodsRequiredForEvolve = source.ReadInt32();
+                        obj.rodsRequiredForEvolveSpecified = true;
                         break;
                     case 10:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodLevelMsg)o; }
-                        a.strikeDamage = b.ReadSingle();
-                        a.strikeDamageSpecified = true;
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        obj.strikeDamage = source.ReadSingle();
+                        obj.strikeDamageSpecified = true;
                         break;
                     // Unknown field numbers are kept as extension data rather than skipped, so a
                     // read followed by a write can carry them through.
                     default:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodLevelMsg)o; }
-                        b.AppendExtensionData(a);
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
             // An empty message of zero bytes still yields a fresh default instance. This method
             // never returns null.
-            if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodLevelMsg)o; }
-            return a;
+            if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodLevelMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+            return obj;
         }
         /// <summary>
         /// Always writes a field-1 header first, then the value. The numbers 0, 1 and 2 must stay
         /// in step with every switch that reads this enum, both here and in RodModificatorMsg. A
         /// value outside the three named members throws.
         /// </summary>
-        private static void Write(global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            switch (a)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            switch (obj)
             {
-                case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-                case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.PERCENTAGE: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-                case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.FORMULA: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
+                case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.PERCENTAGE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.FORMULA: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
             }
         }
         /// <summary>
         /// The result depends only on the varint read. Any number other than 0, 1 or 2 throws
         /// instead of being cast to the enum.
         /// </summary>
-        private static Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto Read(global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto a, global::ProtoBuf.ProtoReader b)
+        private static Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto Read(global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto obj, global::ProtoBuf.ProtoReader source)
         {
-            var c = default(Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto);
-            int d = b.ReadInt32();
-            switch (d)
+            var result = default(Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto);
+            int num = source.ReadInt32();
+            switch (num)
             {
-                case 0: c = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ABSOLUTE; break;
-                case 1: c = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.PERCENTAGE; break;
-                case 2: c = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.FORMULA; break;
-                default: b.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto), d); break;
+                case 0: result = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ABSOLUTE; break;
+                case 1: result = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.PERCENTAGE; break;
+                case 2: result = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.FORMULA; break;
+                default: source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto), num); break;
             }
-            return c;
+            return result;
         }
-        private static void Write(Assets.Code.Model.Proto.Content.RodModificatorIconMsg a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Assets.Code.Model.Proto.Content.RodModificatorIconMsg obj, global::ProtoBuf.ProtoWriter dest)
         {
             // Only the exact type is accepted. A subclass throws here instead of being written
             // with just the fields this method knows.
-            if ((object)typeof(global::Assets.Code.Model.Proto.Content.RodModificatorIconMsg) != (object)a.GetType()) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.RodModificatorIconMsg), ((object)a).GetType());
+            if ((object)typeof(global::Assets.Code.Model.Proto.Content.RodModificatorIconMsg) != (object)obj.GetType()) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.RodModificatorIconMsg), ((object)obj).GetType());
             // Field 1 is written only when it is flagged as specified and is non-null. A specified
             // null id writes nothing, so it reads back as unspecified.
-            if (a.idSpecified)
+            if (obj.idSpecified)
             {
-                string c = a.id;
-                if (c != null)
+                string id = obj.id;
+                if (id != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(id, dest);
                 }
             }
             // The icon has no specified flag, so null means absent. When present it is written
             // length-delimited under field 2, header byte 0x12.
-            global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg d = a.modificatorIcon;
-            if (d != null)
+            global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg modificatorIcon = obj.modificatorIcon;
+            if (modificatorIcon != null)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken e = global::ProtoBuf.ProtoWriter.StartSubItem(d, b);
-                Write(d, b);
-                global::ProtoBuf.ProtoWriter.EndSubItem(e, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(modificatorIcon, dest);
+                Write(modificatorIcon, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // Extension data goes last, after all known fields. Fields kept by Read are
             // re-emitted, but not in their original position.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static Assets.Code.Model.Proto.Content.RodModificatorIconMsg Read(Assets.Code.Model.Proto.Content.RodModificatorIconMsg a, global::ProtoBuf.ProtoReader b)
+        private static Assets.Code.Model.Proto.Content.RodModificatorIconMsg Read(Assets.Code.Model.Proto.Content.RodModificatorIconMsg obj, global::ProtoBuf.ProtoReader source)
         {
-            int c;
-            while ((c = b.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (c)
+                switch (fieldNumber)
                 {
                     case 1:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodModificatorIconMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodModificatorIconMsg)o; }
-                        string d = b.ReadString();
-                        if (d != null) a.id = d;
-                        a.idSpecified = true;
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodModificatorIconMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        string id = source.ReadString();
+                        if (id != null) obj.id = id;
+                        obj.idSpecified = true;
                         break;
                     case 2:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodModificatorIconMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodModificatorIconMsg)o; }
-                        var f = a.modificatorIcon;
-                        var g = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        var h = Read(f, b);
-                        global::ProtoBuf.ProtoReader.EndSubItem(g, b);
-                        if (h != null) a.modificatorIcon = h;
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodModificatorIconMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        var modificatorIcon = obj.modificatorIcon;
+                        var modificatorIconToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var modificatorIconResult = Read(modificatorIcon, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(modificatorIconToken, source);
+                        if (modificatorIconResult != null) obj.modificatorIcon = modificatorIconResult;
                         break;
                     default:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodModificatorIconMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodModificatorIconMsg)o; }
-                        b.AppendExtensionData(a);
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodModificatorIconMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
-            if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodModificatorIconMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodModificatorIconMsg)o; }
-            return a;
+            if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodModificatorIconMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+            return obj;
         }
         /// <summary>
         /// Fields are written in ascending number order, 1 to 6, followed by any extension data.
         /// </summary>
-        private static void Write(Assets.Code.Model.Proto.Content.RodModificatorMsg a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(Assets.Code.Model.Proto.Content.RodModificatorMsg obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if ((object)typeof(global::Assets.Code.Model.Proto.Content.RodModificatorMsg) != (object)a.GetType()) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.RodModificatorMsg), ((object)a).GetType());
-            if (a.increaseBySpecified)
+            if ((object)typeof(global::Assets.Code.Model.Proto.Content.RodModificatorMsg) != (object)obj.GetType()) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.RodModificatorMsg), ((object)obj).GetType());
+            if (obj.increaseBySpecified)
             {
                 // Fixed32 stores the float as 4 little-endian bytes after header byte 0x0D, which
                 // is the form ReadSingle in Read expects.
-                float c = a.increaseBy; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, b);
-                global::ProtoBuf.ProtoWriter.WriteSingle(c, b);
+                float increaseBy = obj.increaseBy; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle(increaseBy, dest);
             }
-            if (a.modificatorDisplaySpecified)
+            if (obj.modificatorDisplaySpecified)
             {
-                var d = a.modificatorDisplay; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-                switch (d)
+                var modificatorDisplay = obj.modificatorDisplay; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                switch (modificatorDisplay)
                 {
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.PERCENTAGE: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.FORMULA: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, d); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.PERCENTAGE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.FORMULA: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, modificatorDisplay); break;
                 }
             }
-            if (a.modificatorTypeSpecified)
+            if (obj.modificatorTypeSpecified)
             {
-                var e = a.modificatorType; global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-                switch (e)
+                var modificatorType = obj.modificatorType; global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                switch (modificatorType)
                 {
                     // Wire numbers 0 to 10 must match the switch for field 3 in Read. A new member
                     // needs an entry in both places, or writing it throws.
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_WEIGHT_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_DPS_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_STRIKE_DAMAGE_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_LINE_STRENGTH_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CRITICAL_STRIKE_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CHANCE_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_VERY_BIG_FISH_CHANCE: global::ProtoBuf.ProtoWriter.WriteInt32(6, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_NO_BAD_LUCK_CHANCE: global::ProtoBuf.ProtoWriter.WriteInt32(7, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SONAR_PRECISION_ENHANCER: global::ProtoBuf.ProtoWriter.WriteInt32(8, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(9, b); break;
-                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR_PERCENT: global::ProtoBuf.ProtoWriter.WriteInt32(10, b); break;
-                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, e); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_WEIGHT_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_DPS_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_STRIKE_DAMAGE_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_LINE_STRENGTH_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CRITICAL_STRIKE_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CHANCE_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_VERY_BIG_FISH_CHANCE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_NO_BAD_LUCK_CHANCE: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SONAR_PRECISION_ENHANCER: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+                    case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR_PERCENT: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, modificatorType); break;
                 }
             }
             // A null list and an empty list both write nothing, so the two cannot be told apart
             // after a round trip. Each tag becomes its own field-4 record with header byte 0x22,
             // not one packed block.
-            var f = a.possibleTags;
-            if (f != null)
+            var possibleTags = obj.possibleTags;
+            if (possibleTags != null)
             {
-                var g = f;
-                foreach (var h in g)
+                foreach (var possibleTag in possibleTags)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-                    var j = global::ProtoBuf.ProtoWriter.StartSubItem(h, b);
-                    Write(h, b);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(j, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(possibleTag, dest);
+                    Write(possibleTag, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            var k = a.range;
-            if (k != null)
+            var range = obj.range;
+            if (range != null)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
-                var l = global::ProtoBuf.ProtoWriter.StartSubItem(k, b);
-                Write(k, b);
-                global::ProtoBuf.ProtoWriter.EndSubItem(l, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+                var rangeToken = global::ProtoBuf.ProtoWriter.StartSubItem(range, dest);
+                Write(range, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(rangeToken, dest);
             }
             // Rarities are written unpacked, one field-6 varint each with header byte 0x30. A null
             // or empty list writes nothing.
-            var m = a.raritiesList;
-            if (m != null)
+            var raritiesList = obj.raritiesList;
+            if (raritiesList != null)
             {
-                var n = m;
-                foreach (var o in n)
+                foreach (var rarity in raritiesList)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-                    switch (o)
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+                    switch (rarity)
                     {
-                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
-                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
-                        default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, o); break;
+                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                        case global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                        default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, rarity); break;
                     }
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static Assets.Code.Model.Proto.Content.RodModificatorMsg Read(Assets.Code.Model.Proto.Content.RodModificatorMsg a, global::ProtoBuf.ProtoReader b)
+        private static Assets.Code.Model.Proto.Content.RodModificatorMsg Read(Assets.Code.Model.Proto.Content.RodModificatorMsg obj, global::ProtoBuf.ProtoReader source)
         {
-            int c;
-            while ((c = b.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 // Shared scratch value for every case below. It holds either the enum number just
                 // read or the field number to repeat.
-                int d;
-                switch (c)
+                int number;
+                switch (fieldNumber)
                 {
                     case 1:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodModificatorMsg)o; }
-                        a.increaseBy = b.ReadSingle();
-                        a.increaseBySpecified = true;
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        obj.increaseBy = source.ReadSingle();
+                        obj.increaseBySpecified = true;
                         break;
                     case 2:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodModificatorMsg)o; }
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                         // The enum number is checked before the specified flag is set. An unknown
                         // value throws without marking the field as present.
-                        d = b.ReadInt32();
-                        switch (d)
+                        number = source.ReadInt32();
+                        switch (number)
                         {
-                            case 0: a.modificatorDisplay = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ABSOLUTE; break;
-                            case 1: a.modificatorDisplay = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.PERCENTAGE; break;
-                            case 2: a.modificatorDisplay = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.FORMULA; break;
-                            default: b.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto), d); break;
+                            case 0: obj.modificatorDisplay = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ABSOLUTE; break;
+                            case 1: obj.modificatorDisplay = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.PERCENTAGE; break;
+                            case 2: obj.modificatorDisplay = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.FORMULA; break;
+                            default: source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto), number); break;
                         }
-                        a.modificatorDisplaySpecified = true;
+                        obj.modificatorDisplaySpecified = true;
                         break;
                     case 3:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodModificatorMsg)o; }
-                        d = b.ReadInt32();
-                        switch (d)
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        number = source.ReadInt32();
+                        switch (number)
                         {
-                            case 0: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_WEIGHT_MODIFICATOR; break;
-                            case 1: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_DPS_MODIFICATOR; break;
-                            case 2: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_STRIKE_DAMAGE_MODIFICATOR; break;
-                            case 3: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_LINE_STRENGTH_MODIFICATOR; break;
-                            case 4: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CRITICAL_STRIKE_MODIFICATOR; break;
-                            case 5: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CHANCE_MODIFICATOR; break;
-                            case 6: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_VERY_BIG_FISH_CHANCE; break;
-                            case 7: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_NO_BAD_LUCK_CHANCE; break;
-                            case 8: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SONAR_PRECISION_ENHANCER; break;
-                            case 9: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR; break;
-                            case 10: a.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR_PERCENT; break;
-                            default: b.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto), d); break;
+                            case 0: obj.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_WEIGHT_MODIFICATOR; break;
+                            case 1: obj.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_DPS_MODIFICATOR; break;
+                            case 2: obj.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_STRIKE_DAMAGE_MODIFICATOR; break;
+                            case 3: obj.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_LINE_STRENGTH_MODIFICATOR; break;
+                            case 4: obj.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CRITICAL_STRIKE_MODIFICATOR; break;
+                            case 5: obj.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CHANCE_MODIFICATOR; break;
+                            case 6: obj.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_VERY_BIG_FISH_CHANCE; break;
+                            case 7: obj.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_NO_BAD_LUCK_CHANCE; break;
+                            case 8: obj.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SONAR_PRECISION_ENHANCER; break;
+                            case 9: obj.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR; break;
+                            case 10: obj.modificatorType = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR_PERCENT; break;
+                            default: source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto), number); break;
                         }
-                        a.modificatorTypeSpecified = true;
+                        obj.modificatorTypeSpecified = true;
                         break;
                     case 4:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodModificatorMsg)o; }
-                        var e = a.possibleTags;
-                        if (e == null) e = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.TagsCandidateMsg>();
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        var possibleTags = obj.possibleTags;
+                        if (possibleTags == null) possibleTags = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.TagsCandidateMsg>();
                         // The field number is captured so that TryReadFieldHeader below only
                         // consumes a following header with the same number. A header with a
                         // different number is left for the outer loop.
-                        d = b.FieldNumber;
+                        number = source.FieldNumber;
                         // Consecutive field-4 records are read in one pass. Each element is read
                         // starting from null, so every record becomes a new list entry rather than
                         // merging into an earlier one.
                         do
                         {
-                            var f = e;
-                            var g = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                            var h = Read((Assets.Code.Model.Proto.Content.TagsCandidateMsg)null, b);
-                            global::ProtoBuf.ProtoReader.EndSubItem(g, b);
-                            f.Add(h);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var possibleTag = Read((Assets.Code.Model.Proto.Content.TagsCandidateMsg)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            possibleTags.Add(possibleTag);
                         }
-                        while (b.TryReadFieldHeader(d));
+                        while (source.TryReadFieldHeader(number));
                         break;
                     case 5:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodModificatorMsg)o; }
-                        var j = a.range;
-                        var k = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        var range = obj.range;
+                        var rangeToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // The existing range is handed to the nested read and is replaced only by
                         // a non-null result, the same pattern as the sub-messages of RodLevelMsg.
-                        var l = Read(j, b);
-                        global::ProtoBuf.ProtoReader.EndSubItem(k, b);
-                        if (l != null) a.range = l;
+                        var rangeResult = Read(range, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(rangeToken, source);
+                        if (rangeResult != null) obj.range = rangeResult;
                         break;
                     case 6:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodModificatorMsg)o; }
-                        var m = a.raritiesList;
-                        if (m == null) m = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.RarityEnumProto>();
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        var raritiesList = obj.raritiesList;
+                        if (raritiesList == null) raritiesList = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.RarityEnumProto>();
                         // Field 6 accepts both encodings. A length-delimited wire type means a
                         // packed block of varints. Any other wire type means one varint per
                         // record. Write only emits the unpacked form: [RARE, SPECIAL] becomes 30
                         // 01 30 05. The packed form of the same list, 32 02 01 05, is read here
                         // just the same.
-                        if (b.WireType != global::ProtoBuf.WireType.String)
+                        if (source.WireType != global::ProtoBuf.WireType.String)
                         {
-                            d = b.FieldNumber;
+                            number = source.FieldNumber;
                             do
                             {
-                                var n = m;
-                                var o = b.ReadInt32();
-                                switch (o)
+                                var rarityNumber = source.ReadInt32();
+                                switch (rarityNumber)
                                 {
-                                    case 0: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON); break;
-                                    case 1: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE); break;
-                                    case 2: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC); break;
-                                    case 3: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL); break;
-                                    case 4: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY); break;
-                                    case 5: n.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL); break;
-                                    default: b.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RarityEnumProto), o); break;
+                                    case 0: raritiesList.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON); break;
+                                    case 1: raritiesList.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE); break;
+                                    case 2: raritiesList.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC); break;
+                                    case 3: raritiesList.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL); break;
+                                    case 4: raritiesList.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY); break;
+                                    case 5: raritiesList.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL); break;
+                                    default: source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RarityEnumProto), rarityNumber); break;
                                 }
                             }
-                            while (b.TryReadFieldHeader(d));
+                            while (source.TryReadFieldHeader(number));
                         }
                         else
                         {
                             // The packed block is framed like a sub-message. HasSubValue stays
                             // true until its declared length is used up, and EndSubItem then
                             // checks that the reader stopped exactly at the block's end.
-                            var n = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
-                                var o = m;
-                                d = b.ReadInt32();
-                                switch (d)
+                                number = source.ReadInt32();
+                                switch (number)
                                 {
-                                    case 0: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON); break;
-                                    case 1: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE); break;
-                                    case 2: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC); break;
-                                    case 3: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL); break;
-                                    case 4: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY); break;
-                                    case 5: o.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL); break;
-                                    default: b.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RarityEnumProto), d); break;
+                                    case 0: raritiesList.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON); break;
+                                    case 1: raritiesList.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE); break;
+                                    case 2: raritiesList.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC); break;
+                                    case 3: raritiesList.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL); break;
+                                    case 4: raritiesList.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY); break;
+                                    case 5: raritiesList.Add(global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL); break;
+                                    default: source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RarityEnumProto), number); break;
                                 }
                             }
-                            global::ProtoBuf.ProtoReader.EndSubItem(n, b);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         break;
                     default:
-                        if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodModificatorMsg)o; }
-                        b.AppendExtensionData(a);
+                        if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
             // As with RodLevelMsg, empty input gives a default instance and never null.
-            if (a == null) { object o = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(o, b); a = (Assets.Code.Model.Proto.Content.RodModificatorMsg)o; }
-            return a;
+            if (obj == null) { obj = new Assets.Code.Model.Proto.Content.RodModificatorMsg(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+            return obj;
         }
     }
 #pragma warning restore CS1591, CS0612, CS0618, CS1570

@@ -5,69 +5,67 @@ using Assets.Code.Model.Proto;
 
 public sealed partial class ProtoSerializer : TypeModel
 {
-    private static void Write(MyProfileRequest a, ProtoWriter b)
+    private static void Write(MyProfileRequest obj, ProtoWriter dest)
     {
         // The exact type check rejects subclasses, whose extra members this writer would silently
         // drop. Every Write in this file opens with the same guard.
-        if (a.GetType() != typeof(MyProfileRequest))
+        if (obj.GetType() != typeof(MyProfileRequest))
         {
-            ThrowUnexpectedSubtype(typeof(MyProfileRequest), a.GetType());
+            ThrowUnexpectedSubtype(typeof(MyProfileRequest), obj.GetType());
         }
         // Unknown fields kept from an earlier read are written back unchanged, so a message that
         // passes through this client keeps fields it does not understand. MyProfileRequest has no
         // known fields, so everything it carries goes through this path.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
     /// Every field number is unknown to this type and is stored as extension data. The object is
     /// created lazily and registered with NoteObject before anything is appended to it.
     /// </summary>
-    private static MyProfileRequest Read(MyProfileRequest a, ProtoReader b)
+    private static MyProfileRequest Read(MyProfileRequest obj, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
-                MyProfileRequest myProfileRequest = new MyProfileRequest();
-                ProtoReader.NoteObject(myProfileRequest, b);
-                a = myProfileRequest;
+                obj = new MyProfileRequest();
+                ProtoReader.NoteObject(obj, source);
             }
-            b.AppendExtensionData(a);
+            source.AppendExtensionData(obj);
         }
         // An empty message body still yields a fresh instance, never null. The same fallback ends
         // every Read in this file.
-        if (a == null)
+        if (obj == null)
         {
-            MyProfileRequest myProfileRequest2 = new MyProfileRequest();
-            ProtoReader.NoteObject(myProfileRequest2, b);
-            a = myProfileRequest2;
+            obj = new MyProfileRequest();
+            ProtoReader.NoteObject(obj, source);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(NameChangePossibilityUpdate a, ProtoWriter b)
+    private static void Write(NameChangePossibilityUpdate obj, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(NameChangePossibilityUpdate))
+        if (obj.GetType() != typeof(NameChangePossibilityUpdate))
         {
-            ThrowUnexpectedSubtype(typeof(NameChangePossibilityUpdate), a.GetType());
+            ThrowUnexpectedSubtype(typeof(NameChangePossibilityUpdate), obj.GetType());
         }
         // Both booleans are always written, even when false, so the reader always sees fields 1
         // and 2.
-        bool changePossible = a.changePossible;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(changePossible, b);
-        bool changeForced = a.changeForced;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(changeForced, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        bool changePossible = obj.changePossible;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteBoolean(changePossible, dest);
+        bool changeForced = obj.changeForced;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteBoolean(changeForced, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
-    private static NameChangePossibilityUpdate Read(NameChangePossibilityUpdate a, ProtoReader b)
+    private static NameChangePossibilityUpdate Read(NameChangePossibilityUpdate obj, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
@@ -75,242 +73,229 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     // Each branch creates the object on first use and registers it with NoteObject
                     // before any member is set. The same pattern repeats in every case.
-                    if (a == null)
+                    if (obj == null)
                     {
-                        NameChangePossibilityUpdate nameChangePossibilityUpdate = new NameChangePossibilityUpdate();
-                        ProtoReader.NoteObject(nameChangePossibilityUpdate, b);
-                        a = nameChangePossibilityUpdate;
+                        obj = new NameChangePossibilityUpdate();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    bool changePossible = b.ReadBoolean();
-                    a.changePossible = changePossible;
+                    bool changePossible = source.ReadBoolean();
+                    obj.changePossible = changePossible;
                     break;
                 }
                 case 2:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        NameChangePossibilityUpdate nameChangePossibilityUpdate2 = new NameChangePossibilityUpdate();
-                        ProtoReader.NoteObject(nameChangePossibilityUpdate2, b);
-                        a = nameChangePossibilityUpdate2;
+                        obj = new NameChangePossibilityUpdate();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    bool changeForced = b.ReadBoolean();
-                    a.changeForced = changeForced;
+                    bool changeForced = source.ReadBoolean();
+                    obj.changeForced = changeForced;
                     break;
                 }
                 default:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        NameChangePossibilityUpdate nameChangePossibilityUpdate3 = new NameChangePossibilityUpdate();
-                        ProtoReader.NoteObject(nameChangePossibilityUpdate3, b);
-                        a = nameChangePossibilityUpdate3;
+                        obj = new NameChangePossibilityUpdate();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     // Unrecognised field numbers are kept for round-tripping rather than skipped.
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            NameChangePossibilityUpdate nameChangePossibilityUpdate4 = new NameChangePossibilityUpdate();
-            ProtoReader.NoteObject(nameChangePossibilityUpdate4, b);
-            a = nameChangePossibilityUpdate4;
+            obj = new NameChangePossibilityUpdate();
+            ProtoReader.NoteObject(obj, source);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(NameChangeReply a, ProtoWriter b)
+    private static void Write(NameChangeReply obj, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(NameChangeReply))
+        if (obj.GetType() != typeof(NameChangeReply))
         {
-            ThrowUnexpectedSubtype(typeof(NameChangeReply), a.GetType());
+            ThrowUnexpectedSubtype(typeof(NameChangeReply), obj.GetType());
         }
         // The result is written unconditionally, so false is sent explicitly.
-        bool result = a.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(result, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        bool result = obj.result;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteBoolean(result, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
-    private static NameChangeReply Read(NameChangeReply a, ProtoReader b)
+    private static NameChangeReply Read(NameChangeReply obj, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    NameChangeReply nameChangeReply = new NameChangeReply();
-                    ProtoReader.NoteObject(nameChangeReply, b);
-                    a = nameChangeReply;
+                    obj = new NameChangeReply();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                bool result = b.ReadBoolean();
-                a.result = result;
+                bool result = source.ReadBoolean();
+                obj.result = result;
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    NameChangeReply nameChangeReply2 = new NameChangeReply();
-                    ProtoReader.NoteObject(nameChangeReply2, b);
-                    a = nameChangeReply2;
+                    obj = new NameChangeReply();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                b.AppendExtensionData(a);
+                source.AppendExtensionData(obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            NameChangeReply nameChangeReply3 = new NameChangeReply();
-            ProtoReader.NoteObject(nameChangeReply3, b);
-            a = nameChangeReply3;
+            obj = new NameChangeReply();
+            ProtoReader.NoteObject(obj, source);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(NameChangeRequest a, ProtoWriter b)
+    private static void Write(NameChangeRequest obj, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(NameChangeRequest))
+        if (obj.GetType() != typeof(NameChangeRequest))
         {
-            ThrowUnexpectedSubtype(typeof(NameChangeRequest), a.GetType());
+            ThrowUnexpectedSubtype(typeof(NameChangeRequest), obj.GetType());
         }
-        string newName = a.newName;
+        string newName = obj.newName;
         // A null name omits field 1 entirely; an empty string is still written.
         if (newName != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(newName, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(newName, dest);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
-    private static NameChangeRequest Read(NameChangeRequest a, ProtoReader b)
+    private static NameChangeRequest Read(NameChangeRequest obj, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    NameChangeRequest nameChangeRequest = new NameChangeRequest();
-                    ProtoReader.NoteObject(nameChangeRequest, b);
-                    a = nameChangeRequest;
+                    obj = new NameChangeRequest();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                string text = b.ReadString();
+                string text = source.ReadString();
                 // A null read leaves any earlier newName in place.
                 if (text != null)
                 {
-                    a.newName = text;
+                    obj.newName = text;
                 }
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    NameChangeRequest nameChangeRequest2 = new NameChangeRequest();
-                    ProtoReader.NoteObject(nameChangeRequest2, b);
-                    a = nameChangeRequest2;
+                    obj = new NameChangeRequest();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                b.AppendExtensionData(a);
+                source.AppendExtensionData(obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            NameChangeRequest nameChangeRequest3 = new NameChangeRequest();
-            ProtoReader.NoteObject(nameChangeRequest3, b);
-            a = nameChangeRequest3;
+            obj = new NameChangeRequest();
+            ProtoReader.NoteObject(obj, source);
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Body-less notice: only extension data is written, so its meaning comes from the message type
     /// alone.
     /// </summary>
-    private static void Write(NeedRodoClaimMessage a, ProtoWriter b)
+    private static void Write(NeedRodoClaimMessage obj, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(NeedRodoClaimMessage))
+        if (obj.GetType() != typeof(NeedRodoClaimMessage))
         {
-            ThrowUnexpectedSubtype(typeof(NeedRodoClaimMessage), a.GetType());
+            ThrowUnexpectedSubtype(typeof(NeedRodoClaimMessage), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
-    private static NeedRodoClaimMessage Read(NeedRodoClaimMessage a, ProtoReader b)
+    private static NeedRodoClaimMessage Read(NeedRodoClaimMessage obj, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
-                NeedRodoClaimMessage needRodoClaimMessage = new NeedRodoClaimMessage();
-                ProtoReader.NoteObject(needRodoClaimMessage, b);
-                a = needRodoClaimMessage;
+                obj = new NeedRodoClaimMessage();
+                ProtoReader.NoteObject(obj, source);
             }
-            b.AppendExtensionData(a);
+            source.AppendExtensionData(obj);
         }
-        if (a == null)
+        if (obj == null)
         {
-            NeedRodoClaimMessage needRodoClaimMessage2 = new NeedRodoClaimMessage();
-            ProtoReader.NoteObject(needRodoClaimMessage2, b);
-            a = needRodoClaimMessage2;
+            obj = new NeedRodoClaimMessage();
+            ProtoReader.NoteObject(obj, source);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ZenvalorLoginCheckReply a, ProtoWriter b)
+    private static void Write(ZenvalorLoginCheckReply obj, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(ZenvalorLoginCheckReply))
+        if (obj.GetType() != typeof(ZenvalorLoginCheckReply))
         {
-            ThrowUnexpectedSubtype(typeof(ZenvalorLoginCheckReply), a.GetType());
+            ThrowUnexpectedSubtype(typeof(ZenvalorLoginCheckReply), obj.GetType());
         }
-        ZenvalorLoginCheckReply.State state = a.state;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ZenvalorLoginCheckReply.State state = obj.state;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // State is mapped member by member to fixed wire numbers 1 and 2, not cast, so renumbering
         // the enum in C# does not change the bytes. Any value outside those two members throws
         // instead of sending a number the reader would reject.
         switch (state)
         {
             case ZenvalorLoginCheckReply.State.NEED_AGREEMENT_CONFIRMATION:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case ZenvalorLoginCheckReply.State.NEED_AGREEMENT_UPDATE:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, state);
+                ProtoWriter.ThrowEnumException(dest, state);
                 break;
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
     /// A State arrives only as wire value 1 or 2, and any other number throws, so a message from a
     /// peer with a newer State member fails to read. The local is declared outside the loop so that
-    /// a repeated field 1 leaves the last value read in place. If field 1 never appears, a.state is
+    /// a repeated field 1 leaves the last value read in place. If field 1 never appears, obj.state is
     /// never assigned and keeps whatever the ZenvalorLoginCheckReply constructor gives it.
     /// </summary>
-    private static ZenvalorLoginCheckReply Read(ZenvalorLoginCheckReply a, ProtoReader b)
+    private static ZenvalorLoginCheckReply Read(ZenvalorLoginCheckReply obj, ProtoReader source)
     {
         ZenvalorLoginCheckReply.State state = default(ZenvalorLoginCheckReply.State);
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ZenvalorLoginCheckReply zenvalorLoginCheckReply = new ZenvalorLoginCheckReply();
-                    ProtoReader.NoteObject(zenvalorLoginCheckReply, b);
-                    a = zenvalorLoginCheckReply;
+                    obj = new ZenvalorLoginCheckReply();
+                    ProtoReader.NoteObject(obj, source);
                 }
                 // These wire numbers must match the ones the writer uses: 1 for
                 // NEED_AGREEMENT_CONFIRMATION and 2 for NEED_AGREEMENT_UPDATE. Changing either on
                 // one side alone breaks reading of messages already in flight.
-                int num2 = b.ReadInt32();
-                switch (num2)
+                int enumValue = source.ReadInt32();
+                switch (enumValue)
                 {
                     case 1:
                         state = ZenvalorLoginCheckReply.State.NEED_AGREEMENT_CONFIRMATION;
@@ -319,32 +304,29 @@ public sealed partial class ProtoSerializer : TypeModel
                         state = ZenvalorLoginCheckReply.State.NEED_AGREEMENT_UPDATE;
                         break;
                     default:
-                        // If this throws, a.state is never assigned, so a caller that catches the
+                        // If this throws, obj.state is never assigned, so a caller that catches the
                         // exception holds a partly read message.
-                        b.ThrowEnumException(typeof(ZenvalorLoginCheckReply.State), num2);
+                        source.ThrowEnumException(typeof(ZenvalorLoginCheckReply.State), enumValue);
                         break;
                 }
-                ZenvalorLoginCheckReply.State state2 = state;
-                a.state = state2;
+                obj.state = state;
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ZenvalorLoginCheckReply zenvalorLoginCheckReply2 = new ZenvalorLoginCheckReply();
-                    ProtoReader.NoteObject(zenvalorLoginCheckReply2, b);
-                    a = zenvalorLoginCheckReply2;
+                    obj = new ZenvalorLoginCheckReply();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                b.AppendExtensionData(a);
+                source.AppendExtensionData(obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            ZenvalorLoginCheckReply zenvalorLoginCheckReply3 = new ZenvalorLoginCheckReply();
-            ProtoReader.NoteObject(zenvalorLoginCheckReply3, b);
-            a = zenvalorLoginCheckReply3;
+            obj = new ZenvalorLoginCheckReply();
+            ProtoReader.NoteObject(obj, source);
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
@@ -352,19 +334,19 @@ public sealed partial class ProtoSerializer : TypeModel
     /// writes its own field 1 header. Keep its numbers identical to the copies inside the
     /// ZenvalorLoginCheckReply Write and Read.
     /// </summary>
-    private static void Write(ZenvalorLoginCheckReply.State a, ProtoWriter b)
+    private static void Write(ZenvalorLoginCheckReply.State obj, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (obj)
         {
             case ZenvalorLoginCheckReply.State.NEED_AGREEMENT_CONFIRMATION:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, dest);
                 return;
             case ZenvalorLoginCheckReply.State.NEED_AGREEMENT_UPDATE:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, dest);
                 return;
             default:
-                ProtoWriter.ThrowEnumException(b, a);
+                ProtoWriter.ThrowEnumException(dest, obj);
                 return;
         }
     }
@@ -373,10 +355,10 @@ public sealed partial class ProtoSerializer : TypeModel
     /// The caller has already read the field header. This reads only the varint value, and any
     /// number other than 1 or 2 throws.
     /// </summary>
-    private static ZenvalorLoginCheckReply.State Read(ZenvalorLoginCheckReply.State a, ProtoReader b)
+    private static ZenvalorLoginCheckReply.State Read(ZenvalorLoginCheckReply.State obj, ProtoReader source)
     {
         ZenvalorLoginCheckReply.State result = default(ZenvalorLoginCheckReply.State);
-        int num = b.ReadInt32();
+        int num = source.ReadInt32();
         switch (num)
         {
             case 1:
@@ -386,92 +368,89 @@ public sealed partial class ProtoSerializer : TypeModel
                 result = ZenvalorLoginCheckReply.State.NEED_AGREEMENT_UPDATE;
                 break;
             default:
-                b.ThrowEnumException(typeof(ZenvalorLoginCheckReply.State), num);
+                source.ThrowEnumException(typeof(ZenvalorLoginCheckReply.State), num);
                 break;
         }
         return result;
     }
 
-    private static void Write(ZenvalorLoginCheckRequest a, ProtoWriter b)
+    private static void Write(ZenvalorLoginCheckRequest obj, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(ZenvalorLoginCheckRequest))
+        if (obj.GetType() != typeof(ZenvalorLoginCheckRequest))
         {
-            ThrowUnexpectedSubtype(typeof(ZenvalorLoginCheckRequest), a.GetType());
+            ThrowUnexpectedSubtype(typeof(ZenvalorLoginCheckRequest), obj.GetType());
         }
-        ZenvalorUser user = a.user;
+        ZenvalorUser user = obj.user;
         if (user != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             // The user is written as a length-prefixed sub-message. StartSubItem and EndSubItem
             // must wrap exactly one Write call so the length prefix matches the bytes between
             // them.
-            SubItemToken token = ProtoWriter.StartSubItem(user, b);
-            Write(user, b);
-            ProtoWriter.EndSubItem(token, b);
+            SubItemToken token = ProtoWriter.StartSubItem(user, dest);
+            Write(user, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        ZenvalorLoginCheckRequest.Platform platform = a.platform;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+        ZenvalorLoginCheckRequest.Platform platform = obj.platform;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // Platform starts at wire value 0 (IOS), unlike State, which starts at 1. Protobuf does
         // not distinguish a value of 0 from a field that was never set, so an absent field 2 and
         // IOS look alike to a peer that applies proto defaults.
         switch (platform)
         {
             case ZenvalorLoginCheckRequest.Platform.IOS:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             case ZenvalorLoginCheckRequest.Platform.ANDROID:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case ZenvalorLoginCheckRequest.Platform.WINDOWS:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, platform);
+                ProtoWriter.ThrowEnumException(dest, platform);
                 break;
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
-    private static ZenvalorLoginCheckRequest Read(ZenvalorLoginCheckRequest a, ProtoReader b)
+    private static ZenvalorLoginCheckRequest Read(ZenvalorLoginCheckRequest obj, ProtoReader source)
     {
         // Like state in the reply Read, this keeps the last valid platform across repeated
         // occurrences of field 2. It is assigned only after a successful mapping.
         ZenvalorLoginCheckRequest.Platform platform = default(ZenvalorLoginCheckRequest.Platform);
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ZenvalorLoginCheckRequest zenvalorLoginCheckRequest = new ZenvalorLoginCheckRequest();
-                    ProtoReader.NoteObject(zenvalorLoginCheckRequest, b);
-                    a = zenvalorLoginCheckRequest;
+                    obj = new ZenvalorLoginCheckRequest();
+                    ProtoReader.NoteObject(obj, source);
                 }
                 // Passing the existing user makes a repeated field 1 merge into the same object
                 // rather than replace it, which is protobuf merge semantics for embedded messages.
-                ZenvalorUser zenvalorUser = a.user;
-                SubItemToken token = ProtoReader.StartSubItem(b);
-                ZenvalorUser zenvalorUser2 = Read(zenvalorUser, b);
-                ProtoReader.EndSubItem(token, b);
-                ZenvalorUser zenvalorUser3 = zenvalorUser2;
+                ZenvalorUser user = obj.user;
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                ZenvalorUser zenvalorUser = Read(user, source);
+                ProtoReader.EndSubItem(token, source);
                 // The result is assigned only when it is not null, so an existing user is never
                 // cleared here.
-                if (zenvalorUser3 != null)
+                if (zenvalorUser != null)
                 {
-                    a.user = zenvalorUser3;
+                    obj.user = zenvalorUser;
                 }
             }
             else if (num == 2)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ZenvalorLoginCheckRequest zenvalorLoginCheckRequest2 = new ZenvalorLoginCheckRequest();
-                    ProtoReader.NoteObject(zenvalorLoginCheckRequest2, b);
-                    a = zenvalorLoginCheckRequest2;
+                    obj = new ZenvalorLoginCheckRequest();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                int num2 = b.ReadInt32();
-                switch (num2)
+                int enumValue = source.ReadInt32();
+                switch (enumValue)
                 {
                     case 0:
                         platform = ZenvalorLoginCheckRequest.Platform.IOS;
@@ -483,52 +462,49 @@ public sealed partial class ProtoSerializer : TypeModel
                         platform = ZenvalorLoginCheckRequest.Platform.WINDOWS;
                         break;
                     default:
-                        b.ThrowEnumException(typeof(ZenvalorLoginCheckRequest.Platform), num2);
+                        source.ThrowEnumException(typeof(ZenvalorLoginCheckRequest.Platform), enumValue);
                         break;
                 }
-                ZenvalorLoginCheckRequest.Platform platform2 = platform;
-                a.platform = platform2;
+                obj.platform = platform;
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ZenvalorLoginCheckRequest zenvalorLoginCheckRequest3 = new ZenvalorLoginCheckRequest();
-                    ProtoReader.NoteObject(zenvalorLoginCheckRequest3, b);
-                    a = zenvalorLoginCheckRequest3;
+                    obj = new ZenvalorLoginCheckRequest();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                b.AppendExtensionData(a);
+                source.AppendExtensionData(obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            ZenvalorLoginCheckRequest zenvalorLoginCheckRequest4 = new ZenvalorLoginCheckRequest();
-            ProtoReader.NoteObject(zenvalorLoginCheckRequest4, b);
-            a = zenvalorLoginCheckRequest4;
+            obj = new ZenvalorLoginCheckRequest();
+            ProtoReader.NoteObject(obj, source);
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Standalone Platform mapping with its own field 1 header. Keep wire values 0, 1 and 2 in step
     /// with the copies inside ZenvalorLoginCheckRequest.
     /// </summary>
-    private static void Write(ZenvalorLoginCheckRequest.Platform a, ProtoWriter b)
+    private static void Write(ZenvalorLoginCheckRequest.Platform obj, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (obj)
         {
             case ZenvalorLoginCheckRequest.Platform.IOS:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, dest);
                 return;
             case ZenvalorLoginCheckRequest.Platform.ANDROID:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, dest);
                 return;
             case ZenvalorLoginCheckRequest.Platform.WINDOWS:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, dest);
                 return;
             default:
-                ProtoWriter.ThrowEnumException(b, a);
+                ProtoWriter.ThrowEnumException(dest, obj);
                 return;
         }
     }
@@ -537,10 +513,10 @@ public sealed partial class ProtoSerializer : TypeModel
     /// The caller has already read the header. Only 0, 1 and 2 are accepted, and anything else
     /// throws.
     /// </summary>
-    private static ZenvalorLoginCheckRequest.Platform Read(ZenvalorLoginCheckRequest.Platform a, ProtoReader b)
+    private static ZenvalorLoginCheckRequest.Platform Read(ZenvalorLoginCheckRequest.Platform obj, ProtoReader source)
     {
         ZenvalorLoginCheckRequest.Platform result = default(ZenvalorLoginCheckRequest.Platform);
-        int num = b.ReadInt32();
+        int num = source.ReadInt32();
         switch (num)
         {
             case 0:
@@ -553,328 +529,313 @@ public sealed partial class ProtoSerializer : TypeModel
                 result = ZenvalorLoginCheckRequest.Platform.WINDOWS;
                 break;
             default:
-                b.ThrowEnumException(typeof(ZenvalorLoginCheckRequest.Platform), num);
+                source.ThrowEnumException(typeof(ZenvalorLoginCheckRequest.Platform), num);
                 break;
         }
         return result;
     }
 
-    private static void Write(ZenvalorStoreProductInfo a, ProtoWriter b)
+    private static void Write(ZenvalorStoreProductInfo obj, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(ZenvalorStoreProductInfo))
+        if (obj.GetType() != typeof(ZenvalorStoreProductInfo))
         {
-            ThrowUnexpectedSubtype(typeof(ZenvalorStoreProductInfo), a.GetType());
+            ThrowUnexpectedSubtype(typeof(ZenvalorStoreProductInfo), obj.GetType());
         }
-        string id = a.id;
+        string id = obj.id;
         if (id != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(id, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(id, dest);
         }
-        string localizedTitle = a.localizedTitle;
+        string localizedTitle = obj.localizedTitle;
         if (localizedTitle != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(localizedTitle, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(localizedTitle, dest);
         }
-        string localizedDescription = a.localizedDescription;
+        string localizedDescription = obj.localizedDescription;
         if (localizedDescription != null)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoWriter.WriteString(localizedDescription, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(localizedDescription, dest);
         }
         // The price is always written, including 0; the string fields are written only when they
         // are not null.
-        int price = a.price;
-        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-        ProtoWriter.WriteInt32(price, b);
-        string currencyCode = a.currencyCode;
+        int price = obj.price;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(price, dest);
+        string currencyCode = obj.currencyCode;
         if (currencyCode != null)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-            ProtoWriter.WriteString(currencyCode, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(currencyCode, dest);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
-    private static ZenvalorStoreProductInfo Read(ZenvalorStoreProductInfo a, ProtoReader b)
+    private static ZenvalorStoreProductInfo Read(ZenvalorStoreProductInfo obj, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        ZenvalorStoreProductInfo zenvalorStoreProductInfo = new ZenvalorStoreProductInfo();
-                        ProtoReader.NoteObject(zenvalorStoreProductInfo, b);
-                        a = zenvalorStoreProductInfo;
+                        obj = new ZenvalorStoreProductInfo();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    string text = b.ReadString();
+                    string text = source.ReadString();
                     // A null result from ReadString keeps the previous value, so a later
                     // occurrence of the same field overwrites an earlier one only when it holds a
                     // string.
                     if (text != null)
                     {
-                        a.id = text;
+                        obj.id = text;
                     }
                     break;
                 }
                 case 2:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        ZenvalorStoreProductInfo zenvalorStoreProductInfo2 = new ZenvalorStoreProductInfo();
-                        ProtoReader.NoteObject(zenvalorStoreProductInfo2, b);
-                        a = zenvalorStoreProductInfo2;
+                        obj = new ZenvalorStoreProductInfo();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    string text = b.ReadString();
+                    string text = source.ReadString();
                     if (text != null)
                     {
-                        a.localizedTitle = text;
+                        obj.localizedTitle = text;
                     }
                     break;
                 }
                 case 3:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        ZenvalorStoreProductInfo zenvalorStoreProductInfo3 = new ZenvalorStoreProductInfo();
-                        ProtoReader.NoteObject(zenvalorStoreProductInfo3, b);
-                        a = zenvalorStoreProductInfo3;
+                        obj = new ZenvalorStoreProductInfo();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    string text = b.ReadString();
+                    string text = source.ReadString();
                     if (text != null)
                     {
-                        a.localizedDescription = text;
+                        obj.localizedDescription = text;
                     }
                     break;
                 }
                 case 4:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        ZenvalorStoreProductInfo zenvalorStoreProductInfo4 = new ZenvalorStoreProductInfo();
-                        ProtoReader.NoteObject(zenvalorStoreProductInfo4, b);
-                        a = zenvalorStoreProductInfo4;
+                        obj = new ZenvalorStoreProductInfo();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     // The price is read as int32, matching WriteInt32 on the writer side. A
                     // negative value costs ten bytes on the wire.
-                    int price = b.ReadInt32();
-                    a.price = price;
+                    int price = source.ReadInt32();
+                    obj.price = price;
                     break;
                 }
                 case 5:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        ZenvalorStoreProductInfo zenvalorStoreProductInfo5 = new ZenvalorStoreProductInfo();
-                        ProtoReader.NoteObject(zenvalorStoreProductInfo5, b);
-                        a = zenvalorStoreProductInfo5;
+                        obj = new ZenvalorStoreProductInfo();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    string text = b.ReadString();
+                    string text = source.ReadString();
                     if (text != null)
                     {
-                        a.currencyCode = text;
+                        obj.currencyCode = text;
                     }
                     break;
                 }
                 default:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        ZenvalorStoreProductInfo zenvalorStoreProductInfo6 = new ZenvalorStoreProductInfo();
-                        ProtoReader.NoteObject(zenvalorStoreProductInfo6, b);
-                        a = zenvalorStoreProductInfo6;
+                        obj = new ZenvalorStoreProductInfo();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            ZenvalorStoreProductInfo zenvalorStoreProductInfo7 = new ZenvalorStoreProductInfo();
-            ProtoReader.NoteObject(zenvalorStoreProductInfo7, b);
-            a = zenvalorStoreProductInfo7;
+            obj = new ZenvalorStoreProductInfo();
+            ProtoReader.NoteObject(obj, source);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ZenvalorUser a, ProtoWriter b)
+    private static void Write(ZenvalorUser obj, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(ZenvalorUser))
+        if (obj.GetType() != typeof(ZenvalorUser))
         {
-            ThrowUnexpectedSubtype(typeof(ZenvalorUser), a.GetType());
+            ThrowUnexpectedSubtype(typeof(ZenvalorUser), obj.GetType());
         }
         // The id is always written as int64 in field 1, even when it is 0.
-        long id = a.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt64(id, b);
-        string channelId = a.channelId;
+        long id = obj.id;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteInt64(id, dest);
+        string channelId = obj.channelId;
         if (channelId != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(channelId, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(channelId, dest);
         }
-        string channelUserId = a.channelUserId;
+        string channelUserId = obj.channelUserId;
         if (channelUserId != null)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoWriter.WriteString(channelUserId, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(channelUserId, dest);
         }
-        string userName = a.userName;
+        string userName = obj.userName;
         if (userName != null)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            ProtoWriter.WriteString(userName, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            ProtoWriter.WriteString(userName, dest);
         }
-        string token = a.token;
+        string token = obj.token;
         if (token != null)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-            ProtoWriter.WriteString(token, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(token, dest);
         }
-        string productCode = a.productCode;
+        string productCode = obj.productCode;
         if (productCode != null)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-            ProtoWriter.WriteString(productCode, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+            ProtoWriter.WriteString(productCode, dest);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
-    private static ZenvalorUser Read(ZenvalorUser a, ProtoReader b)
+    private static ZenvalorUser Read(ZenvalorUser obj, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        ZenvalorUser zenvalorUser = new ZenvalorUser();
-                        ProtoReader.NoteObject(zenvalorUser, b);
-                        a = zenvalorUser;
+                        obj = new ZenvalorUser();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     // This is the int64 counterpart of WriteInt64. Reading it as int32 would fail
                     // on ids beyond the int range.
-                    long id = b.ReadInt64();
-                    a.id = id;
+                    long id = source.ReadInt64();
+                    obj.id = id;
                     break;
                 }
                 case 2:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        ZenvalorUser zenvalorUser2 = new ZenvalorUser();
-                        ProtoReader.NoteObject(zenvalorUser2, b);
-                        a = zenvalorUser2;
+                        obj = new ZenvalorUser();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    string text = b.ReadString();
+                    string text = source.ReadString();
                     if (text != null)
                     {
-                        a.channelId = text;
+                        obj.channelId = text;
                     }
                     break;
                 }
                 case 3:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        ZenvalorUser zenvalorUser3 = new ZenvalorUser();
-                        ProtoReader.NoteObject(zenvalorUser3, b);
-                        a = zenvalorUser3;
+                        obj = new ZenvalorUser();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    string text = b.ReadString();
+                    string text = source.ReadString();
                     if (text != null)
                     {
-                        a.channelUserId = text;
+                        obj.channelUserId = text;
                     }
                     break;
                 }
                 case 4:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        ZenvalorUser zenvalorUser4 = new ZenvalorUser();
-                        ProtoReader.NoteObject(zenvalorUser4, b);
-                        a = zenvalorUser4;
+                        obj = new ZenvalorUser();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    string text = b.ReadString();
+                    string text = source.ReadString();
                     if (text != null)
                     {
-                        a.userName = text;
+                        obj.userName = text;
                     }
                     break;
                 }
                 case 5:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        ZenvalorUser zenvalorUser5 = new ZenvalorUser();
-                        ProtoReader.NoteObject(zenvalorUser5, b);
-                        a = zenvalorUser5;
+                        obj = new ZenvalorUser();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    string text = b.ReadString();
+                    string text = source.ReadString();
                     if (text != null)
                     {
-                        a.token = text;
+                        obj.token = text;
                     }
                     break;
                 }
                 case 6:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        ZenvalorUser zenvalorUser6 = new ZenvalorUser();
-                        ProtoReader.NoteObject(zenvalorUser6, b);
-                        a = zenvalorUser6;
+                        obj = new ZenvalorUser();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    string text = b.ReadString();
+                    string text = source.ReadString();
                     if (text != null)
                     {
-                        a.productCode = text;
+                        obj.productCode = text;
                     }
                     break;
                 }
                 default:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        ZenvalorUser zenvalorUser7 = new ZenvalorUser();
-                        ProtoReader.NoteObject(zenvalorUser7, b);
-                        a = zenvalorUser7;
+                        obj = new ZenvalorUser();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            ZenvalorUser zenvalorUser8 = new ZenvalorUser();
-            ProtoReader.NoteObject(zenvalorUser8, b);
-            a = zenvalorUser8;
+            obj = new ZenvalorUser();
+            ProtoReader.NoteObject(obj, source);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(NewContentNotificationMessage a, ProtoWriter b)
+    private static void Write(NewContentNotificationMessage obj, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(NewContentNotificationMessage))
+        if (obj.GetType() != typeof(NewContentNotificationMessage))
         {
-            ThrowUnexpectedSubtype(typeof(NewContentNotificationMessage), a.GetType());
+            ThrowUnexpectedSubtype(typeof(NewContentNotificationMessage), obj.GetType());
         }
         // The flag is always written. Field 1 is the only known field, and anything else is
         // carried as extension data.
-        bool isRestartForced = a.isRestartForced;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(isRestartForced, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        bool isRestartForced = obj.isRestartForced;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteBoolean(isRestartForced, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

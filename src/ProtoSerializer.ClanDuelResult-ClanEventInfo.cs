@@ -7,298 +7,279 @@ using Assets.Code.Model.Proto;
 public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Reads a ClanDuelResult from the reader, merging into a when it is non-null. Fields may
+    /// Reads a ClanDuelResult from the reader, merging into obj when it is non-null. Fields may
     /// arrive in any order and repeat; a later scalar overwrites an earlier one. If the stream
     /// holds no fields at all, a fresh empty instance is still returned, so callers never get null
     /// back.
     /// </summary>
-    private static ClanDuelResult Read(ClanDuelResult a, ProtoReader b)
+    private static ClanDuelResult Read(ClanDuelResult obj, ProtoReader source)
     {
-        // f and j live outside the loop, so a repeated enum field replaces the value from the
+        // result and authorRole live outside the loop, so a repeated enum field replaces the value from the
         // earlier occurrence.
-        global::Assets.Code.Model.Proto.DuelResult f = default;
-        global::Assets.Code.Model.Proto.ClanRole j = default;
+        global::Assets.Code.Model.Proto.DuelResult result = default;
+        global::Assets.Code.Model.Proto.ClanRole authorRole = default;
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
-            long num2;
+            long orderNo;
             if (num == 1)
             {
                 // The instance is created lazily on the first field and registered with NoteObject
                 // right away, so any reference tracking in the reader sees it before nested items
                 // are read.
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResult clanDuelResult = new ClanDuelResult();
-                    ProtoReader.NoteObject(clanDuelResult, b);
-                    a = clanDuelResult;
+                    obj = new ClanDuelResult();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                num2 = b.ReadInt64();
-                a.orderNo = num2;
+                orderNo = source.ReadInt64();
+                obj.orderNo = orderNo;
             }
             else if (num == 2)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResult clanDuelResult2 = new ClanDuelResult();
-                    ProtoReader.NoteObject(clanDuelResult2, b);
-                    a = clanDuelResult2;
+                    obj = new ClanDuelResult();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                int num3 = b.ReadInt32();
-                a.secondsSinceCreation = num3;
+                int secondsSinceCreation = source.ReadInt32();
+                obj.secondsSinceCreation = secondsSinceCreation;
             }
             else if (num == 3)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResult clanDuelResult3 = new ClanDuelResult();
-                    ProtoReader.NoteObject(clanDuelResult3, b);
-                    a = clanDuelResult3;
+                    obj = new ClanDuelResult();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                int num4 = b.ReadInt32();
+                int enumValue = source.ReadInt32();
                 // Wire value 0 maps to Draw, 1 to Win and 2 to Lose. Any other number throws
                 // rather than being stored as an undefined enum value.
-                if (num4 != 0)
+                if (enumValue != 0)
                 {
-                    if (num4 == 1)
+                    if (enumValue == 1)
                     {
-                        f = global::Assets.Code.Model.Proto.DuelResult.Win;
+                        result = global::Assets.Code.Model.Proto.DuelResult.Win;
                     }
-                    else if (num4 == 2)
+                    else if (enumValue == 2)
                     {
-                        f = global::Assets.Code.Model.Proto.DuelResult.Lose;
+                        result = global::Assets.Code.Model.Proto.DuelResult.Lose;
                     }
                     else
                     {
                         // This call throws, so the assignment below never runs with an unknown
                         // wire value.
-                        b.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.DuelResult), num4);
+                        source.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.DuelResult), enumValue);
                     }
                 }
                 else
                 {
-                    f = global::Assets.Code.Model.Proto.DuelResult.Draw;
+                    result = global::Assets.Code.Model.Proto.DuelResult.Draw;
                 }
-                a.result = f;
+                obj.result = result;
             }
             else if (num == 4)
             {
-                // Nested player message. The existing a.player is passed in, so a second field 4
+                // Nested player message. The existing obj.player is passed in, so a second field 4
                 // merges into the same object rather than replacing it.
-                SubItemToken startOffset;
-                ClanDuelResultPlayer player;
-                if (a == null)
+                SubItemToken token;
+                if (obj == null)
                 {
-                    ClanDuelResult clanDuelResult4 = new ClanDuelResult();
-                    ProtoReader.NoteObject(clanDuelResult4, b);
-                    a = clanDuelResult4;
+                    obj = new ClanDuelResult();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                global::Assets.Code.Model.Proto.ClanDuelResultPlayer player2 = a.player;
+                global::Assets.Code.Model.Proto.ClanDuelResultPlayer player = obj.player;
                 // StartSubItem and EndSubItem bracket the length-prefixed payload. Skipping
                 // EndSubItem would leave the reader misaligned for every field after this one.
-                startOffset = ProtoReader.StartSubItem(b);
-                global::Assets.Code.Model.Proto.ClanDuelResultPlayer clanDuelResultPlayer = ProtoSerializer.Read(player2, b);
-                ProtoReader.EndSubItem(startOffset, b);
-                player = clanDuelResultPlayer;
+                token = ProtoReader.StartSubItem(source);
+                global::Assets.Code.Model.Proto.ClanDuelResultPlayer clanDuelResultPlayer = ProtoSerializer.Read(player, source);
+                ProtoReader.EndSubItem(token, source);
                 // A null result keeps the current value rather than clearing it.
-                if (player != null)
+                if (clanDuelResultPlayer != null)
                 {
-                    a.player = player;
+                    obj.player = clanDuelResultPlayer;
                 }
             }
             else if (num == 5)
             {
                 // The opponent uses the same merge-and-bracket pattern as the player in field 4.
-                SubItemToken startOffset2;
-                ClanDuelResultPlayer opponent;
-                if (a == null)
+                SubItemToken token;
+                if (obj == null)
                 {
-                    ClanDuelResult clanDuelResult5 = new ClanDuelResult();
-                    ProtoReader.NoteObject(clanDuelResult5, b);
-                    a = clanDuelResult5;
+                    obj = new ClanDuelResult();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                global::Assets.Code.Model.Proto.ClanDuelResultPlayer opponent2 = a.opponent;
-                startOffset2 = ProtoReader.StartSubItem(b);
-                global::Assets.Code.Model.Proto.ClanDuelResultPlayer clanDuelResultPlayer2 = ProtoSerializer.Read(opponent2, b);
-                ProtoReader.EndSubItem(startOffset2, b);
-                opponent = clanDuelResultPlayer2;
-                if (opponent != null)
+                global::Assets.Code.Model.Proto.ClanDuelResultPlayer opponent = obj.opponent;
+                token = ProtoReader.StartSubItem(source);
+                global::Assets.Code.Model.Proto.ClanDuelResultPlayer clanDuelResultPlayer = ProtoSerializer.Read(opponent, source);
+                ProtoReader.EndSubItem(token, source);
+                if (clanDuelResultPlayer != null)
                 {
-                    a.opponent = opponent;
+                    obj.opponent = clanDuelResultPlayer;
                 }
             }
             else if (num == 6)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResult clanDuelResult6 = new ClanDuelResult();
-                    ProtoReader.NoteObject(clanDuelResult6, b);
-                    a = clanDuelResult6;
+                    obj = new ClanDuelResult();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                string text = b.ReadString();
+                string text = source.ReadString();
                 // A null string leaves the previous fisheryId in place.
                 if (text != null)
                 {
-                    a.fisheryId = text;
+                    obj.fisheryId = text;
                 }
             }
             else if (num == 7)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResult clanDuelResult7 = new ClanDuelResult();
-                    ProtoReader.NoteObject(clanDuelResult7, b);
-                    a = clanDuelResult7;
+                    obj = new ClanDuelResult();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                string text2 = b.ReadString();
-                if (text2 != null)
+                string text = source.ReadString();
+                if (text != null)
                 {
-                    a.message = text2;
+                    obj.message = text;
                 }
                 // The flag is set even when the string read is null, because the field was present
                 // on the wire.
-                a.messageSpecified = true;
+                obj.messageSpecified = true;
             }
             else if (num == 8)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResult clanDuelResult8 = new ClanDuelResult();
-                    ProtoReader.NoteObject(clanDuelResult8, b);
-                    a = clanDuelResult8;
+                    obj = new ClanDuelResult();
+                    ProtoReader.NoteObject(obj, source);
                 }
                 // Wire values 1–4 map to Novice, Fisher, FisherPush and Leader. There is no
                 // mapping for 0, so a zero role throws.
-                int num5 = b.ReadInt32();
-                if (num5 == 1)
+                int enumValue = source.ReadInt32();
+                if (enumValue == 1)
                 {
-                    j = global::Assets.Code.Model.Proto.ClanRole.Novice;
+                    authorRole = global::Assets.Code.Model.Proto.ClanRole.Novice;
                 }
-                else if (num5 == 2)
+                else if (enumValue == 2)
                 {
-                    j = global::Assets.Code.Model.Proto.ClanRole.Fisher;
+                    authorRole = global::Assets.Code.Model.Proto.ClanRole.Fisher;
                 }
-                else if (num5 == 3)
+                else if (enumValue == 3)
                 {
-                    j = global::Assets.Code.Model.Proto.ClanRole.FisherPush;
+                    authorRole = global::Assets.Code.Model.Proto.ClanRole.FisherPush;
                 }
-                else if (num5 == 4)
+                else if (enumValue == 4)
                 {
-                    j = global::Assets.Code.Model.Proto.ClanRole.Leader;
+                    authorRole = global::Assets.Code.Model.Proto.ClanRole.Leader;
                 }
                 else
                 {
-                    b.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.ClanRole), num5);
+                    source.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.ClanRole), enumValue);
                 }
-                a.authorRole = j;
+                obj.authorRole = authorRole;
             }
             else if (num == 9)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResult clanDuelResult9 = new ClanDuelResult();
-                    ProtoReader.NoteObject(clanDuelResult9, b);
-                    a = clanDuelResult9;
+                    obj = new ClanDuelResult();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                bool likeAvailable = b.ReadBoolean();
-                a.likeAvailable = likeAvailable;
+                bool likeAvailable = source.ReadBoolean();
+                obj.likeAvailable = likeAvailable;
             }
             else if (num == 10)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResult clanDuelResult10 = new ClanDuelResult();
-                    ProtoReader.NoteObject(clanDuelResult10, b);
-                    a = clanDuelResult10;
+                    obj = new ClanDuelResult();
+                    ProtoReader.NoteObject(obj, source);
                 }
                 // Each string is appended to any list already present, so merging into an existing
                 // object accumulates entries rather than replacing them.
-                List<string> list = a.likedBy;
+                List<string> list = obj.likedBy;
                 if (list == null)
                 {
                     // A freshly created list is only filled here and is never assigned back to
-                    // a.likedBy. When the property was null, the strings read are dropped.
+                    // obj.likedBy. When the property was null, the strings read are dropped.
                     list = new List<string>();
                 }
                 // Consecutive entries of the same field are read in one pass. TryReadFieldHeader
                 // consumes the next header only when it matches this field number.
-                int fieldNumber = b.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do
                 {
-                    list.Add(b.ReadString());
+                    list.Add(source.ReadString());
                 }
-                while (b.TryReadFieldHeader(fieldNumber));
+                while (source.TryReadFieldHeader(fieldNumber));
             }
             else if (num == 11)
             {
-                SubItemToken startOffset3;
-                PlayerLastActivityInfo playerLastActivityInfo;
-                if (a == null)
+                SubItemToken token;
+                if (obj == null)
                 {
-                    ClanDuelResult clanDuelResult11 = new ClanDuelResult();
-                    ProtoReader.NoteObject(clanDuelResult11, b);
-                    a = clanDuelResult11;
+                    obj = new ClanDuelResult();
+                    ProtoReader.NoteObject(obj, source);
                 }
                 // The author's last-activity info is merged into the existing object, using the
                 // same pattern as field 4.
-                global::Assets.Code.Model.Proto.PlayerLastActivityInfo authorLastActivityInfo = a.authorLastActivityInfo;
-                startOffset3 = ProtoReader.StartSubItem(b);
-                global::Assets.Code.Model.Proto.PlayerLastActivityInfo playerLastActivityInfo2 = ProtoSerializer.Read(authorLastActivityInfo, b);
-                ProtoReader.EndSubItem(startOffset3, b);
-                playerLastActivityInfo = playerLastActivityInfo2;
+                global::Assets.Code.Model.Proto.PlayerLastActivityInfo authorLastActivityInfo = obj.authorLastActivityInfo;
+                token = ProtoReader.StartSubItem(source);
+                global::Assets.Code.Model.Proto.PlayerLastActivityInfo playerLastActivityInfo = ProtoSerializer.Read(authorLastActivityInfo, source);
+                ProtoReader.EndSubItem(token, source);
                 if (playerLastActivityInfo != null)
                 {
-                    a.authorLastActivityInfo = playerLastActivityInfo;
+                    obj.authorLastActivityInfo = playerLastActivityInfo;
                 }
             }
             else
             {
                 // Unknown field numbers are kept as extension data rather than skipped, so they
                 // survive a read-then-write round trip.
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResult clanDuelResult12 = new ClanDuelResult();
-                    ProtoReader.NoteObject(clanDuelResult12, b);
-                    a = clanDuelResult12;
+                    obj = new ClanDuelResult();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                b.AppendExtensionData(a);
+                source.AppendExtensionData(obj);
             }
         }
         // This branch is reached only when the stream held no fields, or the end came before the
         // first field.
-        if (a == null)
+        if (obj == null)
         {
-            ClanDuelResult clanDuelResult13 = new ClanDuelResult();
-            ProtoReader.NoteObject(clanDuelResult13, b);
-            a = clanDuelResult13;
+            obj = new ClanDuelResult();
+            ProtoReader.NoteObject(obj, source);
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Writes a ClanDuelResultPlayer in field order. The writer handles only the exact type; a
     /// subclass throws, since this path would not write its extra members.
     /// </summary>
-    private static void Write(ClanDuelResultPlayer a, ProtoWriter b)
+    private static void Write(ClanDuelResultPlayer obj, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(ClanDuelResultPlayer))
+        if (obj.GetType() != typeof(ClanDuelResultPlayer))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClanDuelResultPlayer), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClanDuelResultPlayer), obj.GetType());
         }
-        global::Assets.Code.Model.Proto.PlayerGeneralInfo playerProfile = a.playerProfile;
+        global::Assets.Code.Model.Proto.PlayerGeneralInfo playerProfile = obj.playerProfile;
         // A null profile is omitted entirely, and on read it leaves the target's profile
         // unchanged.
         if (playerProfile != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem(playerProfile, b);
-            ProtoSerializer.Write(playerProfile, b);
-            ProtoWriter.EndSubItem(subItemToken, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(playerProfile, dest);
+            ProtoSerializer.Write(playerProfile, dest);
+            ProtoWriter.EndSubItem(subItemToken, dest);
         }
-        int trophies = a.trophies;
+        int trophies = obj.trophies;
         // Trophies are always written, even when zero, so the reader always overwrites the value.
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(trophies, b);
-        List<global::Assets.Code.Model.Proto.DuelFishScore> scores = a.scores;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(trophies, dest);
+        List<global::Assets.Code.Model.Proto.DuelFishScore> scores = obj.scores;
         // Each score is written as its own repeated field 3 entry, and a null list writes nothing.
         // Entries are not null-checked here.
         if (scores != null)
@@ -307,569 +288,544 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             while (enumerator.MoveNext())
             {
                 global::Assets.Code.Model.Proto.DuelFishScore duelFishScore = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                SubItemToken subItemToken = ProtoWriter.StartSubItem(duelFishScore, b);
-                ProtoSerializer.Write(duelFishScore, b);
-                ProtoWriter.EndSubItem(subItemToken, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(duelFishScore, dest);
+                ProtoSerializer.Write(duelFishScore, dest);
+                ProtoWriter.EndSubItem(subItemToken, dest);
             }
         }
         // gearId is written only when its Specified flag is set and the value is non-null. Both
         // conditions must hold.
-        if (a.gearIdSpecified)
+        if (obj.gearIdSpecified)
         {
-            string gearId = a.gearId;
+            string gearId = obj.gearId;
             if (gearId != null)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                ProtoWriter.WriteString(gearId, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+                ProtoWriter.WriteString(gearId, dest);
             }
         }
         // A false isPremiumGear is still written when it is specified, so "specified false" stays
         // distinct from "absent".
-        if (a.isPremiumGearSpecified)
+        if (obj.isPremiumGearSpecified)
         {
-            bool isPremiumGear = a.isPremiumGear;
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(isPremiumGear, b);
+            bool isPremiumGear = obj.isPremiumGear;
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(isPremiumGear, dest);
         }
-        global::Assets.Code.Model.Proto.ExtendedGearSimpleInfo gear = a.gear;
+        global::Assets.Code.Model.Proto.ExtendedGearSimpleInfo gear = obj.gear;
         if (gear != null)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem(gear, b);
-            ProtoSerializer.Write(gear, b);
-            ProtoWriter.EndSubItem(subItemToken, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(gear, dest);
+            ProtoSerializer.Write(gear, dest);
+            ProtoWriter.EndSubItem(subItemToken, dest);
         }
         // Extension data captured on read is appended last, after all the known fields.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
-    /// Reads a ClanDuelResultPlayer, merging into a when it is given. It returns a fresh instance
+    /// Reads a ClanDuelResultPlayer, merging into obj when it is given. It returns a fresh instance
     /// when the stream has no fields.
     /// </summary>
-    private static ClanDuelResultPlayer Read(ClanDuelResultPlayer a, ProtoReader b)
+    private static ClanDuelResultPlayer Read(ClanDuelResultPlayer obj, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                SubItemToken startOffset;
-                PlayerGeneralInfo playerGeneralInfo2;
-                if (a == null)
+                SubItemToken token;
+                if (obj == null)
                 {
-                    ClanDuelResultPlayer clanDuelResultPlayer2 = new ClanDuelResultPlayer();
-                    ProtoReader.NoteObject(clanDuelResultPlayer2, b);
-                    a = clanDuelResultPlayer2;
+                    obj = new ClanDuelResultPlayer();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                global::Assets.Code.Model.Proto.PlayerGeneralInfo playerProfile = a.playerProfile;
-                startOffset = ProtoReader.StartSubItem(b);
-                global::Assets.Code.Model.Proto.PlayerGeneralInfo playerGeneralInfo = ProtoSerializer.Read(playerProfile, b);
-                ProtoReader.EndSubItem(startOffset, b);
-                playerGeneralInfo2 = playerGeneralInfo;
-                if (playerGeneralInfo2 != null)
+                global::Assets.Code.Model.Proto.PlayerGeneralInfo playerProfile = obj.playerProfile;
+                token = ProtoReader.StartSubItem(source);
+                global::Assets.Code.Model.Proto.PlayerGeneralInfo playerGeneralInfo = ProtoSerializer.Read(playerProfile, source);
+                ProtoReader.EndSubItem(token, source);
+                if (playerGeneralInfo != null)
                 {
-                    a.playerProfile = playerGeneralInfo2;
+                    obj.playerProfile = playerGeneralInfo;
                 }
             }
             else if (num == 2)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResultPlayer clanDuelResultPlayer3 = new ClanDuelResultPlayer();
-                    ProtoReader.NoteObject(clanDuelResultPlayer3, b);
-                    a = clanDuelResultPlayer3;
+                    obj = new ClanDuelResultPlayer();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                int num2 = b.ReadInt32();
-                a.trophies = num2;
+                int trophies = source.ReadInt32();
+                obj.trophies = trophies;
             }
             else if (num == 3)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResultPlayer clanDuelResultPlayer4 = new ClanDuelResultPlayer();
-                    ProtoReader.NoteObject(clanDuelResultPlayer4, b);
-                    a = clanDuelResultPlayer4;
+                    obj = new ClanDuelResultPlayer();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                // As with likedBy, a newly created list is not stored back on a. Scores read while
-                // a.scores is null are lost.
-                List<global::Assets.Code.Model.Proto.DuelFishScore> list = a.scores;
+                // As with likedBy, a newly created list is not stored back on obj. Scores read while
+                // obj.scores is null are lost.
+                List<global::Assets.Code.Model.Proto.DuelFishScore> list = obj.scores;
                 if (list == null)
                 {
                     list = new List<global::Assets.Code.Model.Proto.DuelFishScore>();
                 }
-                int fieldNumber = b.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do
                 {
-                    SubItemToken startOffset2 = ProtoReader.StartSubItem(b);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     // Each score entry is read into a new object by passing null, so entries never
                     // merge with one another.
-                    global::Assets.Code.Model.Proto.DuelFishScore duelFishScore = ProtoSerializer.Read((global::Assets.Code.Model.Proto.DuelFishScore)null, b);
-                    ProtoReader.EndSubItem(startOffset2, b);
+                    global::Assets.Code.Model.Proto.DuelFishScore duelFishScore = ProtoSerializer.Read((global::Assets.Code.Model.Proto.DuelFishScore)null, source);
+                    ProtoReader.EndSubItem(token, source);
                     list.Add(duelFishScore);
                 }
-                while (b.TryReadFieldHeader(fieldNumber));
+                while (source.TryReadFieldHeader(fieldNumber));
             }
             else if (num == 4)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResultPlayer clanDuelResultPlayer5 = new ClanDuelResultPlayer();
-                    ProtoReader.NoteObject(clanDuelResultPlayer5, b);
-                    a = clanDuelResultPlayer5;
+                    obj = new ClanDuelResultPlayer();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                string text = b.ReadString();
+                string text = source.ReadString();
                 if (text != null)
                 {
-                    a.gearId = text;
+                    obj.gearId = text;
                 }
                 // Reading field 4 marks gearId as specified, so writing this object back emits the
                 // field again.
-                a.gearIdSpecified = true;
+                obj.gearIdSpecified = true;
             }
             else if (num == 5)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResultPlayer clanDuelResultPlayer6 = new ClanDuelResultPlayer();
-                    ProtoReader.NoteObject(clanDuelResultPlayer6, b);
-                    a = clanDuelResultPlayer6;
+                    obj = new ClanDuelResultPlayer();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                bool isPremiumGear = b.ReadBoolean();
-                a.isPremiumGear = isPremiumGear;
+                bool isPremiumGear = source.ReadBoolean();
+                obj.isPremiumGear = isPremiumGear;
                 // Setting the flag mirrors the writer, which emits field 5 only when it is set.
-                a.isPremiumGearSpecified = true;
+                obj.isPremiumGearSpecified = true;
             }
             else if (num == 6)
             {
-                SubItemToken startOffset3;
-                ExtendedGearSimpleInfo extendedGearSimpleInfo;
-                if (a == null)
+                SubItemToken token;
+                if (obj == null)
                 {
-                    ClanDuelResultPlayer clanDuelResultPlayer7 = new ClanDuelResultPlayer();
-                    ProtoReader.NoteObject(clanDuelResultPlayer7, b);
-                    a = clanDuelResultPlayer7;
+                    obj = new ClanDuelResultPlayer();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                global::Assets.Code.Model.Proto.ExtendedGearSimpleInfo gear = a.gear;
-                startOffset3 = ProtoReader.StartSubItem(b);
-                global::Assets.Code.Model.Proto.ExtendedGearSimpleInfo extendedGearSimpleInfo2 = ProtoSerializer.Read(gear, b);
-                ProtoReader.EndSubItem(startOffset3, b);
-                extendedGearSimpleInfo = extendedGearSimpleInfo2;
+                global::Assets.Code.Model.Proto.ExtendedGearSimpleInfo gear = obj.gear;
+                token = ProtoReader.StartSubItem(source);
+                global::Assets.Code.Model.Proto.ExtendedGearSimpleInfo extendedGearSimpleInfo = ProtoSerializer.Read(gear, source);
+                ProtoReader.EndSubItem(token, source);
                 if (extendedGearSimpleInfo != null)
                 {
-                    a.gear = extendedGearSimpleInfo;
+                    obj.gear = extendedGearSimpleInfo;
                 }
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanDuelResultPlayer clanDuelResultPlayer8 = new ClanDuelResultPlayer();
-                    ProtoReader.NoteObject(clanDuelResultPlayer8, b);
-                    a = clanDuelResultPlayer8;
+                    obj = new ClanDuelResultPlayer();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                b.AppendExtensionData(a);
+                source.AppendExtensionData(obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            ClanDuelResultPlayer clanDuelResultPlayer9 = new ClanDuelResultPlayer();
-            ProtoReader.NoteObject(clanDuelResultPlayer9, b);
-            a = clanDuelResultPlayer9;
+            obj = new ClanDuelResultPlayer();
+            ProtoReader.NoteObject(obj, source);
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Writes a ClanEventContributionInfo: only an eventId, plus any extension data. A null eventId
     /// produces just the extensions.
     /// </summary>
-    private static void Write(ClanEventContributionInfo a, ProtoWriter b)
+    private static void Write(ClanEventContributionInfo obj, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(ClanEventContributionInfo))
+        if (obj.GetType() != typeof(ClanEventContributionInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClanEventContributionInfo), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClanEventContributionInfo), obj.GetType());
         }
-        string eventId = a.eventId;
+        string eventId = obj.eventId;
         if (eventId != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(eventId, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(eventId, dest);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads a ClanEventContributionInfo. Field 1 sets eventId and every other field goes to
     /// extension data.
     /// </summary>
-    private static ClanEventContributionInfo Read(ClanEventContributionInfo a, ProtoReader b)
+    private static ClanEventContributionInfo Read(ClanEventContributionInfo obj, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanEventContributionInfo clanEventContributionInfo = new ClanEventContributionInfo();
-                    ProtoReader.NoteObject(clanEventContributionInfo, b);
-                    a = clanEventContributionInfo;
+                    obj = new ClanEventContributionInfo();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                string text = b.ReadString();
+                string text = source.ReadString();
                 if (text != null)
                 {
-                    a.eventId = text;
+                    obj.eventId = text;
                 }
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanEventContributionInfo clanEventContributionInfo2 = new ClanEventContributionInfo();
-                    ProtoReader.NoteObject(clanEventContributionInfo2, b);
-                    a = clanEventContributionInfo2;
+                    obj = new ClanEventContributionInfo();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                b.AppendExtensionData(a);
+                source.AppendExtensionData(obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            ClanEventContributionInfo clanEventContributionInfo3 = new ClanEventContributionInfo();
-            ProtoReader.NoteObject(clanEventContributionInfo3, b);
-            a = clanEventContributionInfo3;
+            obj = new ClanEventContributionInfo();
+            ProtoReader.NoteObject(obj, source);
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Writes a ClanEventGoalProgressInfo. The score and myScore doubles are always written as
     /// 8-byte fixed values, while the four int fields appear only when their Specified flags are
     /// set.
     /// </summary>
-    private static void Write(ClanEventGoalProgressInfo a, ProtoWriter b)
+    private static void Write(ClanEventGoalProgressInfo obj, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(ClanEventGoalProgressInfo))
+        if (obj.GetType() != typeof(ClanEventGoalProgressInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClanEventGoalProgressInfo), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClanEventGoalProgressInfo), obj.GetType());
         }
-        string id = a.id;
+        string id = obj.id;
         if (id != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(id, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(id, dest);
         }
-        double score = a.score;
+        double score = obj.score;
         // Fixed64 matches the ReadDouble call on the read side. Changing this wire type would
         // break decoding.
-        ProtoWriter.WriteFieldHeader(2, WireType.Fixed64, b);
-        ProtoWriter.WriteDouble(score, b);
-        double myScore = a.myScore;
-        ProtoWriter.WriteFieldHeader(3, WireType.Fixed64, b);
-        ProtoWriter.WriteDouble(myScore, b);
-        if (a.limitSpecified)
+        ProtoWriter.WriteFieldHeader(2, WireType.Fixed64, dest);
+        ProtoWriter.WriteDouble(score, dest);
+        double myScore = obj.myScore;
+        ProtoWriter.WriteFieldHeader(3, WireType.Fixed64, dest);
+        ProtoWriter.WriteDouble(myScore, dest);
+        if (obj.limitSpecified)
         {
-            int limit = a.limit;
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(limit, b);
+            int limit = obj.limit;
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(limit, dest);
         }
-        if (a.memberLimitSpecified)
+        if (obj.memberLimitSpecified)
         {
-            int memberLimit = a.memberLimit;
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(memberLimit, b);
+            int memberLimit = obj.memberLimit;
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(memberLimit, dest);
         }
-        if (a.clanContributionSpecified)
+        if (obj.clanContributionSpecified)
         {
-            int clanContribution = a.clanContribution;
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(clanContribution, b);
+            int clanContribution = obj.clanContribution;
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(clanContribution, dest);
         }
-        if (a.myContributionSpecified)
+        if (obj.myContributionSpecified)
         {
-            int myContribution = a.myContribution;
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(myContribution, b);
+            int myContribution = obj.myContribution;
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(myContribution, dest);
         }
         // Ranking entries are written in list order, each as one length-prefixed field 8 entry.
-        List<ClanEventPlayerRankingEntry> clanRanking = a.clanRanking;
+        List<ClanEventPlayerRankingEntry> clanRanking = obj.clanRanking;
         if (clanRanking != null)
         {
             List<ClanEventPlayerRankingEntry>.Enumerator enumerator = clanRanking.GetEnumerator();
             while (enumerator.MoveNext())
             {
                 ClanEventPlayerRankingEntry clanEventPlayerRankingEntry = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-                SubItemToken subItemToken = ProtoWriter.StartSubItem(clanEventPlayerRankingEntry, b);
-                ProtoSerializer.Write(clanEventPlayerRankingEntry, b);
-                ProtoWriter.EndSubItem(subItemToken, b);
+                ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(clanEventPlayerRankingEntry, dest);
+                ProtoSerializer.Write(clanEventPlayerRankingEntry, dest);
+                ProtoWriter.EndSubItem(subItemToken, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads a ClanEventGoalProgressInfo. Each optional int that is read also sets its Specified
     /// flag, so the object writes back the same fields it received.
     /// </summary>
-    private static ClanEventGoalProgressInfo Read(ClanEventGoalProgressInfo a, ProtoReader b)
+    private static ClanEventGoalProgressInfo Read(ClanEventGoalProgressInfo obj, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanEventGoalProgressInfo clanEventGoalProgressInfo = new ClanEventGoalProgressInfo();
-                    ProtoReader.NoteObject(clanEventGoalProgressInfo, b);
-                    a = clanEventGoalProgressInfo;
+                    obj = new ClanEventGoalProgressInfo();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                string text = b.ReadString();
+                string text = source.ReadString();
                 if (text != null)
                 {
-                    a.id = text;
+                    obj.id = text;
                 }
             }
             else if (num == 2)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanEventGoalProgressInfo clanEventGoalProgressInfo2 = new ClanEventGoalProgressInfo();
-                    ProtoReader.NoteObject(clanEventGoalProgressInfo2, b);
-                    a = clanEventGoalProgressInfo2;
+                    obj = new ClanEventGoalProgressInfo();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                double num2 = b.ReadDouble();
-                a.score = num2;
+                double score = source.ReadDouble();
+                obj.score = score;
             }
             else if (num == 3)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanEventGoalProgressInfo clanEventGoalProgressInfo3 = new ClanEventGoalProgressInfo();
-                    ProtoReader.NoteObject(clanEventGoalProgressInfo3, b);
-                    a = clanEventGoalProgressInfo3;
+                    obj = new ClanEventGoalProgressInfo();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                double num3 = b.ReadDouble();
-                a.myScore = num3;
+                double myScore = source.ReadDouble();
+                obj.myScore = myScore;
             }
             else if (num == 4)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanEventGoalProgressInfo clanEventGoalProgressInfo4 = new ClanEventGoalProgressInfo();
-                    ProtoReader.NoteObject(clanEventGoalProgressInfo4, b);
-                    a = clanEventGoalProgressInfo4;
+                    obj = new ClanEventGoalProgressInfo();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                int num4 = b.ReadInt32();
-                a.limit = num4;
-                a.limitSpecified = true;
+                int limit = source.ReadInt32();
+                obj.limit = limit;
+                obj.limitSpecified = true;
             }
             else if (num == 5)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanEventGoalProgressInfo clanEventGoalProgressInfo5 = new ClanEventGoalProgressInfo();
-                    ProtoReader.NoteObject(clanEventGoalProgressInfo5, b);
-                    a = clanEventGoalProgressInfo5;
+                    obj = new ClanEventGoalProgressInfo();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                int num5 = b.ReadInt32();
-                a.memberLimit = num5;
-                a.memberLimitSpecified = true;
+                int memberLimit = source.ReadInt32();
+                obj.memberLimit = memberLimit;
+                obj.memberLimitSpecified = true;
             }
             else if (num == 6)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanEventGoalProgressInfo clanEventGoalProgressInfo6 = new ClanEventGoalProgressInfo();
-                    ProtoReader.NoteObject(clanEventGoalProgressInfo6, b);
-                    a = clanEventGoalProgressInfo6;
+                    obj = new ClanEventGoalProgressInfo();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                int num6 = b.ReadInt32();
-                a.clanContribution = num6;
-                a.clanContributionSpecified = true;
+                int clanContribution = source.ReadInt32();
+                obj.clanContribution = clanContribution;
+                obj.clanContributionSpecified = true;
             }
             else if (num == 7)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanEventGoalProgressInfo clanEventGoalProgressInfo7 = new ClanEventGoalProgressInfo();
-                    ProtoReader.NoteObject(clanEventGoalProgressInfo7, b);
-                    a = clanEventGoalProgressInfo7;
+                    obj = new ClanEventGoalProgressInfo();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                int num7 = b.ReadInt32();
-                a.myContribution = num7;
-                a.myContributionSpecified = true;
+                int myContribution = source.ReadInt32();
+                obj.myContribution = myContribution;
+                obj.myContributionSpecified = true;
             }
             else if (num == 8)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanEventGoalProgressInfo clanEventGoalProgressInfo8 = new ClanEventGoalProgressInfo();
-                    ProtoReader.NoteObject(clanEventGoalProgressInfo8, b);
-                    a = clanEventGoalProgressInfo8;
+                    obj = new ClanEventGoalProgressInfo();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                // The list is not stored back on a when a.clanRanking is null, so entries read in
+                // The list is not stored back on obj when obj.clanRanking is null, so entries read in
                 // that case are dropped.
-                List<ClanEventPlayerRankingEntry> list = a.clanRanking;
+                List<ClanEventPlayerRankingEntry> list = obj.clanRanking;
                 if (list == null)
                 {
                     list = new List<ClanEventPlayerRankingEntry>();
                 }
-                int fieldNumber = b.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do
                 {
-                    SubItemToken startOffset = ProtoReader.StartSubItem(b);
-                    ClanEventPlayerRankingEntry clanEventPlayerRankingEntry = ProtoSerializer.Read((ClanEventPlayerRankingEntry)null, b);
-                    ProtoReader.EndSubItem(startOffset, b);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    ClanEventPlayerRankingEntry clanEventPlayerRankingEntry = ProtoSerializer.Read((ClanEventPlayerRankingEntry)null, source);
+                    ProtoReader.EndSubItem(token, source);
                     list.Add(clanEventPlayerRankingEntry);
                 }
-                while (b.TryReadFieldHeader(fieldNumber));
+                while (source.TryReadFieldHeader(fieldNumber));
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ClanEventGoalProgressInfo clanEventGoalProgressInfo9 = new ClanEventGoalProgressInfo();
-                    ProtoReader.NoteObject(clanEventGoalProgressInfo9, b);
-                    a = clanEventGoalProgressInfo9;
+                    obj = new ClanEventGoalProgressInfo();
+                    ProtoReader.NoteObject(obj, source);
                 }
-                b.AppendExtensionData(a);
+                source.AppendExtensionData(obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            ClanEventGoalProgressInfo clanEventGoalProgressInfo10 = new ClanEventGoalProgressInfo();
-            ProtoReader.NoteObject(clanEventGoalProgressInfo10, b);
-            a = clanEventGoalProgressInfo10;
+            obj = new ClanEventGoalProgressInfo();
+            ProtoReader.NoteObject(obj, source);
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Writes a ClanEventInfo. score, isActive and status are always written; the times and leagues
     /// appear only when specified; each repeated list writes one entry per element.
     /// </summary>
-    private static void Write(ClanEventInfo a, ProtoWriter b)
+    private static void Write(ClanEventInfo obj, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(ClanEventInfo))
+        if (obj.GetType() != typeof(ClanEventInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClanEventInfo), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClanEventInfo), obj.GetType());
         }
-        string eventId = a.eventId;
+        string eventId = obj.eventId;
         if (eventId != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(eventId, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(eventId, dest);
         }
-        double score = a.score;
-        ProtoWriter.WriteFieldHeader(2, WireType.Fixed64, b);
-        ProtoWriter.WriteDouble(score, b);
-        bool isActive = a.isActive;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(isActive, b);
-        List<ClanEventIntervalInfo> intervalProgresses = a.intervalProgresses;
+        double score = obj.score;
+        ProtoWriter.WriteFieldHeader(2, WireType.Fixed64, dest);
+        ProtoWriter.WriteDouble(score, dest);
+        bool isActive = obj.isActive;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+        ProtoWriter.WriteBoolean(isActive, dest);
+        List<ClanEventIntervalInfo> intervalProgresses = obj.intervalProgresses;
         if (intervalProgresses != null)
         {
             List<ClanEventIntervalInfo>.Enumerator enumerator = intervalProgresses.GetEnumerator();
             while (enumerator.MoveNext())
             {
                 ClanEventIntervalInfo clanEventIntervalInfo = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                SubItemToken subItemToken = ProtoWriter.StartSubItem(clanEventIntervalInfo, b);
-                ProtoSerializer.Write(clanEventIntervalInfo, b);
-                ProtoWriter.EndSubItem(subItemToken, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(clanEventIntervalInfo, dest);
+                ProtoSerializer.Write(clanEventIntervalInfo, dest);
+                ProtoWriter.EndSubItem(subItemToken, dest);
             }
         }
-        List<ClanEventPlayerEntryInfo> membersRanking = a.membersRanking;
+        List<ClanEventPlayerEntryInfo> membersRanking = obj.membersRanking;
         if (membersRanking != null)
         {
-            List<ClanEventPlayerEntryInfo>.Enumerator enumerator2 = membersRanking.GetEnumerator();
-            while (enumerator2.MoveNext())
+            List<ClanEventPlayerEntryInfo>.Enumerator enumerator = membersRanking.GetEnumerator();
+            while (enumerator.MoveNext())
             {
-                ClanEventPlayerEntryInfo clanEventPlayerEntryInfo = enumerator2.Current;
-                ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-                SubItemToken subItemToken = ProtoWriter.StartSubItem(clanEventPlayerEntryInfo, b);
-                ProtoSerializer.Write(clanEventPlayerEntryInfo, b);
-                ProtoWriter.EndSubItem(subItemToken, b);
+                ClanEventPlayerEntryInfo clanEventPlayerEntryInfo = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(clanEventPlayerEntryInfo, dest);
+                ProtoSerializer.Write(clanEventPlayerEntryInfo, dest);
+                ProtoWriter.EndSubItem(subItemToken, dest);
             }
         }
         // Status is mapped by hand onto the wire: Active is 1, UpComing is 2 and PostFinish is 3.
         // Any other value throws after the field header has already been written, which leaves the
         // output unusable.
-        global::Assets.Code.Model.Proto.ClanEventInfo.Status status = a.status;
-        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
+        global::Assets.Code.Model.Proto.ClanEventInfo.Status status = obj.status;
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         if (status != global::Assets.Code.Model.Proto.ClanEventInfo.Status.Active)
         {
             if (status == global::Assets.Code.Model.Proto.ClanEventInfo.Status.UpComing)
             {
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, dest);
             }
             else if (status == global::Assets.Code.Model.Proto.ClanEventInfo.Status.PostFinish)
             {
-                ProtoWriter.WriteInt32(3, b);
+                ProtoWriter.WriteInt32(3, dest);
             }
             else
             {
-                ProtoWriter.ThrowEnumException(b, status);
+                ProtoWriter.ThrowEnumException(dest, status);
             }
         }
         else
         {
-            ProtoWriter.WriteInt32(1, b);
+            ProtoWriter.WriteInt32(1, dest);
         }
-        if (a.timeToEndSpecified)
+        if (obj.timeToEndSpecified)
         {
-            int timeToEnd = a.timeToEnd;
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(timeToEnd, b);
+            int timeToEnd = obj.timeToEnd;
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(timeToEnd, dest);
         }
-        if (a.timeToStartSpecified)
+        if (obj.timeToStartSpecified)
         {
-            int timeToStart = a.timeToStart;
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(timeToStart, b);
+            int timeToStart = obj.timeToStart;
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(timeToStart, dest);
         }
-        List<ClanEventRankingEntry> bucketRanking = a.bucketRanking;
+        List<ClanEventRankingEntry> bucketRanking = obj.bucketRanking;
         if (bucketRanking != null)
         {
-            List<ClanEventRankingEntry>.Enumerator enumerator3 = bucketRanking.GetEnumerator();
-            while (enumerator3.MoveNext())
+            List<ClanEventRankingEntry>.Enumerator enumerator = bucketRanking.GetEnumerator();
+            while (enumerator.MoveNext())
             {
-                ClanEventRankingEntry clanEventRankingEntry = enumerator3.Current;
-                ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-                SubItemToken subItemToken = ProtoWriter.StartSubItem(clanEventRankingEntry, b);
-                ProtoSerializer.Write(clanEventRankingEntry, b);
-                ProtoWriter.EndSubItem(subItemToken, b);
+                ClanEventRankingEntry clanEventRankingEntry = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(clanEventRankingEntry, dest);
+                ProtoSerializer.Write(clanEventRankingEntry, dest);
+                ProtoWriter.EndSubItem(subItemToken, dest);
             }
         }
         // A specified but null league writes nothing, so on read it looks the same as unspecified.
-        if (a.assignedLeagueSpecified)
+        if (obj.assignedLeagueSpecified)
         {
-            string assignedLeague = a.assignedLeague;
+            string assignedLeague = obj.assignedLeague;
             if (assignedLeague != null)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-                ProtoWriter.WriteString(assignedLeague, b);
+                ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+                ProtoWriter.WriteString(assignedLeague, dest);
             }
         }
-        if (a.rewardsLeagueSpecified)
+        if (obj.rewardsLeagueSpecified)
         {
-            string rewardsLeague = a.rewardsLeague;
+            string rewardsLeague = obj.rewardsLeague;
             if (rewardsLeague != null)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.String, b);
-                ProtoWriter.WriteString(rewardsLeague, b);
+                ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
+                ProtoWriter.WriteString(rewardsLeague, dest);
             }
         }
-        List<global::Assets.Code.Model.Proto.PlayerGeneralInfo> playerInfos = a.playerInfos;
+        List<global::Assets.Code.Model.Proto.PlayerGeneralInfo> playerInfos = obj.playerInfos;
         if (playerInfos != null)
         {
-            List<global::Assets.Code.Model.Proto.PlayerGeneralInfo>.Enumerator enumerator4 = playerInfos.GetEnumerator();
-            while (enumerator4.MoveNext())
+            List<global::Assets.Code.Model.Proto.PlayerGeneralInfo>.Enumerator enumerator = playerInfos.GetEnumerator();
+            while (enumerator.MoveNext())
             {
-                global::Assets.Code.Model.Proto.PlayerGeneralInfo playerGeneralInfo = enumerator4.Current;
-                ProtoWriter.WriteFieldHeader(12, WireType.String, b);
-                SubItemToken subItemToken = ProtoWriter.StartSubItem(playerGeneralInfo, b);
-                ProtoSerializer.Write(playerGeneralInfo, b);
-                ProtoWriter.EndSubItem(subItemToken, b);
+                global::Assets.Code.Model.Proto.PlayerGeneralInfo playerGeneralInfo = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(playerGeneralInfo, dest);
+                ProtoSerializer.Write(playerGeneralInfo, dest);
+                ProtoWriter.EndSubItem(subItemToken, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

@@ -23,15 +23,15 @@ using global::ProtoBuf.Meta;
                     break;
                 case 2:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.InAppPurchaseInitReply(), reader);
-                    string sobj3 = reader.ReadString();
+                    string itemId = reader.ReadString();
                     // A null string leaves the existing itemId unchanged instead of overwriting
                     // it.
-                    if(sobj3 != null) obj.itemId = sobj3;
+                    if(itemId != null) obj.itemId = itemId;
                     break;
                 case 3:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.InAppPurchaseInitReply(), reader);
-                    string sobj4 = reader.ReadString();
-                    if(sobj4 != null) obj.txId = sobj4;
+                    string txId = reader.ReadString();
+                    if(txId != null) obj.txId = txId;
                     break;
                 // Any field number not listed above is kept as extension data instead of being
                 // skipped. The matching Write appends it back, so fields from a newer peer survive
@@ -51,13 +51,13 @@ using global::ProtoBuf.Meta;
             // Only the exact type is accepted. A subclass instance would carry members this writer
             // does not know, so it is rejected rather than silently truncated.
             if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.InAppPurchaseInitRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.InAppPurchaseInitRequest), ((object)obj).GetType());
-            string sobj1 = obj.itemId;
+            string itemId = obj.itemId;
             // Null strings are omitted entirely, header included. Empty strings are still written.
             // Both checks must use the same condition so a header is never written without its
             // value.
-            if(sobj1 != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            if(sobj1 != null) global::ProtoBuf.ProtoWriter.WriteString(sobj1, writer);
-            global::Assets.Code.Model.Proto.Store valueobj2 = obj.store;
+            if(itemId != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            if(itemId != null) global::ProtoBuf.ProtoWriter.WriteString(itemId, writer);
+            global::Assets.Code.Model.Proto.Store store = obj.store;
             // Price, result and lifeTime are always written, even when zero, unlike the optional
             // string fields.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
@@ -65,7 +65,7 @@ using global::ProtoBuf.Meta;
             // without a case here throws instead of being sent. The header for field 2 is already
             // written at that point, so the output is unusable after the exception. A new Store
             // member needs a case here and in both Read switches.
-            switch (valueobj2) {
+            switch (store) {
                 case global::Assets.Code.Model.Proto.Store.None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
                 case global::Assets.Code.Model.Proto.Store.GooglePlay: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
                 case global::Assets.Code.Model.Proto.Store.AppStore: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
@@ -73,7 +73,7 @@ using global::ProtoBuf.Meta;
                 case global::Assets.Code.Model.Proto.Store.AmazonApps: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
                 case global::Assets.Code.Model.Proto.Store.Tizen: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
                 case global::Assets.Code.Model.Proto.Store.CloudMoolah: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueobj2); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, store); break;
             }
             
             // Field 3 is only sent when currencySpecified is set. The reader sets that flag
@@ -81,15 +81,15 @@ using global::ProtoBuf.Meta;
             // arrived with. A null currency writes nothing even when the flag is set.
             if(obj.currencySpecified)
             {
-                string sobj5 = obj.currency;
-                if(sobj5 != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                if(sobj5 != null) global::ProtoBuf.ProtoWriter.WriteString(sobj5, writer);
+                string currency = obj.currency;
+                if(currency != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                if(currency != null) global::ProtoBuf.ProtoWriter.WriteString(currency, writer);
             }
-            uint valueobj6 = obj.price;
+            uint price = obj.price;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             // Price is an unsigned varint. A reader using a signed type would see values above
             // int.MaxValue as negative.
-            global::ProtoBuf.ProtoWriter.WriteUInt32(valueobj6, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(price, writer);
             // Kept unknown fields are appended after all known fields. Field order on the wire
             // does not matter to the reader, since it dispatches by field number.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -101,8 +101,8 @@ using global::ProtoBuf.Meta;
             {
                 case 1:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.InAppPurchaseInitRequest(), reader);
-                    string sobj1 = reader.ReadString();
-                    if(sobj1 != null) obj.itemId = sobj1;
+                    string itemId = reader.ReadString();
+                    if(itemId != null) obj.itemId = itemId;
                     break;
                 case 2:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.InAppPurchaseInitRequest(), reader);
@@ -124,8 +124,8 @@ using global::ProtoBuf.Meta;
                     break;
                 case 3:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.InAppPurchaseInitRequest(), reader);
-                    string sobj3 = reader.ReadString();
-                    if(sobj3 != null) obj.currency = sobj3;
+                    string currency = reader.ReadString();
+                    if(currency != null) obj.currency = currency;
                     // The flag is set even if ReadString gave null. Presence on the wire, not the
                     // string value, decides whether the field counts as specified.
                     obj.currencySpecified = true;
@@ -145,12 +145,12 @@ using global::ProtoBuf.Meta;
         private static void Write(global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptReply obj, global::ProtoBuf.ProtoWriter writer)
         {
             if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptReply)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptReply), ((object)obj).GetType());
-            bool valueobj1 = obj.result;
+            bool result = obj.result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(valueobj1, writer);
-            string sobj2 = obj.itemId;
-            if(sobj2 != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            if(sobj2 != null) global::ProtoBuf.ProtoWriter.WriteString(sobj2, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(result, writer);
+            string itemId = obj.itemId;
+            if(itemId != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            if(itemId != null) global::ProtoBuf.ProtoWriter.WriteString(itemId, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptReply Read(global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptReply obj, global::ProtoBuf.ProtoReader reader)
@@ -164,8 +164,8 @@ using global::ProtoBuf.Meta;
                     break;
                 case 2:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptReply(), reader);
-                    string sobj2 = reader.ReadString();
-                    if(sobj2 != null) obj.itemId = sobj2;
+                    string itemId = reader.ReadString();
+                    if(itemId != null) obj.itemId = itemId;
                     break;
                 default:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptReply(), reader);
@@ -178,12 +178,12 @@ using global::ProtoBuf.Meta;
         private static void Write(global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptRequest obj, global::ProtoBuf.ProtoWriter writer)
         {
             if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptRequest), ((object)obj).GetType());
-            string sobj1 = obj.itemId;
-            if(sobj1 != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            if(sobj1 != null) global::ProtoBuf.ProtoWriter.WriteString(sobj1, writer);
-            global::Assets.Code.Model.Proto.Store valueobj2 = obj.store;
+            string itemId = obj.itemId;
+            if(itemId != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            if(itemId != null) global::ProtoBuf.ProtoWriter.WriteString(itemId, writer);
+            global::Assets.Code.Model.Proto.Store store = obj.store;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            switch (valueobj2) {
+            switch (store) {
                 case global::Assets.Code.Model.Proto.Store.None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
                 case global::Assets.Code.Model.Proto.Store.GooglePlay: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
                 case global::Assets.Code.Model.Proto.Store.AppStore: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
@@ -191,28 +191,28 @@ using global::ProtoBuf.Meta;
                 case global::Assets.Code.Model.Proto.Store.AmazonApps: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
                 case global::Assets.Code.Model.Proto.Store.Tizen: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
                 case global::Assets.Code.Model.Proto.Store.CloudMoolah: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueobj2); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, store); break;
             }
             
-            string sobj3 = obj.transactionId;
-            if(sobj3 != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            if(sobj3 != null) global::ProtoBuf.ProtoWriter.WriteString(sobj3, writer);
-            string sobj4 = obj.receipt;
-            if(sobj4 != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            if(sobj4 != null) global::ProtoBuf.ProtoWriter.WriteString(sobj4, writer);
+            string transactionId = obj.transactionId;
+            if(transactionId != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+            if(transactionId != null) global::ProtoBuf.ProtoWriter.WriteString(transactionId, writer);
+            string receipt = obj.receipt;
+            if(receipt != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+            if(receipt != null) global::ProtoBuf.ProtoWriter.WriteString(receipt, writer);
             // Fields 5 and 6 follow the same specified-flag rule as currency in the init request.
             // Absent fields stay absent when a message is decoded and re-encoded.
             if(obj.currencySpecified)
             {
-                string sobj5 = obj.currency;
-                if(sobj5 != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-                if(sobj5 != null) global::ProtoBuf.ProtoWriter.WriteString(sobj5, writer);
+                string currency = obj.currency;
+                if(currency != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+                if(currency != null) global::ProtoBuf.ProtoWriter.WriteString(currency, writer);
             }
             if(obj.countryCodeSpecified)
             {
-                string sobj6 = obj.countryCode;
-                if(sobj6 != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                if(sobj6 != null) global::ProtoBuf.ProtoWriter.WriteString(sobj6, writer);
+                string countryCode = obj.countryCode;
+                if(countryCode != null) global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
+                if(countryCode != null) global::ProtoBuf.ProtoWriter.WriteString(countryCode, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -223,8 +223,8 @@ using global::ProtoBuf.Meta;
             {
                 case 1:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptRequest(), reader);
-                    string sobj1 = reader.ReadString();
-                    if(sobj1 != null) obj.itemId = sobj1;
+                    string itemId = reader.ReadString();
+                    if(itemId != null) obj.itemId = itemId;
                     break;
                 case 2:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptRequest(), reader);
@@ -243,24 +243,24 @@ using global::ProtoBuf.Meta;
                     break;
                 case 3:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptRequest(), reader);
-                    string sobj3 = reader.ReadString();
-                    if(sobj3 != null) obj.transactionId = sobj3;
+                    string transactionId = reader.ReadString();
+                    if(transactionId != null) obj.transactionId = transactionId;
                     break;
                 case 4:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptRequest(), reader);
-                    string sobj4 = reader.ReadString();
-                    if(sobj4 != null) obj.receipt = sobj4;
+                    string receipt = reader.ReadString();
+                    if(receipt != null) obj.receipt = receipt;
                     break;
                 case 5:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptRequest(), reader);
-                    string sobj5 = reader.ReadString();
-                    if(sobj5 != null) obj.currency = sobj5;
+                    string currency = reader.ReadString();
+                    if(currency != null) obj.currency = currency;
                     obj.currencySpecified = true;
                     break;
                 case 6:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.InAppPurchaseVerifyReceiptRequest(), reader);
-                    string sobj6 = reader.ReadString();
-                    if(sobj6 != null) obj.countryCode = sobj6;
+                    string countryCode = reader.ReadString();
+                    if(countryCode != null) obj.countryCode = countryCode;
                     obj.countryCodeSpecified = true;
                     break;
                 default:
@@ -336,9 +336,9 @@ using global::ProtoBuf.Meta;
         private static void Write(global::Assets.Code.Model.Proto.InDuelInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
             if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.InDuelInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.InDuelInfo), ((object)obj).GetType());
-            int valueobj1 = obj.lifeTime;
+            int lifeTime = obj.lifeTime;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(valueobj1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(lifeTime, writer);
             // The player scores use field 2 and the opponent scores use field 3. Swapping the
             // field numbers would swap the two sides on decode without any error.
             List<global::Assets.Code.Model.Proto.DuelFishScore> list2 = obj.playerFishScores;
@@ -481,9 +481,9 @@ using global::ProtoBuf.Meta;
             if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.InstantLooseReply)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.InstantLooseReply), ((object)obj).GetType());
             // The result bool is always written, so a false result is still present on the wire
             // rather than omitted.
-            bool valueobj1 = obj.result;
+            bool result = obj.result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(valueobj1, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(result, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }

@@ -66,13 +66,13 @@ using global::ProtoBuf.Meta;
             // written at that point, so the output is unusable after the exception. A new Store
             // member needs a case here and in both Read switches.
             switch (store) {
-                case global::Assets.Code.Model.Proto.Store.None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case global::Assets.Code.Model.Proto.Store.GooglePlay: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::Assets.Code.Model.Proto.Store.AppStore: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::Assets.Code.Model.Proto.Store.MacAppStore: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::Assets.Code.Model.Proto.Store.AmazonApps: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-                case global::Assets.Code.Model.Proto.Store.Tizen: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-                case global::Assets.Code.Model.Proto.Store.CloudMoolah: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+                case global::Assets.Code.Model.Proto.Store.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::Assets.Code.Model.Proto.Store.GooglePlay: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::Assets.Code.Model.Proto.Store.AppStore: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::Assets.Code.Model.Proto.Store.MacAppStore: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::Assets.Code.Model.Proto.Store.AmazonApps: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::Assets.Code.Model.Proto.Store.Tizen: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::Assets.Code.Model.Proto.Store.CloudMoolah: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, store); break;
             }
             
@@ -184,13 +184,13 @@ using global::ProtoBuf.Meta;
             global::Assets.Code.Model.Proto.Store store = obj.store;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (store) {
-                case global::Assets.Code.Model.Proto.Store.None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case global::Assets.Code.Model.Proto.Store.GooglePlay: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::Assets.Code.Model.Proto.Store.AppStore: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::Assets.Code.Model.Proto.Store.MacAppStore: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::Assets.Code.Model.Proto.Store.AmazonApps: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-                case global::Assets.Code.Model.Proto.Store.Tizen: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-                case global::Assets.Code.Model.Proto.Store.CloudMoolah: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+                case global::Assets.Code.Model.Proto.Store.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::Assets.Code.Model.Proto.Store.GooglePlay: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::Assets.Code.Model.Proto.Store.AppStore: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::Assets.Code.Model.Proto.Store.MacAppStore: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::Assets.Code.Model.Proto.Store.AmazonApps: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::Assets.Code.Model.Proto.Store.Tizen: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::Assets.Code.Model.Proto.Store.CloudMoolah: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, store); break;
             }
             
@@ -278,8 +278,7 @@ using global::ProtoBuf.Meta;
             // list writes nothing, and so does an empty one.
             List<string> list = obj.messagesToShow;
             if(list != null) {
-                List<string> lobj1 = list;
-            foreach (string item in lobj1)
+            foreach (string item in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.ProtoWriter.WriteString(item, writer);
@@ -343,8 +342,7 @@ using global::ProtoBuf.Meta;
             // field numbers would swap the two sides on decode without any error.
             List<global::Assets.Code.Model.Proto.DuelFishScore> list2 = obj.playerFishScores;
             if(list2 != null) {
-                List<global::Assets.Code.Model.Proto.DuelFishScore> lobj2 = list2;
-            foreach (global::Assets.Code.Model.Proto.DuelFishScore item in lobj2)
+            foreach (global::Assets.Code.Model.Proto.DuelFishScore item in list2)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 // Each score is written as a length-prefixed sub-message under field 2.
@@ -359,8 +357,7 @@ using global::ProtoBuf.Meta;
             
             List<global::Assets.Code.Model.Proto.DuelFishScore> list3 = obj.opponentFishScores;
             if(list3 != null) {
-                List<global::Assets.Code.Model.Proto.DuelFishScore> lobj3 = list3;
-            foreach (global::Assets.Code.Model.Proto.DuelFishScore item in lobj3)
+            foreach (global::Assets.Code.Model.Proto.DuelFishScore item in list3)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                 var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -371,8 +368,7 @@ using global::ProtoBuf.Meta;
             
             List<string> list4 = obj.fishInDuelIds;
             if(list4 != null) {
-                List<string> lobj4 = list4;
-            foreach (string item in lobj4)
+            foreach (string item in list4)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.ProtoWriter.WriteString(item, writer);
@@ -381,8 +377,7 @@ using global::ProtoBuf.Meta;
             
             List<int> list5 = obj.opponentLureLevels;
             if(list5 != null) {
-                List<int> lobj5 = list5;
-            foreach (int item in lobj5)
+            foreach (int item in list5)
             {
                 // Lure levels are written unpacked, one header per value. The reader also takes
                 // the packed form, so either encoding decodes to the same list.
@@ -390,7 +385,7 @@ using global::ProtoBuf.Meta;
                 // Negative levels are written by WriteInt32 as ten-byte varints. Reading them back
                 // with ReadInt32 restores the sign. For example, -1 is encoded as ten bytes and
                 // decodes back to -1.
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)item, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
             }
             }
             

@@ -71,9 +71,9 @@ public sealed partial class ProtoSerializer : TypeModel {
         if(obj.GetType() != typeof(Assets.Code.Model.Proto.InviteToClanReply)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.InviteToClanReply), obj.GetType());
         // The status field is always written, even when it was never set, since there is no null
         // or default check. Only 1 to 6 are allowed, so a status of 0 makes the write throw.
-        Assets.Code.Model.Proto.InviteToClanReply.Status val = obj.status;
+        Assets.Code.Model.Proto.InviteToClanReply.Status status = obj.status;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch((int)val) {
+        switch((int)status) {
             case 1:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
@@ -95,7 +95,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             default:
                 // This throws, so an invalid status stops the write rather than putting a number
                 // on the wire that the reader would refuse.
-                ProtoWriter.ThrowEnumException(dest, (object)val);
+                ProtoWriter.ThrowEnumException(dest, (object)status);
                 break;
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -103,7 +103,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     private static Assets.Code.Model.Proto.InviteToClanReply Read(Assets.Code.Model.Proto.InviteToClanReply value, ProtoBuf.ProtoReader source) {
         // This default is only a placeholder. Every path that reaches the assignment below has
         // either set a value from 1 to 6 or thrown.
-        Assets.Code.Model.Proto.InviteToClanReply.Status val_1 = default(Assets.Code.Model.Proto.InviteToClanReply.Status);
+        Assets.Code.Model.Proto.InviteToClanReply.Status status = default(Assets.Code.Model.Proto.InviteToClanReply.Status);
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             switch(num) {
@@ -114,21 +114,21 @@ public sealed partial class ProtoSerializer : TypeModel {
                     }
                     // The value is range-checked before the cast, because casting an int to an
                     // enum would otherwise accept any number, such as 9, without complaint.
-                    int val_1_1 = source.ReadInt32();
-                    switch(val_1_1) {
+                    int statusValue = source.ReadInt32();
+                    switch(statusValue) {
                         case 1:
                         case 2:
                         case 3:
                         case 4:
                         case 5:
                         case 6:
-                            val_1 = (Assets.Code.Model.Proto.InviteToClanReply.Status)val_1_1;
+                            status = (Assets.Code.Model.Proto.InviteToClanReply.Status)statusValue;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(Assets.Code.Model.Proto.InviteToClanReply.Status), val_1_1);
+                            source.ThrowEnumException(typeof(Assets.Code.Model.Proto.InviteToClanReply.Status), statusValue);
                             break;
                     }
-                    value.status = val_1;
+                    value.status = status;
                     break;
                 default:
                     if(value == null) {
@@ -180,41 +180,41 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// method throws.
     /// </summary>
     private static Assets.Code.Model.Proto.InviteToClanReply.Status Read(Assets.Code.Model.Proto.InviteToClanReply.Status value, ProtoBuf.ProtoReader source) {
-        Assets.Code.Model.Proto.InviteToClanReply.Status val_1 = default(Assets.Code.Model.Proto.InviteToClanReply.Status);
-        int val_2 = source.ReadInt32();
-        switch(val_2) {
+        Assets.Code.Model.Proto.InviteToClanReply.Status status = default(Assets.Code.Model.Proto.InviteToClanReply.Status);
+        int statusValue = source.ReadInt32();
+        switch(statusValue) {
             case 1:
             case 2:
             case 3:
             case 4:
             case 5:
             case 6:
-                val_1 = (Assets.Code.Model.Proto.InviteToClanReply.Status)val_2;
+                status = (Assets.Code.Model.Proto.InviteToClanReply.Status)statusValue;
                 break;
             default:
-                source.ThrowEnumException(typeof(Assets.Code.Model.Proto.InviteToClanReply.Status), val_2);
+                source.ThrowEnumException(typeof(Assets.Code.Model.Proto.InviteToClanReply.Status), statusValue);
                 break;
         }
-        return val_1;
+        return status;
     }
     private static void Write(Assets.Code.Model.Proto.InviteToClanRequest obj, ProtoWriter dest) {
         if(obj.GetType() != typeof(Assets.Code.Model.Proto.InviteToClanRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.InviteToClanRequest), obj.GetType());
         // Both strings are optional. A null string writes no header at all, so a reader leaves
         // that field untouched. An empty string still writes the field, with a length of zero.
-        string val = obj.invitedPlayerId;
-        if(val != null) {
+        string invitedPlayerId = obj.invitedPlayerId;
+        if(invitedPlayerId != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(val, dest);
+            ProtoWriter.WriteString(invitedPlayerId, dest);
         }
-        string val_2 = obj.message;
-        if(val_2 != null) {
+        string message = obj.message;
+        if(message != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val_2, dest);
+            ProtoWriter.WriteString(message, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Assets.Code.Model.Proto.InviteToClanRequest Read(Assets.Code.Model.Proto.InviteToClanRequest value, ProtoBuf.ProtoReader source) {
-        string val_1;
+        string text;
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             switch(num) {
@@ -223,11 +223,11 @@ public sealed partial class ProtoSerializer : TypeModel {
                         value = new Assets.Code.Model.Proto.InviteToClanRequest();
                         ProtoReader.NoteObject(value, source);
                     }
-                    val_1 = source.ReadString();
+                    text = source.ReadString();
                     // A null result never overwrites a value that is already there. When this
                     // method merges into an existing instance, that value is kept.
-                    if(val_1 != null) {
-                        value.invitedPlayerId = val_1;
+                    if(text != null) {
+                        value.invitedPlayerId = text;
                     }
                     break;
                 case 2:
@@ -235,9 +235,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                         value = new Assets.Code.Model.Proto.InviteToClanRequest();
                         ProtoReader.NoteObject(value, source);
                     }
-                    val_1 = source.ReadString();
-                    if(val_1 != null) {
-                        value.message = val_1;
+                    text = source.ReadString();
+                    if(text != null) {
+                        value.message = text;
                     }
                     break;
                 default:
@@ -259,9 +259,9 @@ public sealed partial class ProtoSerializer : TypeModel {
         if(obj.GetType() != typeof(Assets.Code.Model.Proto.ItemReward)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ItemReward), obj.GetType());
         // Here the range is 0 to 3. Unlike the status enums, 0 is a valid value and is written
         // explicitly.
-        Assets.Code.Model.Proto.ItemReward.Type val = obj.type;
+        Assets.Code.Model.Proto.ItemReward.Type type = obj.type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch((int)val) {
+        switch((int)type) {
             case 0:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
@@ -275,23 +275,23 @@ public sealed partial class ProtoSerializer : TypeModel {
                 ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, (object)val);
+                ProtoWriter.ThrowEnumException(dest, (object)type);
                 break;
         }
-        string val_2 = obj.id;
-        if(val_2 != null) {
+        string id = obj.id;
+        if(id != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val_2, dest);
+            ProtoWriter.WriteString(id, dest);
         }
         // The amount is always written, even when it is 0. It is an unsigned varint, so any value
         // from 0 to uint.MaxValue round-trips.
-        uint val_3 = obj.amount;
+        uint amount = obj.amount;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(val_3, dest);
+        ProtoWriter.WriteUInt32(amount, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Assets.Code.Model.Proto.ItemReward Read(Assets.Code.Model.Proto.ItemReward value, ProtoBuf.ProtoReader source) {
-        Assets.Code.Model.Proto.ItemReward.Type val_1 = default(Assets.Code.Model.Proto.ItemReward.Type);
+        Assets.Code.Model.Proto.ItemReward.Type type = default(Assets.Code.Model.Proto.ItemReward.Type);
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             switch(num) {
@@ -302,28 +302,28 @@ public sealed partial class ProtoSerializer : TypeModel {
                     }
                     // The value is read as a signed int and checked against 0 to 3. Anything else,
                     // including negative numbers, throws.
-                    int val_1_1 = source.ReadInt32();
-                    switch(val_1_1) {
+                    int typeValue = source.ReadInt32();
+                    switch(typeValue) {
                         case 0:
                         case 1:
                         case 2:
                         case 3:
-                            val_1 = (Assets.Code.Model.Proto.ItemReward.Type)val_1_1;
+                            type = (Assets.Code.Model.Proto.ItemReward.Type)typeValue;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(Assets.Code.Model.Proto.ItemReward.Type), val_1_1);
+                            source.ThrowEnumException(typeof(Assets.Code.Model.Proto.ItemReward.Type), typeValue);
                             break;
                     }
-                    value.type = val_1;
+                    value.type = type;
                     break;
                 case 2:
                     if(value == null) {
                         value = new Assets.Code.Model.Proto.ItemReward();
                         ProtoReader.NoteObject(value, source);
                     }
-                    string val_3 = source.ReadString();
-                    if(val_3 != null) {
-                        value.id = val_3;
+                    string id = source.ReadString();
+                    if(id != null) {
+                        value.id = id;
                     }
                     break;
                 case 3:
@@ -333,8 +333,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                     }
                     // A value on the wire larger than 32 bits cannot fit in a uint here. How that
                     // is handled is left to ProtoReader.
-                    uint val_7 = source.ReadUInt32();
-                    value.amount = val_7;
+                    uint amount = source.ReadUInt32();
+                    value.amount = amount;
                     break;
                 default:
                     if(value == null) {
@@ -376,28 +376,28 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
     }
     private static Assets.Code.Model.Proto.ItemReward.Type Read(Assets.Code.Model.Proto.ItemReward.Type value, ProtoBuf.ProtoReader source) {
-        Assets.Code.Model.Proto.ItemReward.Type val_1 = default(Assets.Code.Model.Proto.ItemReward.Type);
-        int val_2 = source.ReadInt32();
-        switch(val_2) {
+        Assets.Code.Model.Proto.ItemReward.Type type = default(Assets.Code.Model.Proto.ItemReward.Type);
+        int typeValue = source.ReadInt32();
+        switch(typeValue) {
             case 0:
             case 1:
             case 2:
             case 3:
-                val_1 = (Assets.Code.Model.Proto.ItemReward.Type)val_2;
+                type = (Assets.Code.Model.Proto.ItemReward.Type)typeValue;
                 break;
             default:
-                source.ThrowEnumException(typeof(Assets.Code.Model.Proto.ItemReward.Type), val_2);
+                source.ThrowEnumException(typeof(Assets.Code.Model.Proto.ItemReward.Type), typeValue);
                 break;
         }
-        return val_1;
+        return type;
     }
     private static void Write(Assets.Code.Model.Proto.JoinClanReply obj, ProtoWriter dest) {
         if(obj.GetType() != typeof(Assets.Code.Model.Proto.JoinClanReply)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.JoinClanReply), obj.GetType());
         // Join status allows 1 to 7, one more value than the invite status. Each enum keeps its
         // own list, so adding a value means changing both the write and read switches.
-        Assets.Code.Model.Proto.JoinClanReply.Status val = obj.status;
+        Assets.Code.Model.Proto.JoinClanReply.Status status = obj.status;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch((int)val) {
+        switch((int)status) {
             case 1:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
@@ -420,24 +420,24 @@ public sealed partial class ProtoSerializer : TypeModel {
                 ProtoWriter.WriteInt32(7, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, (object)val);
+                ProtoWriter.ThrowEnumException(dest, (object)status);
                 break;
         }
-        Assets.Code.Model.Proto.DetailedClanInfo val_2 = obj.clanInfo;
+        Assets.Code.Model.Proto.DetailedClanInfo clanInfo = obj.clanInfo;
         // A null clanInfo is left out entirely. When present, it is written as a length-prefixed
         // nested message under field 2.
-        if(val_2 != null) {
+        if(clanInfo != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             // StartSubItem and EndSubItem must wrap the nested Write, so that the length prefix
             // matches the bytes written between them.
-            SubItemToken val_3 = ProtoWriter.StartSubItem(val_2, dest);
-            Write(val_2, dest);
-            ProtoWriter.EndSubItem(val_3, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(clanInfo, dest);
+            Write(clanInfo, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Assets.Code.Model.Proto.JoinClanReply Read(Assets.Code.Model.Proto.JoinClanReply value, ProtoBuf.ProtoReader source) {
-        Assets.Code.Model.Proto.JoinClanReply.Status val_1 = default(Assets.Code.Model.Proto.JoinClanReply.Status);
+        Assets.Code.Model.Proto.JoinClanReply.Status status = default(Assets.Code.Model.Proto.JoinClanReply.Status);
         int num;
         while((num = source.ReadFieldHeader()) > 0) {
             switch(num) {
@@ -446,8 +446,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         value = new Assets.Code.Model.Proto.JoinClanReply();
                         ProtoReader.NoteObject(value, source);
                     }
-                    int val_6 = source.ReadInt32();
-                    switch(val_6) {
+                    int statusValue = source.ReadInt32();
+                    switch(statusValue) {
                         case 1:
                         case 2:
                         case 3:
@@ -455,13 +455,13 @@ public sealed partial class ProtoSerializer : TypeModel {
                         case 5:
                         case 6:
                         case 7:
-                            val_1 = (Assets.Code.Model.Proto.JoinClanReply.Status)val_6;
+                            status = (Assets.Code.Model.Proto.JoinClanReply.Status)statusValue;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(Assets.Code.Model.Proto.JoinClanReply.Status), val_6);
+                            source.ThrowEnumException(typeof(Assets.Code.Model.Proto.JoinClanReply.Status), statusValue);
                             break;
                     }
-                    value.status = val_1;
+                    value.status = status;
                     break;
                 case 2:
                     if(value == null) {
@@ -470,16 +470,16 @@ public sealed partial class ProtoSerializer : TypeModel {
                     }
                     // The existing clanInfo is passed in, so a repeated field 2 merges into the
                     // same object instead of replacing it.
-                    Assets.Code.Model.Proto.DetailedClanInfo val_3 = value.clanInfo;
+                    Assets.Code.Model.Proto.DetailedClanInfo existingClanInfo = value.clanInfo;
                     // The nested read is bounded by the length prefix. EndSubItem has to follow,
                     // so the outer loop resumes at the next field.
-                    SubItemToken val_4 = ProtoReader.StartSubItem(source);
-                    Assets.Code.Model.Proto.DetailedClanInfo val_5 = Read(val_3, source);
-                    ProtoReader.EndSubItem(val_4, source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    Assets.Code.Model.Proto.DetailedClanInfo clanInfo = Read(existingClanInfo, source);
+                    ProtoReader.EndSubItem(token, source);
                     // This only assigns when the nested read returns an object, so an existing
                     // clanInfo is never cleared.
-                    if(val_5 != null) {
-                        value.clanInfo = val_5;
+                    if(clanInfo != null) {
+                        value.clanInfo = clanInfo;
                     }
                     break;
                 default:
@@ -527,9 +527,9 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
     }
     private static Assets.Code.Model.Proto.JoinClanReply.Status Read(Assets.Code.Model.Proto.JoinClanReply.Status value, ProtoBuf.ProtoReader source) {
-        Assets.Code.Model.Proto.JoinClanReply.Status val_1 = default(Assets.Code.Model.Proto.JoinClanReply.Status);
-        int val_2 = source.ReadInt32();
-        switch(val_2) {
+        Assets.Code.Model.Proto.JoinClanReply.Status status = default(Assets.Code.Model.Proto.JoinClanReply.Status);
+        int statusValue = source.ReadInt32();
+        switch(statusValue) {
             case 1:
             case 2:
             case 3:
@@ -537,21 +537,21 @@ public sealed partial class ProtoSerializer : TypeModel {
             case 5:
             case 6:
             case 7:
-                val_1 = (Assets.Code.Model.Proto.JoinClanReply.Status)val_2;
+                status = (Assets.Code.Model.Proto.JoinClanReply.Status)statusValue;
                 break;
             default:
-                source.ThrowEnumException(typeof(Assets.Code.Model.Proto.JoinClanReply.Status), val_2);
+                source.ThrowEnumException(typeof(Assets.Code.Model.Proto.JoinClanReply.Status), statusValue);
                 break;
         }
-        return val_1;
+        return status;
     }
     private static void Write(Assets.Code.Model.Proto.JoinClanRequest obj, ProtoWriter dest) {
         if(obj.GetType() != typeof(Assets.Code.Model.Proto.JoinClanRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.JoinClanRequest), obj.GetType());
         // clanId is always written as a signed varint, even when it is 0. A negative id takes the
         // full ten-byte varint form.
-        long val = obj.clanId;
+        long clanId = obj.clanId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(val, dest);
+        ProtoWriter.WriteInt64(clanId, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Assets.Code.Model.Proto.JoinClanRequest Read(Assets.Code.Model.Proto.JoinClanRequest value, ProtoBuf.ProtoReader source) {
@@ -573,8 +573,8 @@ public sealed partial class ProtoSerializer : TypeModel {
             }
             // A repeated field 1 overwrites the earlier value, so the last clanId in the stream is
             // kept.
-            long val_1 = source.ReadInt64();
-            value.clanId = val_1;
+            long clanId = source.ReadInt64();
+            value.clanId = clanId;
         }
         if(value == null) {
             value = new Assets.Code.Model.Proto.JoinClanRequest();

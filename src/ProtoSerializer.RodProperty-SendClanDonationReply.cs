@@ -23,21 +23,21 @@ public sealed partial class ProtoSerializer : TypeModel
                     // Each case creates the object lazily and registers it with NoteObject before
                     // reading, so the reader knows the instance before any nested reads.
                     if (obj == null) ProtoReader.NoteObject(obj = new RodProperty(), reader);
-                    string tmp;
+                    string id;
                     // A null string leaves id unchanged rather than clearing it.
-                    if ((tmp = reader.ReadString()) != null) obj.id = tmp;
+                    if ((id = reader.ReadString()) != null) obj.id = id;
                     break;
                 }
                 case 2: {
                     if (obj == null) ProtoReader.NoteObject(obj = new RodProperty(), reader);
-                    float tmp = reader.ReadSingle();
-                    obj.value = tmp;
+                    float value = reader.ReadSingle();
+                    obj.value = value;
                     break;
                 }
                 case 3: {
                     if (obj == null) ProtoReader.NoteObject(obj = new RodProperty(), reader);
-                    string tmp;
-                    if ((tmp = reader.ReadString()) != null) obj.tagsKey = tmp;
+                    string tagsKey;
+                    if ((tagsKey = reader.ReadString()) != null) obj.tagsKey = tagsKey;
                     // The flag is set even when ReadString gives null, so the field still counts
                     // as present and is written back out.
                     obj.tagsKeySpecified = true;
@@ -64,14 +64,14 @@ public sealed partial class ProtoSerializer : TypeModel
         // Only the exact type is accepted. A subclass throws here, because its extra members have
         // no field numbers.
         if (((object)obj).GetType() != typeof(SearchForClanReply)) TypeModel.ThrowUnexpectedSubtype(typeof(SearchForClanReply), ((object)obj).GetType());
-        if (obj.clans != null) { var last = obj.clans; foreach (var item in last)
+        if (obj.clans != null) { var clans = obj.clans; foreach (var item in clans)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             // Every StartSubItem must be paired with the EndSubItem below. The token lets the
             // writer fill in the length prefix of the nested message.
-            SubItemToken tmp = ProtoWriter.StartSubItem(item, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(item, writer);
             Write(item, writer);
-            ProtoWriter.EndSubItem(tmp, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }}
         // Extension data goes last, after all known fields, and keeps the unknown fields captured
         // on read.
@@ -84,11 +84,11 @@ public sealed partial class ProtoSerializer : TypeModel
         {
                 case 1: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SearchForClanReply(), reader);
-                    List<ClanInfo> tmp = obj.clans; if (tmp == null) tmp = new List<ClanInfo>();
+                    List<ClanInfo> clans = obj.clans; if (clans == null) clans = new List<ClanInfo>();
                     // After the first entry, TryReadFieldHeader consumes further field 1 headers
                     // that follow directly, so a run of clans is read in one pass. Each clan is
                     // read into a fresh object, not merged.
-                    int num = reader.FieldNumber; do { List<ClanInfo> _tmp = tmp; SubItemToken subToken = ProtoReader.StartSubItem(reader);ClanInfo tmp1 = Read((ClanInfo)null, reader);ProtoReader.EndSubItem(subToken, reader);_tmp.Add(tmp1); } while (reader.TryReadFieldHeader(num));
+                    int num = reader.FieldNumber; do { List<ClanInfo> _tmp = clans; SubItemToken subToken = ProtoReader.StartSubItem(reader);ClanInfo item = Read((ClanInfo)null, reader);ProtoReader.EndSubItem(subToken, reader);_tmp.Add(item); } while (reader.TryReadFieldHeader(num));
                 break; }
                 default: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SearchForClanReply(), reader);
@@ -109,27 +109,27 @@ public sealed partial class ProtoSerializer : TypeModel
         if (((object)obj).GetType() != typeof(SearchForClanRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(SearchForClanRequest), ((object)obj).GetType());
         // The name needs both the flag and a non-null value. A flag set on a null name writes
         // nothing.
-        if (obj.nameSpecified) { var last = obj.name; if (last != null) {
+        if (obj.nameSpecified) { var name = obj.name; if (name != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(last,writer);
+            ProtoWriter.WriteString(name,writer);
         }}
-        if (obj.locationSpecified) { var last = obj.location;
+        if (obj.locationSpecified) { var location = obj.location;
             // Int32 values are written as varints, so a negative location takes ten bytes on the
             // wire while 5 takes one.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(last,writer);
+            ProtoWriter.WriteInt32(location,writer);
         }
-        if (obj.minNumberOfPlayersSpecified) { var last = obj.minNumberOfPlayers;
+        if (obj.minNumberOfPlayersSpecified) { var minNumberOfPlayers = obj.minNumberOfPlayers;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(last,writer);
+            ProtoWriter.WriteInt32(minNumberOfPlayers,writer);
         }
-        if (obj.maxNumberOfPlayersSpecified) { var last = obj.maxNumberOfPlayers;
+        if (obj.maxNumberOfPlayersSpecified) { var maxNumberOfPlayers = obj.maxNumberOfPlayers;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(last,writer);
+            ProtoWriter.WriteInt32(maxNumberOfPlayers,writer);
         }
-        if (obj.minClanTrophiesSpecified) { var last = obj.minClanTrophies;
+        if (obj.minClanTrophiesSpecified) { var minClanTrophies = obj.minClanTrophies;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(last,writer);
+            ProtoWriter.WriteInt32(minClanTrophies,writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -144,36 +144,36 @@ public sealed partial class ProtoSerializer : TypeModel
         {
                 case 1: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SearchForClanRequest(), reader);
-                    string tmp;
-                    if ((tmp = reader.ReadString()) != null) obj.name = tmp;
+                    string name;
+                    if ((name = reader.ReadString()) != null) obj.name = name;
                     obj.nameSpecified = true;
                     break;
                 }
                 case 2: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SearchForClanRequest(), reader);
-                    int tmp = reader.ReadInt32();
-                    obj.location = tmp;
+                    int location = reader.ReadInt32();
+                    obj.location = location;
                     obj.locationSpecified = true;
                     break;
                 }
                 case 3: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SearchForClanRequest(), reader);
-                    int tmp = reader.ReadInt32();
-                    obj.minNumberOfPlayers = tmp;
+                    int minNumberOfPlayers = reader.ReadInt32();
+                    obj.minNumberOfPlayers = minNumberOfPlayers;
                     obj.minNumberOfPlayersSpecified = true;
                     break;
                 }
                 case 4: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SearchForClanRequest(), reader);
-                    int tmp = reader.ReadInt32();
-                    obj.maxNumberOfPlayers = tmp;
+                    int maxNumberOfPlayers = reader.ReadInt32();
+                    obj.maxNumberOfPlayers = maxNumberOfPlayers;
                     obj.maxNumberOfPlayersSpecified = true;
                     break;
                 }
                 case 5: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SearchForClanRequest(), reader);
-                    int tmp = reader.ReadInt32();
-                    obj.minClanTrophies = tmp;
+                    int minClanTrophies = reader.ReadInt32();
+                    obj.minClanTrophies = minClanTrophies;
                     obj.minClanTrophiesSpecified = true;
                     break;
                 }
@@ -193,23 +193,23 @@ public sealed partial class ProtoSerializer : TypeModel
     static void Write(SelectDuelFishMessage obj, ProtoWriter writer)
     {
         if (((object)obj).GetType() != typeof(SelectDuelFishMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(SelectDuelFishMessage), ((object)obj).GetType());
-        if (obj.opponentProfile != null) { var last = obj.opponentProfile; 
+        if (obj.opponentProfile != null) { var opponentProfile = obj.opponentProfile; 
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             // opponentProfile is nested as a length-prefixed message under field 1.
-            SubItemToken tmp = ProtoWriter.StartSubItem(last, writer);
-            Write(last, writer);
-            ProtoWriter.EndSubItem(tmp, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(opponentProfile, writer);
+            Write(opponentProfile, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        if (obj.fisheryId != null) { var last = obj.fisheryId;
+        if (obj.fisheryId != null) { var fisheryId = obj.fisheryId;
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(last,writer);
+            ProtoWriter.WriteString(fisheryId,writer);
         }
-        if (obj.fish != null) { var last = obj.fish; foreach (var item in last)
+        if (obj.fish != null) { var fish = obj.fish; foreach (var item in fish)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            SubItemToken tmp = ProtoWriter.StartSubItem(item, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(item, writer);
             Write(item, writer);
-            ProtoWriter.EndSubItem(tmp, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }}
         // A default of 0 still costs two bytes here: the header plus a one-byte varint.
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
@@ -225,28 +225,28 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (obj == null) ProtoReader.NoteObject(obj = new SelectDuelFishMessage(), reader);
                     // The existing opponentProfile is passed in, so a repeated field 1 merges into
                     // the current profile instead of replacing it.
-                    PlayerGeneralInfo tmp = obj.opponentProfile; SubItemToken subToken = ProtoReader.StartSubItem(reader); tmp = Read(tmp, reader); ProtoReader.EndSubItem(subToken, reader);
+                    PlayerGeneralInfo opponentProfile = obj.opponentProfile; SubItemToken subToken = ProtoReader.StartSubItem(reader); opponentProfile = Read(opponentProfile, reader); ProtoReader.EndSubItem(subToken, reader);
                     // A null result leaves the current profile in place.
-                    if (tmp != null) obj.opponentProfile = tmp;
+                    if (opponentProfile != null) obj.opponentProfile = opponentProfile;
                     break;
                 }
                 case 2: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SelectDuelFishMessage(), reader);
-                    string tmp;
-                    if ((tmp = reader.ReadString()) != null) obj.fisheryId = tmp;
+                    string fisheryId;
+                    if ((fisheryId = reader.ReadString()) != null) obj.fisheryId = fisheryId;
                     break;
                 }
                 case 3: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SelectDuelFishMessage(), reader);
-                    List<DuelSelectFishInfo> tmp = obj.fish; if (tmp == null) tmp = new List<DuelSelectFishInfo>();
+                    List<DuelSelectFishInfo> fish = obj.fish; if (fish == null) fish = new List<DuelSelectFishInfo>();
                     // Fish entries follow the same run-reading as clans. Each DuelSelectFishInfo
                     // is read fresh and appended in stream order.
-                    int num = reader.FieldNumber; do { List<DuelSelectFishInfo> _tmp = tmp; SubItemToken subToken = ProtoReader.StartSubItem(reader);DuelSelectFishInfo tmp1 = Read((DuelSelectFishInfo)null, reader);ProtoReader.EndSubItem(subToken, reader);_tmp.Add(tmp1); } while (reader.TryReadFieldHeader(num));
+                    int num = reader.FieldNumber; do { List<DuelSelectFishInfo> _tmp = fish; SubItemToken subToken = ProtoReader.StartSubItem(reader);DuelSelectFishInfo item = Read((DuelSelectFishInfo)null, reader);ProtoReader.EndSubItem(subToken, reader);_tmp.Add(item); } while (reader.TryReadFieldHeader(num));
                 break; }
                 case 4: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SelectDuelFishMessage(), reader);
-                    int tmp = reader.ReadInt32();
-                    obj.timeForChoose = tmp;
+                    int timeForChoose = reader.ReadInt32();
+                    obj.timeForChoose = timeForChoose;
                     break;
                 }
                 default: {
@@ -292,9 +292,9 @@ public sealed partial class ProtoSerializer : TypeModel
     static void Write(SelectDuelFishRequest obj, ProtoWriter writer)
     {
         if (((object)obj).GetType() != typeof(SelectDuelFishRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(SelectDuelFishRequest), ((object)obj).GetType());
-        if (obj.fishId != null) { var last = obj.fishId;
+        if (obj.fishId != null) { var fishId = obj.fishId;
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(last,writer);
+            ProtoWriter.WriteString(fishId,writer);
         }
         // Field 2 follows field 1 so the output stays in ascending field order.
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
@@ -308,14 +308,14 @@ public sealed partial class ProtoSerializer : TypeModel
         {
                 case 1: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SelectDuelFishRequest(), reader);
-                    string tmp;
-                    if ((tmp = reader.ReadString()) != null) obj.fishId = tmp;
+                    string fishId;
+                    if ((fishId = reader.ReadString()) != null) obj.fishId = fishId;
                     break;
                 }
                 case 2: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SelectDuelFishRequest(), reader);
-                    uint tmp = reader.ReadUInt32();
-                    obj.fishSlotClicked = tmp;
+                    uint fishSlotClicked = reader.ReadUInt32();
+                    obj.fishSlotClicked = fishSlotClicked;
                     break;
                 }
                 default: {
@@ -344,8 +344,8 @@ public sealed partial class ProtoSerializer : TypeModel
         {
                 case 1: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SellLureReply(), reader);
-                    bool tmp = reader.ReadBoolean();
-                    obj.result = tmp;
+                    bool result = reader.ReadBoolean();
+                    obj.result = result;
                     break;
                 }
                 default: {
@@ -363,9 +363,9 @@ public sealed partial class ProtoSerializer : TypeModel
     static void Write(SellLureRequest obj, ProtoWriter writer)
     {
         if (((object)obj).GetType() != typeof(SellLureRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(SellLureRequest), ((object)obj).GetType());
-        if (obj.lureId != null) { var last = obj.lureId;
+        if (obj.lureId != null) { var lureId = obj.lureId;
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(last,writer);
+            ProtoWriter.WriteString(lureId,writer);
         }
         // Booleans go out as a one-byte varint, 0 or 1.
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
@@ -379,15 +379,15 @@ public sealed partial class ProtoSerializer : TypeModel
         {
                 case 1: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SellLureRequest(), reader);
-                    string tmp;
-                    if ((tmp = reader.ReadString()) != null) obj.lureId = tmp;
+                    string lureId;
+                    if ((lureId = reader.ReadString()) != null) obj.lureId = lureId;
                     break;
                 }
                 case 2: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SellLureRequest(), reader);
                     // ReadBoolean accepts the varint, and the last occurrence of field 2 wins.
-                    bool tmp = reader.ReadBoolean();
-                    obj.all = tmp;
+                    bool all = reader.ReadBoolean();
+                    obj.all = all;
                     break;
                 }
                 default: {
@@ -420,14 +420,14 @@ public sealed partial class ProtoSerializer : TypeModel
         {
                 case 1: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SendClanChatReply(), reader);
-                    bool tmp = reader.ReadBoolean();
-                    obj.result = tmp;
+                    bool result = reader.ReadBoolean();
+                    obj.result = result;
                     break;
                 }
                 case 2: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SendClanChatReply(), reader);
-                    int tmp = reader.ReadInt32();
-                    obj.nextOneAvailableIn = tmp;
+                    int nextOneAvailableIn = reader.ReadInt32();
+                    obj.nextOneAvailableIn = nextOneAvailableIn;
                     break;
                 }
                 default: {
@@ -446,9 +446,9 @@ public sealed partial class ProtoSerializer : TypeModel
     static void Write(SendClanChatRequest obj, ProtoWriter writer)
     {
         if (((object)obj).GetType() != typeof(SendClanChatRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(SendClanChatRequest), ((object)obj).GetType());
-        if (obj.chat != null) { var last = obj.chat;
+        if (obj.chat != null) { var chat = obj.chat;
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(last,writer);
+            ProtoWriter.WriteString(chat,writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -459,8 +459,8 @@ public sealed partial class ProtoSerializer : TypeModel
         {
                 case 1: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SendClanChatRequest(), reader);
-                    string tmp;
-                    if ((tmp = reader.ReadString()) != null) obj.chat = tmp;
+                    string chat;
+                    if ((chat = reader.ReadString()) != null) obj.chat = chat;
                     break;
                 }
                 default: {
@@ -480,13 +480,13 @@ public sealed partial class ProtoSerializer : TypeModel
         if (((object)obj).GetType() != typeof(SendClanDonationReply)) TypeModel.ThrowUnexpectedSubtype(typeof(SendClanDonationReply), ((object)obj).GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(obj.result, writer);
-        if (obj.reward != null) { var last = obj.reward; 
+        if (obj.reward != null) { var reward = obj.reward; 
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             // The reward write must stay between StartSubItem and EndSubItem so its length prefix
             // covers exactly the nested message.
-            SubItemToken tmp = ProtoWriter.StartSubItem(last, writer);
-            Write(last, writer);
-            ProtoWriter.EndSubItem(tmp, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reward, writer);
+            Write(reward, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -497,17 +497,17 @@ public sealed partial class ProtoSerializer : TypeModel
         {
                 case 1: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SendClanDonationReply(), reader);
-                    bool tmp = reader.ReadBoolean();
-                    obj.result = tmp;
+                    bool result = reader.ReadBoolean();
+                    obj.result = result;
                     break;
                 }
                 case 2: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SendClanDonationReply(), reader);
                     // As with opponentProfile, an existing reward is merged into rather than
                     // replaced when field 2 arrives.
-                    ClaimableReward tmp = obj.reward; SubItemToken subToken = ProtoReader.StartSubItem(reader); tmp = Read(tmp, reader); ProtoReader.EndSubItem(subToken, reader);
+                    ClaimableReward reward = obj.reward; SubItemToken subToken = ProtoReader.StartSubItem(reader); reward = Read(reward, reader); ProtoReader.EndSubItem(subToken, reader);
                     // A null result from the nested read leaves the current reward untouched.
-                    if (tmp != null) obj.reward = tmp;
+                    if (reward != null) obj.reward = reward;
                     break;
                 }
                 default: {

@@ -88,7 +88,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     // After the first entry, TryReadFieldHeader consumes further field 1 headers
                     // that follow directly, so a run of clans is read in one pass. Each clan is
                     // read into a fresh object, not merged.
-                    int num = reader.FieldNumber; do { List<ClanInfo> _tmp = clans; SubItemToken subToken = ProtoReader.StartSubItem(reader);ClanInfo item = Read((ClanInfo)null, reader);ProtoReader.EndSubItem(subToken, reader);_tmp.Add(item); } while (reader.TryReadFieldHeader(num));
+                    int num = reader.FieldNumber; do { SubItemToken subToken = ProtoReader.StartSubItem(reader);ClanInfo item = Read((ClanInfo)null, reader);ProtoReader.EndSubItem(subToken, reader);clans.Add(item); } while (reader.TryReadFieldHeader(num));
                 break; }
                 default: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SearchForClanReply(), reader);
@@ -241,7 +241,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     List<DuelSelectFishInfo> fish = obj.fish; if (fish == null) fish = new List<DuelSelectFishInfo>();
                     // Fish entries follow the same run-reading as clans. Each DuelSelectFishInfo
                     // is read fresh and appended in stream order.
-                    int num = reader.FieldNumber; do { List<DuelSelectFishInfo> _tmp = fish; SubItemToken subToken = ProtoReader.StartSubItem(reader);DuelSelectFishInfo item = Read((DuelSelectFishInfo)null, reader);ProtoReader.EndSubItem(subToken, reader);_tmp.Add(item); } while (reader.TryReadFieldHeader(num));
+                    int num = reader.FieldNumber; do { SubItemToken subToken = ProtoReader.StartSubItem(reader);DuelSelectFishInfo item = Read((DuelSelectFishInfo)null, reader);ProtoReader.EndSubItem(subToken, reader);fish.Add(item); } while (reader.TryReadFieldHeader(num));
                 break; }
                 case 4: {
                     if (obj == null) ProtoReader.NoteObject(obj = new SelectDuelFishMessage(), reader);

@@ -8,7 +8,7 @@
         /// </summary>
         private static void Write(global::Assets.Code.Model.Proto.ParametrizedTranslation obj, global::ProtoBuf.ProtoWriter writer)
         {
-var typed = (global::Assets.Code.Model.Proto.ParametrizedTranslation)obj;
+var typed = obj;
 // Subclasses are rejected because this writer emits only ParametrizedTranslation's own fields.
 // Extra members of a derived type would otherwise be lost without notice.
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.ParametrizedTranslation)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.ParametrizedTranslation), obj.GetType());
@@ -101,7 +101,7 @@ if (typed.parameters != null)
 
         private static void Write(global::Assets.Code.Model.Proto.ParametrizedTranslationParameter obj, global::ProtoBuf.ProtoWriter writer)
         {
-var typed = (global::Assets.Code.Model.Proto.ParametrizedTranslationParameter)obj;
+var typed = obj;
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.ParametrizedTranslationParameter)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.ParametrizedTranslationParameter), obj.GetType());
 // key=1 string
 if(typed.key != null)
@@ -146,7 +146,7 @@ if(typed.value != null)
 
         private static void Write(global::Assets.Code.Model.Proto.PerkEffect obj, global::ProtoBuf.ProtoWriter writer)
         {
-var typed = (global::Assets.Code.Model.Proto.PerkEffect)obj;
+var typed = obj;
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.PerkEffect)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.PerkEffect), obj.GetType());
 // perkType=1 string
 if(typed.perkType != null)
@@ -190,7 +190,7 @@ global::ProtoBuf.ProtoWriter.WriteSingle(typed.effect, writer);
 
         private static void Write(global::Assets.Code.Model.Proto.PerkInSlot obj, global::ProtoBuf.ProtoWriter writer)
         {
-var typed = (global::Assets.Code.Model.Proto.PerkInSlot)obj;
+var typed = obj;
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.PerkInSlot)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.PerkInSlot), obj.GetType());
 // perkId=1 string
 if(typed.perkId != null)
@@ -250,7 +250,7 @@ if (typed.perkEffects != null)
 
         private static void Write(global::Assets.Code.Model.Proto.PerkSlot obj, global::ProtoBuf.ProtoWriter writer)
         {
-var typed = (global::Assets.Code.Model.Proto.PerkSlot)obj;
+var typed = obj;
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.PerkSlot)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.PerkSlot), obj.GetType());
 // slotIndex=1 int
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -292,19 +292,18 @@ if (typed.shuffleIds != null)
                     break;
                 case 2: // perkInfo=2 message
                     if(obj == null) { obj = new global::Assets.Code.Model.Proto.PerkSlot(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    var tmp0 = obj.perkInfo;
-                    var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var currentPerkInfo = obj.perkInfo;
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     // The current perkInfo is passed in, so a second field 2 in the stream, or
                     // reading into a PerkSlot that already has one, merges into that instance
                     // instead of replacing it.
-                    var tmp2 = ProtoSerializer.Read(tmp0, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tmp1, reader);
-                    var tmp3 = tmp2;
+                    var perkInfo = ProtoSerializer.Read(currentPerkInfo, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // Every Read overload shown in this class returns a new instance even for an
                     // empty sub-message, so in practice this check does not skip the assignment.
-                    if (tmp3 != null)
+                    if (perkInfo != null)
                     {
-                        obj.perkInfo = tmp3;
+                        obj.perkInfo = perkInfo;
                     }
                     break;
                 case 3: // shuffleIds=3 rep
@@ -334,7 +333,7 @@ if (typed.shuffleIds != null)
         /// </summary>
         private static void Write(global::Assets.Code.Model.Proto.PlayerGeneralInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
-var typed = (global::Assets.Code.Model.Proto.PlayerGeneralInfo)obj;
+var typed = obj;
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.PlayerGeneralInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.PlayerGeneralInfo), obj.GetType());
 // id=1 string
 if(typed.id != null)

@@ -29,7 +29,7 @@ using ProtoBuf;
         // ten bytes, because int32 varints are sign-extended to 64 bits.
         int val = instance.timeForChoose;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)val, writer);
+        ProtoWriter.WriteInt32(val, writer);
       }
       // Unknown fields captured during an earlier read are written back after the known ones, so
       // data from newer message versions survives a read-then-write round trip.
@@ -42,12 +42,12 @@ using ProtoBuf;
     /// replaced.
     /// </summary>
     private static Assets.Code.Model.Proto.FishToChooseInfo Read(Assets.Code.Model.Proto.FishToChooseInfo instance, ProtoReader reader) {
-      int num1;
+      int num;
       // ReadFieldHeader returns 0 at the end of the current sub-item or stream, which ends the
       // loop. A repeated field number simply overwrites a scalar, so the last value wins.
-      while((num1 = reader.ReadFieldHeader()) > 0) {
-        int num2;
-        switch(num1) {
+      while((num = reader.ReadFieldHeader()) > 0) {
+        int fieldNumber;
+        switch(num) {
           case 1: {
             if(instance == null) {
               instance = new Assets.Code.Model.Proto.FishToChooseInfo();
@@ -58,13 +58,13 @@ using ProtoBuf;
             var list = instance.fish;
             if(list == null)
               list = new System.Collections.Generic.List<Assets.Code.Model.Proto.DuelSelectFishInfo>();
-            num2 = reader.FieldNumber;
+            fieldNumber = reader.FieldNumber;
             // Consecutive entries with the same field number are read in one pass.
-            // TryReadFieldHeader consumes the next header only if it matches num2; otherwise the
+            // TryReadFieldHeader consumes the next header only if it matches fieldNumber; otherwise the
             // header is left for the outer loop.
             do {
-              var tmp = list; var tmpToken = ProtoReader.StartSubItem(reader); var tmpObj = Read((Assets.Code.Model.Proto.DuelSelectFishInfo) null, reader); ProtoReader.EndSubItem(tmpToken, reader); tmp.Add(tmpObj); }
-            while(reader.TryReadFieldHeader(num2));
+              var token = ProtoReader.StartSubItem(reader); var item = Read((Assets.Code.Model.Proto.DuelSelectFishInfo) null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); }
+            while(reader.TryReadFieldHeader(fieldNumber));
             continue;
           }
           case 2: {
@@ -111,9 +111,9 @@ using ProtoBuf;
     /// still returns a new instance.
     /// </summary>
     private static Assets.Code.Model.Proto.ForceFinishStoryQuest Read(Assets.Code.Model.Proto.ForceFinishStoryQuest instance, ProtoReader reader) {
-      int num1;
-      while((num1 = reader.ReadFieldHeader()) > 0) {
-        switch(num1) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        switch(num) {
           default: {
             if(instance == null) {
               instance = new Assets.Code.Model.Proto.ForceFinishStoryQuest();
@@ -140,15 +140,15 @@ using ProtoBuf;
       {
         int val = instance.token;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)val, writer);
+        ProtoWriter.WriteInt32(val, writer);
       }
       ProtoWriter.AppendExtensionData(instance, writer);
     }
     
     private static Assets.Code.Model.Proto.ForceHproxyToken Read(Assets.Code.Model.Proto.ForceHproxyToken instance, ProtoReader reader) {
-      int num1;
-      while((num1 = reader.ReadFieldHeader()) > 0) {
-        switch(num1) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        switch(num) {
           case 1: {
             if(instance == null) {
               instance = new Assets.Code.Model.Proto.ForceHproxyToken();
@@ -182,25 +182,25 @@ using ProtoBuf;
       if(instance.id != null) {
         string val = instance.id;
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        ProtoWriter.WriteString((string)val, writer);
+        ProtoWriter.WriteString(val, writer);
       }
       {
         int val = instance.availableNumber;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)val, writer);
+        ProtoWriter.WriteInt32(val, writer);
       }
       {
         int val = instance.timeToNextReward;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((int)val, writer);
+        ProtoWriter.WriteInt32(val, writer);
       }
       ProtoWriter.AppendExtensionData(instance, writer);
     }
     
     private static Assets.Code.Model.Proto.FreeReward Read(Assets.Code.Model.Proto.FreeReward instance, ProtoReader reader) {
-      int num1;
-      while((num1 = reader.ReadFieldHeader()) > 0) {
-        switch(num1) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        switch(num) {
           case 1: {
             if(instance == null) {
               instance = new Assets.Code.Model.Proto.FreeReward();
@@ -258,40 +258,40 @@ using ProtoBuf;
       if(instance.gameCenterId != null) {
         string val = instance.gameCenterId;
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        ProtoWriter.WriteString((string)val, writer);
+        ProtoWriter.WriteString(val, writer);
       }
       if(instance.bundleId != null) {
         string val = instance.bundleId;
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        ProtoWriter.WriteString((string)val, writer);
+        ProtoWriter.WriteString(val, writer);
       }
       if(instance.publicKeyUrl != null) {
         string val = instance.publicKeyUrl;
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        ProtoWriter.WriteString((string)val, writer);
+        ProtoWriter.WriteString(val, writer);
       }
       if(instance.timestamp != null) {
         string val = instance.timestamp;
         ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-        ProtoWriter.WriteString((string)val, writer);
+        ProtoWriter.WriteString(val, writer);
       }
       if(instance.signature != null) {
         string val = instance.signature;
         ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-        ProtoWriter.WriteString((string)val, writer);
+        ProtoWriter.WriteString(val, writer);
       }
       if(instance.salt != null) {
         string val = instance.salt;
         ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-        ProtoWriter.WriteString((string)val, writer);
+        ProtoWriter.WriteString(val, writer);
       }
       ProtoWriter.AppendExtensionData(instance, writer);
     }
     
     private static Assets.Code.Model.Proto.GameCenterIdResolveRequest Read(Assets.Code.Model.Proto.GameCenterIdResolveRequest instance, ProtoReader reader) {
-      int num1;
-      while((num1 = reader.ReadFieldHeader()) > 0) {
-        switch(num1) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        switch(num) {
           case 1: {
             if(instance == null) {
               instance = new Assets.Code.Model.Proto.GameCenterIdResolveRequest();
@@ -389,15 +389,15 @@ using ProtoBuf;
       if(instance.model != null) {
         byte[] val = instance.model;
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        ProtoWriter.WriteBytes((byte[])val, writer);
+        ProtoWriter.WriteBytes(val, writer);
       }
       ProtoWriter.AppendExtensionData(instance, writer);
     }
     
     private static Assets.Code.Model.Proto.GameModelReply Read(Assets.Code.Model.Proto.GameModelReply instance, ProtoReader reader) {
-      int num1;
-      while((num1 = reader.ReadFieldHeader()) > 0) {
-        switch(num1) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        switch(num) {
           case 1: {
             if(instance == null) {
               instance = new Assets.Code.Model.Proto.GameModelReply();
@@ -440,9 +440,9 @@ using ProtoBuf;
     }
     
     private static Assets.Code.Model.Proto.GameModelRequest Read(Assets.Code.Model.Proto.GameModelRequest instance, ProtoReader reader) {
-      int num1;
-      while((num1 = reader.ReadFieldHeader()) > 0) {
-        switch(num1) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        switch(num) {
           default: {
             if(instance == null) {
               instance = new Assets.Code.Model.Proto.GameModelRequest();
@@ -466,7 +466,7 @@ using ProtoBuf;
       if(instance.name != null) {
         string val = instance.name;
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        ProtoWriter.WriteString((string)val, writer);
+        ProtoWriter.WriteString(val, writer);
       }
       // Level is sent only when levelSpecified is set, so the receiver can tell an absent level
       // from an explicit 0. Reading field 2 sets the flag again, so this distinction survives a
@@ -474,22 +474,22 @@ using ProtoBuf;
       if(instance.levelSpecified) {
         uint val = instance.level;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32((uint)val, writer);
+        ProtoWriter.WriteUInt32(val, writer);
       }
       // Same rule as level: amount is written only when amountSpecified is true, and reading field
       // 3 sets the flag.
       if(instance.amountSpecified) {
         uint val = instance.amount;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32((uint)val, writer);
+        ProtoWriter.WriteUInt32(val, writer);
       }
       ProtoWriter.AppendExtensionData(instance, writer);
     }
     
     private static Assets.Code.Model.Proto.GameObject Read(Assets.Code.Model.Proto.GameObject instance, ProtoReader reader) {
-      int num1;
-      while((num1 = reader.ReadFieldHeader()) > 0) {
-        switch(num1) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        switch(num) {
           case 1: {
             if(instance == null) {
               instance = new Assets.Code.Model.Proto.GameObject();
@@ -550,15 +550,15 @@ using ProtoBuf;
         // one for one.
         switch((int)val) {
           case 1: {
-            ProtoWriter.WriteInt32((int)((int)1), writer);
+            ProtoWriter.WriteInt32(1, writer);
             break;
           }
           case 2: {
-            ProtoWriter.WriteInt32((int)((int)2), writer);
+            ProtoWriter.WriteInt32(2, writer);
             break;
           }
           case 3: {
-            ProtoWriter.WriteInt32((int)((int)3), writer);
+            ProtoWriter.WriteInt32(3, writer);
             break;
           }
           default: {
@@ -578,10 +578,10 @@ using ProtoBuf;
       if(instance.applications != null) {
         // Each application is written as a separate field 3 entry, in list order, so the reader
         // rebuilds the list in the same order.
-        foreach(Assets.Code.Model.Proto.ClanApplicationInfo applications in instance.applications) {
+        foreach(Assets.Code.Model.Proto.ClanApplicationInfo application in instance.applications) {
           ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-          token__ = ProtoWriter.StartSubItem(applications, writer);
-          Write(applications, writer);
+          token__ = ProtoWriter.StartSubItem(application, writer);
+          Write(application, writer);
           ProtoWriter.EndSubItem(token__, writer);
         }
       }
@@ -589,11 +589,11 @@ using ProtoBuf;
     }
     
     private static Assets.Code.Model.Proto.GetClanApplicationsReply Read(Assets.Code.Model.Proto.GetClanApplicationsReply instance, ProtoReader reader) {
-      int num1;
-      while((num1 = reader.ReadFieldHeader()) > 0) {
-        Assets.Code.Model.Proto.GetClanApplicationsReply.Status val2 = default(Assets.Code.Model.Proto.GetClanApplicationsReply.Status);
-        int num2;
-        switch(num1) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        Assets.Code.Model.Proto.GetClanApplicationsReply.Status status = default(Assets.Code.Model.Proto.GetClanApplicationsReply.Status);
+        int fieldNumber;
+        switch(num) {
           case 1: {
             if(instance == null) {
               instance = new Assets.Code.Model.Proto.GetClanApplicationsReply();
@@ -601,14 +601,14 @@ using ProtoBuf;
             }
             // On reading, a status code outside 1 to 3 is passed to ThrowEnumException rather than
             // being stored silently.
-            num2 = reader.ReadInt32();
-            switch(num2) {
-              case 1: val2 = (Assets.Code.Model.Proto.GetClanApplicationsReply.Status)1; break;
-              case 2: val2 = (Assets.Code.Model.Proto.GetClanApplicationsReply.Status)2; break;
-              case 3: val2 = (Assets.Code.Model.Proto.GetClanApplicationsReply.Status)3; break;
-              default: reader.ThrowEnumException(typeof(Assets.Code.Model.Proto.GetClanApplicationsReply.Status), num2); break;
+            int code = reader.ReadInt32();
+            switch(code) {
+              case 1: status = (Assets.Code.Model.Proto.GetClanApplicationsReply.Status)1; break;
+              case 2: status = (Assets.Code.Model.Proto.GetClanApplicationsReply.Status)2; break;
+              case 3: status = (Assets.Code.Model.Proto.GetClanApplicationsReply.Status)3; break;
+              default: reader.ThrowEnumException(typeof(Assets.Code.Model.Proto.GetClanApplicationsReply.Status), code); break;
             }
-            instance.status = val2;
+            instance.status = status;
             continue;
           }
           case 2: {
@@ -619,13 +619,12 @@ using ProtoBuf;
             {
               // The existing info object is passed in, so a repeated field 2 merges into the same
               // object instead of replacing it. A null result keeps the current value.
-              var tmpToken = ProtoReader.StartSubItem(reader);
-              var tmpObj = Read(instance.info, reader);
-              ProtoReader.EndSubItem(tmpToken, reader);
+              var token = ProtoReader.StartSubItem(reader);
+              var info = Read(instance.info, reader);
+              ProtoReader.EndSubItem(token, reader);
               {
-                var tmp = tmpObj;
-                if(tmp != null)
-                  instance.info = tmp;
+                if(info != null)
+                  instance.info = info;
               }
             }
             continue;
@@ -638,10 +637,10 @@ using ProtoBuf;
             var list = instance.applications;
             if(list == null)
               list = new System.Collections.Generic.List<Assets.Code.Model.Proto.ClanApplicationInfo>();
-            num2 = reader.FieldNumber;
+            fieldNumber = reader.FieldNumber;
             do {
-              var tmp = list; var tmpToken = ProtoReader.StartSubItem(reader); var tmpObj = Read((Assets.Code.Model.Proto.ClanApplicationInfo) null, reader); ProtoReader.EndSubItem(tmpToken, reader); tmp.Add(tmpObj); }
-            while(reader.TryReadFieldHeader(num2));
+              var token = ProtoReader.StartSubItem(reader); var item = Read((Assets.Code.Model.Proto.ClanApplicationInfo) null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); }
+            while(reader.TryReadFieldHeader(fieldNumber));
             continue;
           }
           default: {
@@ -669,15 +668,15 @@ using ProtoBuf;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch((int)instance) {
         case 1: {
-          ProtoWriter.WriteInt32((int)((int)1), writer);
+          ProtoWriter.WriteInt32(1, writer);
           break;
         }
         case 2: {
-          ProtoWriter.WriteInt32((int)((int)2), writer);
+          ProtoWriter.WriteInt32(2, writer);
           break;
         }
         case 3: {
-          ProtoWriter.WriteInt32((int)((int)3), writer);
+          ProtoWriter.WriteInt32(3, writer);
           break;
         }
         default: {
@@ -708,9 +707,9 @@ using ProtoBuf;
     }
     
     private static Assets.Code.Model.Proto.GetClanApplicationsRequest Read(Assets.Code.Model.Proto.GetClanApplicationsRequest instance, ProtoReader reader) {
-      int num1;
-      while((num1 = reader.ReadFieldHeader()) > 0) {
-        switch(num1) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        switch(num) {
           default: {
             if(instance == null) {
               instance = new Assets.Code.Model.Proto.GetClanApplicationsRequest();

@@ -73,26 +73,26 @@ public sealed partial class ProtoSerializer : TypeModel
 
 		// progress is always written, even when zero, as 8 fixed bytes (Fixed64). For example, 0.5
 		// takes a 1-byte header plus 8 bytes.
-		var value2 = instance.progress;
+		var progress = instance.progress;
 		ProtoWriter.WriteFieldHeader(2, WireType.Fixed64, dest);
-		ProtoWriter.WriteDouble(value2, dest);
+		ProtoWriter.WriteDouble(progress, dest);
 
-		var value3 = instance.type;
+		var type = instance.type;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		// Only type values 1, 2 and 3 can be written. Any other value throws, including the enum's
 		// default 0, so a Quest whose type was never set cannot be serialized.
-		switch (value3)
+		switch (type)
 		{
-			case (global::Assets.Code.Model.Proto.Quest.Type)1: ProtoWriter.WriteInt32((global::System.Int32)1, dest); break;
-			case (global::Assets.Code.Model.Proto.Quest.Type)2: ProtoWriter.WriteInt32((global::System.Int32)2, dest); break;
-			case (global::Assets.Code.Model.Proto.Quest.Type)3: ProtoWriter.WriteInt32((global::System.Int32)3, dest); break;
-			default: ProtoWriter.ThrowEnumException(dest, value3); break;
+			case (global::Assets.Code.Model.Proto.Quest.Type)1: ProtoWriter.WriteInt32(1, dest); break;
+			case (global::Assets.Code.Model.Proto.Quest.Type)2: ProtoWriter.WriteInt32(2, dest); break;
+			case (global::Assets.Code.Model.Proto.Quest.Type)3: ProtoWriter.WriteInt32(3, dest); break;
+			default: ProtoWriter.ThrowEnumException(dest, type); break;
 		}
 
 		// finished is always written, so false is sent explicitly as a varint 0.
-		var value4 = instance.finished;
+		var finished = instance.finished;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteBoolean(value4, dest);
+		ProtoWriter.WriteBoolean(finished, dest);
 
 		// Kept unknown fields go last, after all known fields.
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -136,15 +136,15 @@ public sealed partial class ProtoSerializer : TypeModel
 			// type is reset to its default before validation, so an unsupported number throws
 			// after the field is cleared, not after it keeps an earlier value.
 			instance.type = default(global::Assets.Code.Model.Proto.Quest.Type);
-			var num2 = source.ReadInt32();
-			switch (num2)
+			var rawType = source.ReadInt32();
+			switch (rawType)
 			{
 				case 1: instance.type = (global::Assets.Code.Model.Proto.Quest.Type)1; break;
 				case 2: instance.type = (global::Assets.Code.Model.Proto.Quest.Type)2; break;
 				case 3: instance.type = (global::Assets.Code.Model.Proto.Quest.Type)3; break;
 				// Wire values other than 1 to 3 abort the whole read. They are not kept as unknown
 				// data.
-				default: source.ThrowEnumException(typeof (global::Assets.Code.Model.Proto.Quest.Type), num2); break;
+				default: source.ThrowEnumException(typeof (global::Assets.Code.Model.Proto.Quest.Type), rawType); break;
 			}
 			break;
 
@@ -196,21 +196,21 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteString(value, dest);
 		}
 
-		var hasValue2 = false;
-		var value2 = default(global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.LureFromBooster>);
+		var hasLures = false;
+		var lures = default(global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.LureFromBooster>);
 		
-		value2 = hasValue2 ? value2 : instance.lures;
+		lures = hasLures ? lures : instance.lures;
 		// A null lures list writes nothing. An empty list also writes nothing, so both read back
 		// the same way.
-		if (value2 != default(global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.LureFromBooster>))
+		if (lures != default(global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.LureFromBooster>))
 		{
-		foreach (var suboutput2 in value2)
+		foreach (var lure in lures)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			// StartSubItem and EndSubItem frame the nested lure with its length. Every Start must
 			// be matched by an End on the same writer, or the output is corrupt.
-			var token2 = ProtoWriter.StartSubItem(suboutput2, dest);
-			Write(suboutput2, dest);
+			var token2 = ProtoWriter.StartSubItem(lure, dest);
+			Write(lure, dest);
 			ProtoWriter.EndSubItem(token2, dest);
 		}
 		}
@@ -242,23 +242,23 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			// Items are appended to any list already on the instance, so reading into an existing
 			// object adds to its lures instead of replacing them.
-			var seq3 = instance.lures ?? new List<global::Assets.Code.Model.Proto.LureFromBooster>();
+			var lures = instance.lures ?? new List<global::Assets.Code.Model.Proto.LureFromBooster>();
 			
 			{
-				var fieldNumber3 = source.FieldNumber;
+				var fieldNumber = source.FieldNumber;
 				// The first header has already been consumed. TryReadFieldHeader keeps taking
 				// following entries only while they carry the same field number; a different field
 				// leaves the outer loop to handle it.
 				do
 				{
-					var token3 = ProtoReader.StartSubItem(source);
+					var token = ProtoReader.StartSubItem(source);
 					// Each element is read into a new object (default), never merged into an
 					// earlier one.
-					var item3 = Read(default(global::Assets.Code.Model.Proto.LureFromBooster), source);
-					ProtoReader.EndSubItem(token3, source);
-					seq3.Add(item3);
+					var lure = Read(default(global::Assets.Code.Model.Proto.LureFromBooster), source);
+					ProtoReader.EndSubItem(token, source);
+					lures.Add(lure);
 				}
-				while (source.TryReadFieldHeader(fieldNumber3));
+				while (source.TryReadFieldHeader(fieldNumber));
 			}
 			break;
 
@@ -290,9 +290,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance)
 		{
-			case (global::Assets.Code.Model.Proto.Quest.Type)1: ProtoWriter.WriteInt32((global::System.Int32)1, dest); break;
-			case (global::Assets.Code.Model.Proto.Quest.Type)2: ProtoWriter.WriteInt32((global::System.Int32)2, dest); break;
-			case (global::Assets.Code.Model.Proto.Quest.Type)3: ProtoWriter.WriteInt32((global::System.Int32)3, dest); break;
+			case (global::Assets.Code.Model.Proto.Quest.Type)1: ProtoWriter.WriteInt32(1, dest); break;
+			case (global::Assets.Code.Model.Proto.Quest.Type)2: ProtoWriter.WriteInt32(2, dest); break;
+			case (global::Assets.Code.Model.Proto.Quest.Type)3: ProtoWriter.WriteInt32(3, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, instance); break;
 		}
 	}
@@ -303,13 +303,13 @@ public sealed partial class ProtoSerializer : TypeModel
 	private static global::Assets.Code.Model.Proto.Quest.Type Read(global::Assets.Code.Model.Proto.Quest.Type instance, ProtoReader source)
 	{
 		var obj = default(global::Assets.Code.Model.Proto.Quest.Type);
-		var num2 = source.ReadInt32();
-		switch (num2)
+		var rawType = source.ReadInt32();
+		switch (rawType)
 		{
 			case 1: obj = (global::Assets.Code.Model.Proto.Quest.Type)1; break;
 			case 2: obj = (global::Assets.Code.Model.Proto.Quest.Type)2; break;
 			case 3: obj = (global::Assets.Code.Model.Proto.Quest.Type)3; break;
-			default: source.ThrowEnumException(typeof (global::Assets.Code.Model.Proto.Quest.Type), num2); break;
+			default: source.ThrowEnumException(typeof (global::Assets.Code.Model.Proto.Quest.Type), rawType); break;
 		}
 
 
@@ -335,31 +335,31 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteString(value, dest);
 		}
 
-		var hasValue2 = false;
-		var value2 = default(global::Assets.Code.Model.Proto.Quest.Type);
+		var hasQuestType = false;
+		var questType = default(global::Assets.Code.Model.Proto.Quest.Type);
 		
 		// questType is always written, so a default (0) questType throws here instead of being
 		// left out.
-		value2 = (global::Assets.Code.Model.Proto.Quest.Type)(hasValue2 ? value2 : instance.questType);
+		questType = hasQuestType ? questType : instance.questType;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		switch (value2)
+		switch (questType)
 		{
-			case (global::Assets.Code.Model.Proto.Quest.Type)1: ProtoWriter.WriteInt32((global::System.Int32)1, dest); break;
-			case (global::Assets.Code.Model.Proto.Quest.Type)2: ProtoWriter.WriteInt32((global::System.Int32)2, dest); break;
-			case (global::Assets.Code.Model.Proto.Quest.Type)3: ProtoWriter.WriteInt32((global::System.Int32)3, dest); break;
-			default: ProtoWriter.ThrowEnumException(dest, value2); break;
+			case (global::Assets.Code.Model.Proto.Quest.Type)1: ProtoWriter.WriteInt32(1, dest); break;
+			case (global::Assets.Code.Model.Proto.Quest.Type)2: ProtoWriter.WriteInt32(2, dest); break;
+			case (global::Assets.Code.Model.Proto.Quest.Type)3: ProtoWriter.WriteInt32(3, dest); break;
+			default: ProtoWriter.ThrowEnumException(dest, questType); break;
 		}
 
-		var hasValue3 = false;
-		var value3 = default(global::Assets.Code.Model.Proto.ClaimableReward);
+		var hasReward = false;
+		var reward = default(global::Assets.Code.Model.Proto.ClaimableReward);
 		
-		value3 = hasValue3 ? value3 : instance.reward;
+		reward = hasReward ? reward : instance.reward;
 		// A null reward is left out, so the reader leaves the existing reward untouched.
-		if (value3 != default(global::Assets.Code.Model.Proto.ClaimableReward))
+		if (reward != default(global::Assets.Code.Model.Proto.ClaimableReward))
 		{
 		ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-		var token3 = ProtoWriter.StartSubItem(value3, dest);
-		Write(value3, dest);
+		var token3 = ProtoWriter.StartSubItem(reward, dest);
+		Write(reward, dest);
 		ProtoWriter.EndSubItem(token3, dest);
 		}
 
@@ -389,13 +389,13 @@ public sealed partial class ProtoSerializer : TypeModel
 				ProtoReader.NoteObject(instance, source);
 			}
 			instance.questType = default(global::Assets.Code.Model.Proto.Quest.Type);
-			var num2 = source.ReadInt32();
-			switch (num2)
+			var rawQuestType = source.ReadInt32();
+			switch (rawQuestType)
 			{
 				case 1: instance.questType = (global::Assets.Code.Model.Proto.Quest.Type)1; break;
 				case 2: instance.questType = (global::Assets.Code.Model.Proto.Quest.Type)2; break;
 				case 3: instance.questType = (global::Assets.Code.Model.Proto.Quest.Type)3; break;
-				default: source.ThrowEnumException(typeof (global::Assets.Code.Model.Proto.Quest.Type), num2); break;
+				default: source.ThrowEnumException(typeof (global::Assets.Code.Model.Proto.Quest.Type), rawQuestType); break;
 			}
 			break;
 
@@ -407,13 +407,12 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			// The existing reward is passed in, so a nested message merges into it. When none
 			// exists yet, the nested Read creates one.
-			var subinstance15 = instance.reward;
-			var token16 = ProtoReader.StartSubItem(source);
-			var obj17 = Read(subinstance15, source);
-			ProtoReader.EndSubItem(token16, source);
-			subinstance15 = obj17;
+			var currentReward = instance.reward;
+			var token = ProtoReader.StartSubItem(source);
+			var reward = Read(currentReward, source);
+			ProtoReader.EndSubItem(token, source);
 			// A null result never overwrites a reward that is already set.
-			if (subinstance15 != null) instance.reward = subinstance15;
+			if (reward != null) instance.reward = reward;
 			break;
 
 			default:
@@ -449,11 +448,11 @@ public sealed partial class ProtoSerializer : TypeModel
 		value = hasValue ? value : instance.prices;
 		if (value != default(global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.SinglePrice>))
 		{
-		foreach (var suboutput1 in value)
+		foreach (var singlePrice in value)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			var token1 = ProtoWriter.StartSubItem(suboutput1, dest);
-			Write(suboutput1, dest);
+			var token1 = ProtoWriter.StartSubItem(singlePrice, dest);
+			Write(singlePrice, dest);
 			ProtoWriter.EndSubItem(token1, dest);
 		}
 		}
@@ -476,18 +475,18 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			// Entries are appended after any prices already present. Repeated field-1 runs split
 			// by other fields are read in the same way.
-			var seq2 = instance.prices ?? new List<global::Assets.Code.Model.Proto.SinglePrice>();
+			var prices = instance.prices ?? new List<global::Assets.Code.Model.Proto.SinglePrice>();
 			
 			{
-				var fieldNumber2 = source.FieldNumber;
+				var fieldNumber = source.FieldNumber;
 				do
 				{
-					var token2 = ProtoReader.StartSubItem(source);
-					var item2 = Read(default(global::Assets.Code.Model.Proto.SinglePrice), source);
-					ProtoReader.EndSubItem(token2, source);
-					seq2.Add(item2);
+					var token = ProtoReader.StartSubItem(source);
+					var singlePrice = Read(default(global::Assets.Code.Model.Proto.SinglePrice), source);
+					ProtoReader.EndSubItem(token, source);
+					prices.Add(singlePrice);
 				}
-				while (source.TryReadFieldHeader(fieldNumber2));
+				while (source.TryReadFieldHeader(fieldNumber));
 			}
 			break;
 
@@ -528,14 +527,14 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteString(value, dest);
 		}
 
-		var hasValue2 = false;
-		var value2 = default(global::System.String);
+		var hasPriceId = false;
+		var priceId = default(global::System.String);
 		
-		value2 = hasValue2 ? value2 : instance.priceId;
-		if (value2 != default(global::System.String))
+		priceId = hasPriceId ? priceId : instance.priceId;
+		if (priceId != default(global::System.String))
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(value2, dest);
+			ProtoWriter.WriteString(priceId, dest);
 		}
 
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -624,12 +623,11 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			// As with other reward fields, an incoming reward merges into the existing one instead
 			// of replacing it.
-			var subinstance10 = instance.reward;
-			var token11 = ProtoReader.StartSubItem(source);
-			var obj12 = Read(subinstance10, source);
-			ProtoReader.EndSubItem(token11, source);
-			subinstance10 = obj12;
-			if (subinstance10 != null) instance.reward = subinstance10;
+			var currentReward = instance.reward;
+			var token = ProtoReader.StartSubItem(source);
+			var reward = Read(currentReward, source);
+			ProtoReader.EndSubItem(token, source);
+			if (reward != null) instance.reward = reward;
 			break;
 
 			default:
@@ -765,12 +763,11 @@ public sealed partial class ProtoSerializer : TypeModel
 				instance = new global::Assets.Code.Model.Proto.RateUsReply();
 				ProtoReader.NoteObject(instance, source);
 			}
-			var subinstance10 = instance.reward;
-			var token11 = ProtoReader.StartSubItem(source);
-			var obj12 = Read(subinstance10, source);
-			ProtoReader.EndSubItem(token11, source);
-			subinstance10 = obj12;
-			if (subinstance10 != null) instance.reward = subinstance10;
+			var currentReward = instance.reward;
+			var token = ProtoReader.StartSubItem(source);
+			var reward = Read(currentReward, source);
+			ProtoReader.EndSubItem(token, source);
+			if (reward != null) instance.reward = reward;
 			break;
 
 			default:
@@ -804,21 +801,21 @@ public sealed partial class ProtoSerializer : TypeModel
 		var hasValue = false;
 		var value = default(global::System.Boolean);
 		
-		value = (global::System.Boolean)(hasValue ? value : instance.fiveStars);
+		value = hasValue ? value : instance.fiveStars;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value, dest);
 		// comment is written only when commentSpecified is true and the text is not null. A value
 		// set without the flag is not sent.
 		if (instance.commentSpecified)
 		{
-			var hasValue2 = false;
-			var value2 = default(global::System.String);
+			var hasComment = false;
+			var comment = default(global::System.String);
 			
-			value2 = hasValue2 ? value2 : instance.comment;
-			if (value2 != default(global::System.String))
+			comment = hasComment ? comment : instance.comment;
+			if (comment != default(global::System.String))
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-				ProtoWriter.WriteString(value2, dest);
+				ProtoWriter.WriteString(comment, dest);
 			}
 		}
 

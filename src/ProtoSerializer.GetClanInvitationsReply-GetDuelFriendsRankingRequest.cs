@@ -22,7 +22,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // would reject.
         switch (val_status) {
             case global::Assets.Code.Model.Proto.GetClanInvitationsReply.Status.Ok:
-                ProtoWriter.WriteInt32((int)1, writer);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, val_status);
@@ -133,7 +133,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             obj = created;
         }
         
-        return (global::Assets.Code.Model.Proto.GetClanInvitationsReply)obj;
+        return obj;
     }
 
     /// <summary>
@@ -144,7 +144,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (val_status) {
             case global::Assets.Code.Model.Proto.GetClanInvitationsReply.Status.Ok:
-                ProtoWriter.WriteInt32((int)1, writer);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, val_status);
@@ -202,7 +202,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             obj = created;
         }
         
-        return (global::Assets.Code.Model.Proto.GetClanInvitationsRequest)obj;
+        return obj;
     }
 
     /// <summary>
@@ -314,7 +314,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             obj = created;
         }
         
-        return (global::Assets.Code.Model.Proto.GetClanPrestigeRankingReply)obj;
+        return obj;
     }
 
     static void Write(global::Assets.Code.Model.Proto.GetClanPrestigeRankingRequest obj, ProtoWriter writer) {
@@ -340,7 +340,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             obj = created;
         }
         
-        return (global::Assets.Code.Model.Proto.GetClanPrestigeRankingRequest)obj;
+        return obj;
     }
 
     /// <summary>
@@ -446,7 +446,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             obj = created;
         }
         
-        return (global::Assets.Code.Model.Proto.GetClanRankingReply)obj;
+        return obj;
     }
 
     /// <summary>
@@ -479,7 +479,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             obj = created;
         }
         
-        return (global::Assets.Code.Model.Proto.GetClanRankingRequest)obj;
+        return obj;
     }
 
     /// <summary>
@@ -513,7 +513,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             obj = created;
         }
         
-        return (global::Assets.Code.Model.Proto.GetClanWallRequest)obj;
+        return obj;
     }
 
     /// <summary>
@@ -616,7 +616,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             obj = created;
         }
         
-        return (global::Assets.Code.Model.Proto.GetDuelFriendsRankingReply)obj;
+        return obj;
     }
 
     /// <summary>
@@ -680,6 +680,6 @@ public sealed partial class ProtoSerializer : TypeModel {
             obj = created;
         }
         
-        return (global::Assets.Code.Model.Proto.GetDuelFriendsRankingRequest)obj;
+        return obj;
     }
 }

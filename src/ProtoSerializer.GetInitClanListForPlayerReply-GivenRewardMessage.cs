@@ -134,9 +134,9 @@ public sealed partial class ProtoSerializer : TypeModel
       }
       if (instance.timeToNextLureRequestSpecified)
       {
-         int requestSpecified = instance.timeToNextLureRequest;
+         int timeToNextLureRequest = instance.timeToNextLureRequest;
          ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-         ProtoWriter.WriteInt32(requestSpecified, dest);
+         ProtoWriter.WriteInt32(timeToNextLureRequest, dest);
       }
       ClanChestInfo chest = instance.chest;
       if (chest != null)
@@ -170,10 +170,9 @@ public sealed partial class ProtoSerializer : TypeModel
                // same object, matching protobuf's merge rule for repeated message fields.
                DetailedClanInfo detailedClanInfo = ProtoSerializer.Read(info, source);
                ProtoReader.EndSubItem(token1, source);
-               DetailedClanInfo varient1;
                // The existing value is kept if the nested read yields null.
-               if ((varient1 = detailedClanInfo) != null)
-                  instance.info = varient1;
+               if (detailedClanInfo != null)
+                  instance.info = detailedClanInfo;
                continue;
             case 2:
                if ((object) instance == null)
@@ -206,9 +205,8 @@ public sealed partial class ProtoSerializer : TypeModel
                // Field 4 is merged into any chest already read, in the same way as field 1.
                ClanChestInfo clanChestInfo = ProtoSerializer.Read(chest, source);
                ProtoReader.EndSubItem(token2, source);
-               ClanChestInfo varient2;
-               if ((varient2 = clanChestInfo) != null)
-                  instance.chest = varient2;
+               if (clanChestInfo != null)
+                  instance.chest = clanChestInfo;
                continue;
             default:
                if ((object) instance == null)
@@ -433,9 +431,8 @@ public sealed partial class ProtoSerializer : TypeModel
                SubItemToken token1 = ProtoReader.StartSubItem(source);
                AssetBundle assetBundle = ProtoSerializer.Read(icon, source);
                ProtoReader.EndSubItem(token1, source);
-               AssetBundle varient1;
-               if ((varient1 = assetBundle) != null)
-                  instance.icon = varient1;
+               if (assetBundle != null)
+                  instance.icon = assetBundle;
 
                continue;
             case 4:
@@ -458,9 +455,8 @@ public sealed partial class ProtoSerializer : TypeModel
                SubItemToken token2 = ProtoReader.StartSubItem(source);
                ClaimableReward claimableReward = ProtoSerializer.Read(reward, source);
                ProtoReader.EndSubItem(token2, source);
-               ClaimableReward varient2;
-               if ((varient2 = claimableReward) != null)
-                  instance.reward = varient2;
+               if (claimableReward != null)
+                  instance.reward = claimableReward;
 
                continue;
             default:
@@ -571,9 +567,8 @@ public sealed partial class ProtoSerializer : TypeModel
                SubItemToken token1 = ProtoReader.StartSubItem(source);
                AssetBundle assetBundle = ProtoSerializer.Read(icon, source);
                ProtoReader.EndSubItem(token1, source);
-               AssetBundle varient1;
-               if ((varient1 = assetBundle) != null)
-                  instance.icon = varient1;
+               if (assetBundle != null)
+                  instance.icon = assetBundle;
 
                continue;
             case 4:
@@ -595,9 +590,8 @@ public sealed partial class ProtoSerializer : TypeModel
                SubItemToken token2 = ProtoReader.StartSubItem(source);
                ClaimableReward claimableReward = ProtoSerializer.Read(reward, source);
                ProtoReader.EndSubItem(token2, source);
-               ClaimableReward varient2;
-               if ((varient2 = claimableReward) != null)
-                  instance.reward = varient2;
+               if (claimableReward != null)
+                  instance.reward = claimableReward;
 
                continue;
             case 6:
@@ -678,9 +672,8 @@ public sealed partial class ProtoSerializer : TypeModel
                SubItemToken token = ProtoReader.StartSubItem(source);
                ClaimableReward claimableReward = ProtoSerializer.Read(reward, source);
                ProtoReader.EndSubItem(token, source);
-               ClaimableReward varient;
-               if ((varient = claimableReward) != null)
-                  instance.reward = varient;
+               if (claimableReward != null)
+                  instance.reward = claimableReward;
 
                continue;
             default:

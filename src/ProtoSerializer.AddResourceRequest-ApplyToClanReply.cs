@@ -80,13 +80,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(Assets.Code.Model.Proto.AddRodRequest)) ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.AddRodRequest), instance.GetType());
         if (instance.amountSpecified)
         {
-            uint amount = (uint)instance.amount;
+            uint amount = instance.amount;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(amount, writer);
         }
         if (instance.levelSpecified)
         {
-            uint level = (uint)instance.level;
+            uint level = instance.level;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(level, writer);
         }
@@ -202,26 +202,26 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Assets.Code.Model.Proto.AfterLoginDuelStatusMessage instance, ProtoBuf.ProtoWriter writer)
     {
         if (instance.GetType() != typeof(Assets.Code.Model.Proto.AfterLoginDuelStatusMessage)) ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.AfterLoginDuelStatusMessage), instance.GetType());
-        Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status status = (Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status)instance.status;
+        Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status status = instance.status;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Status codes on the wire start at 1: FISHING is 1, WAITING is 2 and IN_DUEL is 3. Any
         // other enum value throws, so an unmapped status can never be written silently.
         switch (status)
         {
             case Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status.FISHING:
-                ProtoWriter.WriteInt32((int)1, writer);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status.WAITING:
-                ProtoWriter.WriteInt32((int)2, writer);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status.IN_DUEL:
-                ProtoWriter.WriteInt32((int)3, writer);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, (object)status);
                 break;
         }
-        ; Assets.Code.Model.Proto.PlayerGeneralInfo opponentProfile = (Assets.Code.Model.Proto.PlayerGeneralInfo)instance.opponentProfile;
+        ; Assets.Code.Model.Proto.PlayerGeneralInfo opponentProfile = instance.opponentProfile;
         if (opponentProfile != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -232,13 +232,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(opponentProfile, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        string fisheryId = (string)instance.fisheryId;
+        string fisheryId = instance.fisheryId;
         if (fisheryId != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             ProtoWriter.WriteString(fisheryId, writer);
         }
-        Assets.Code.Model.Proto.FishToChooseInfo fishToChooseInfo = (Assets.Code.Model.Proto.FishToChooseInfo)instance.fishToChooseInfo;
+        Assets.Code.Model.Proto.FishToChooseInfo fishToChooseInfo = instance.fishToChooseInfo;
         if (fishToChooseInfo != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
@@ -246,7 +246,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(fishToChooseInfo, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        Assets.Code.Model.Proto.InDuelInfo inDuelInfo = (Assets.Code.Model.Proto.InDuelInfo)instance.inDuelInfo;
+        Assets.Code.Model.Proto.InDuelInfo inDuelInfo = instance.inDuelInfo;
         if (inDuelInfo != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
@@ -294,7 +294,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         // The existing opponent profile is passed into the nested read. A second
                         // occurrence of field 2 updates fields on the same object, which is
                         // protobuf's merge rule for embedded messages.
-                        Assets.Code.Model.Proto.PlayerGeneralInfo existing = (Assets.Code.Model.Proto.PlayerGeneralInfo)instance.opponentProfile;
+                        Assets.Code.Model.Proto.PlayerGeneralInfo existing = instance.opponentProfile;
                         // Nested read...
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         Assets.Code.Model.Proto.PlayerGeneralInfo read = Read(existing, reader);
@@ -318,7 +318,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                     {
                         if (instance == null) { instance = new Assets.Code.Model.Proto.AfterLoginDuelStatusMessage(); ProtoReader.NoteObject(instance, reader); }
-                        Assets.Code.Model.Proto.FishToChooseInfo existing = (Assets.Code.Model.Proto.FishToChooseInfo)instance.fishToChooseInfo;
+                        Assets.Code.Model.Proto.FishToChooseInfo existing = instance.fishToChooseInfo;
                         // Nested read...
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         Assets.Code.Model.Proto.FishToChooseInfo read = Read(existing, reader);
@@ -330,7 +330,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 5:
                     {
                         if (instance == null) { instance = new Assets.Code.Model.Proto.AfterLoginDuelStatusMessage(); ProtoReader.NoteObject(instance, reader); }
-                        Assets.Code.Model.Proto.InDuelInfo existing = (Assets.Code.Model.Proto.InDuelInfo)instance.inDuelInfo;
+                        Assets.Code.Model.Proto.InDuelInfo existing = instance.inDuelInfo;
                         // Nested read...
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         Assets.Code.Model.Proto.InDuelInfo read = Read(existing, reader);
@@ -360,13 +360,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         switch (instance)
         {
             case Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status.FISHING:
-                ProtoWriter.WriteInt32((int)1, writer);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status.WAITING:
-                ProtoWriter.WriteInt32((int)2, writer);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status.IN_DUEL:
-                ProtoWriter.WriteInt32((int)3, writer);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, (object)instance);
@@ -409,7 +409,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(Assets.Code.Model.Proto.AppLinkData)) ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.AppLinkData), instance.GetType());
         if (instance.urlSpecified)
         {
-            string url = (string)instance.url;
+            string url = instance.url;
             if (url != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -418,7 +418,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (instance.targetUrlSpecified)
         {
-            string targetUrl = (string)instance.targetUrl;
+            string targetUrl = instance.targetUrl;
             if (targetUrl != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -427,7 +427,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (instance.referralSpecified)
         {
-            string referral = (string)instance.referral;
+            string referral = instance.referral;
             if (referral != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
@@ -489,41 +489,41 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Assets.Code.Model.Proto.ApplyToClanReply instance, ProtoBuf.ProtoWriter writer)
     {
         if (instance.GetType() != typeof(Assets.Code.Model.Proto.ApplyToClanReply)) ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ApplyToClanReply), instance.GetType());
-        Assets.Code.Model.Proto.ApplyToClanReply.Status status = (Assets.Code.Model.Proto.ApplyToClanReply.Status)instance.status;
+        Assets.Code.Model.Proto.ApplyToClanReply.Status status = instance.status;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Wire codes run from 1 (OK) to 8 (OFTEN) in enum declaration order. Reordering either
         // switch without the other would change the meaning of codes already stored or in flight.
         switch (status)
         {
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.OK:
-                ProtoWriter.WriteInt32((int)1, writer);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.ALREADY_IN_CLAN:
-                ProtoWriter.WriteInt32((int)2, writer);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.NO_SUCH_CLAN:
-                ProtoWriter.WriteInt32((int)3, writer);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.CLAN_IS_FULL:
-                ProtoWriter.WriteInt32((int)4, writer);
+                ProtoWriter.WriteInt32(4, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.ALREADY_APPLIED:
-                ProtoWriter.WriteInt32((int)5, writer);
+                ProtoWriter.WriteInt32(5, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.APPLIED_TOO_MANY_CLANS:
-                ProtoWriter.WriteInt32((int)6, writer);
+                ProtoWriter.WriteInt32(6, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.LEVEL_TOO_LOW:
-                ProtoWriter.WriteInt32((int)7, writer);
+                ProtoWriter.WriteInt32(7, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.OFTEN:
-                ProtoWriter.WriteInt32((int)8, writer);
+                ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, (object)status);
                 break;
         }
-        ; Assets.Code.Model.Proto.DetailedClanInfo info = (Assets.Code.Model.Proto.DetailedClanInfo)instance.info;
+        ; Assets.Code.Model.Proto.DetailedClanInfo info = instance.info;
         if (info != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -585,7 +585,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         if (instance == null) { instance = new Assets.Code.Model.Proto.ApplyToClanReply(); ProtoReader.NoteObject(instance, reader); }
                         // The clan info is merged into any existing object, following the same
                         // rule as the other embedded messages.
-                        Assets.Code.Model.Proto.DetailedClanInfo existing = (Assets.Code.Model.Proto.DetailedClanInfo)instance.info;
+                        Assets.Code.Model.Proto.DetailedClanInfo existing = instance.info;
                         // Nested read...
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         Assets.Code.Model.Proto.DetailedClanInfo read = Read(existing, reader);
@@ -615,28 +615,28 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         switch (instance)
         {
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.OK:
-                ProtoWriter.WriteInt32((int)1, writer);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.ALREADY_IN_CLAN:
-                ProtoWriter.WriteInt32((int)2, writer);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.NO_SUCH_CLAN:
-                ProtoWriter.WriteInt32((int)3, writer);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.CLAN_IS_FULL:
-                ProtoWriter.WriteInt32((int)4, writer);
+                ProtoWriter.WriteInt32(4, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.ALREADY_APPLIED:
-                ProtoWriter.WriteInt32((int)5, writer);
+                ProtoWriter.WriteInt32(5, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.APPLIED_TOO_MANY_CLANS:
-                ProtoWriter.WriteInt32((int)6, writer);
+                ProtoWriter.WriteInt32(6, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.LEVEL_TOO_LOW:
-                ProtoWriter.WriteInt32((int)7, writer);
+                ProtoWriter.WriteInt32(7, writer);
                 break;
             case Assets.Code.Model.Proto.ApplyToClanReply.Status.OFTEN:
-                ProtoWriter.WriteInt32((int)8, writer);
+                ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, (object)instance);

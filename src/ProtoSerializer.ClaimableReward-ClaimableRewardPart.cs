@@ -41,14 +41,13 @@ public sealed partial class ProtoSerializer : TypeModel
           global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
           // The existing description is passed in, so a second occurrence of field 2 merges into
           // the object read the first time, following protobuf rules for singular message fields.
-          global::Assets.Code.Model.Proto.ParametrizedTranslation x1 = global::ProtoSerializer.Read(instance.description, source);
+          global::Assets.Code.Model.Proto.ParametrizedTranslation description = global::ProtoSerializer.Read(instance.description, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-          global::Assets.Code.Model.Proto.ParametrizedTranslation parametrizedTranslation1 = x1;
           // The field is only assigned when the nested Read returns an object, so a value already
           // on the instance is never replaced with null.
-          if (parametrizedTranslation1 != null)
+          if (description != null)
           {
-            instance.description = parametrizedTranslation1;
+            instance.description = description;
             break;
           }
           break;
@@ -56,54 +55,53 @@ public sealed partial class ProtoSerializer : TypeModel
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableReward(), source);
           global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::Assets.Code.Model.Proto.ClaimableRewardPart x2 = global::ProtoSerializer.Read(instance.mainPart, source);
+          global::Assets.Code.Model.Proto.ClaimableRewardPart mainPart = global::ProtoSerializer.Read(instance.mainPart, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-          global::Assets.Code.Model.Proto.ClaimableRewardPart claimableRewardPart1 = x2;
-          if (claimableRewardPart1 != null)
+          if (mainPart != null)
           {
-            instance.mainPart = claimableRewardPart1;
+            instance.mainPart = mainPart;
             break;
           }
           break;
         case 4:
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableReward(), source);
-          List<global::Assets.Code.Model.Proto.ClaimableRewardPart> boosters1 = instance.boosters;
-          if (boosters1 == null)
-            boosters1 = new List<global::Assets.Code.Model.Proto.ClaimableRewardPart>();
-          int num1 = source.FieldNumber;
+          List<global::Assets.Code.Model.Proto.ClaimableRewardPart> boosters = instance.boosters;
+          if (boosters == null)
+            boosters = new List<global::Assets.Code.Model.Proto.ClaimableRewardPart>();
+          int boostersFieldNumber = source.FieldNumber;
           // A repeated field is encoded as one header per element. This loop reads a run of
           // consecutive elements with the same field number. TryReadFieldHeader only consumes the
-          // next header if it matches num1, so a different field ends the run and goes back to the
+          // next header if it matches boostersFieldNumber, so a different field ends the run and goes back to the
           // outer switch. A later run of field 4 enters this case again.
           do
           {
-            List<global::Assets.Code.Model.Proto.ClaimableRewardPart> claimableRewardPartList = boosters1;
+            List<global::Assets.Code.Model.Proto.ClaimableRewardPart> claimableRewardPartList = boosters;
             global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // Each element is read with null, so every entry gets its own new object instead of
             // being merged into an earlier one.
-            global::Assets.Code.Model.Proto.ClaimableRewardPart x3 = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardPart) null, source);
+            global::Assets.Code.Model.Proto.ClaimableRewardPart item = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardPart) null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-            claimableRewardPartList.Add(x3);
+            claimableRewardPartList.Add(item);
           }
-          while (source.TryReadFieldHeader(num1));
+          while (source.TryReadFieldHeader(boostersFieldNumber));
           break;
         case 5:
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableReward(), source);
-          List<global::Assets.Code.Model.Proto.ClaimableRewardPart> randomLures1 = instance.randomLures;
-          if (randomLures1 == null)
-            randomLures1 = new List<global::Assets.Code.Model.Proto.ClaimableRewardPart>();
-          int num2 = source.FieldNumber;
+          List<global::Assets.Code.Model.Proto.ClaimableRewardPart> randomLures = instance.randomLures;
+          if (randomLures == null)
+            randomLures = new List<global::Assets.Code.Model.Proto.ClaimableRewardPart>();
+          int randomLuresFieldNumber = source.FieldNumber;
           do
           {
-            List<global::Assets.Code.Model.Proto.ClaimableRewardPart> claimableRewardPartList = randomLures1;
+            List<global::Assets.Code.Model.Proto.ClaimableRewardPart> claimableRewardPartList = randomLures;
             global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Assets.Code.Model.Proto.ClaimableRewardPart x3 = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardPart) null, source);
+            global::Assets.Code.Model.Proto.ClaimableRewardPart item = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardPart) null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-            claimableRewardPartList.Add(x3);
+            claimableRewardPartList.Add(item);
           }
-          while (source.TryReadFieldHeader(num2));
+          while (source.TryReadFieldHeader(randomLuresFieldNumber));
           break;
       }
     }
@@ -205,12 +203,11 @@ public sealed partial class ProtoSerializer : TypeModel
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableRewardBoosterInfo(), source);
           global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::Assets.Code.Model.Proto.AssetBundle x1 = global::ProtoSerializer.Read(instance.model, source);
+          global::Assets.Code.Model.Proto.AssetBundle model = global::ProtoSerializer.Read(instance.model, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-          global::Assets.Code.Model.Proto.AssetBundle assetBundle1 = x1;
-          if (assetBundle1 != null)
+          if (model != null)
           {
-            instance.model = assetBundle1;
+            instance.model = model;
             break;
           }
           break;
@@ -218,12 +215,11 @@ public sealed partial class ProtoSerializer : TypeModel
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableRewardBoosterInfo(), source);
           global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::Assets.Code.Model.Proto.AssetBundle x2 = global::ProtoSerializer.Read(instance.smallIcon, source);
+          global::Assets.Code.Model.Proto.AssetBundle smallIcon = global::ProtoSerializer.Read(instance.smallIcon, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-          global::Assets.Code.Model.Proto.AssetBundle assetBundle2 = x2;
-          if (assetBundle2 != null)
+          if (smallIcon != null)
           {
-            instance.smallIcon = assetBundle2;
+            instance.smallIcon = smallIcon;
             break;
           }
           break;
@@ -231,12 +227,11 @@ public sealed partial class ProtoSerializer : TypeModel
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableRewardBoosterInfo(), source);
           global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::Assets.Code.Model.Proto.AssetBundle x3 = global::ProtoSerializer.Read(instance.largeIcon, source);
+          global::Assets.Code.Model.Proto.AssetBundle largeIcon = global::ProtoSerializer.Read(instance.largeIcon, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-          global::Assets.Code.Model.Proto.AssetBundle assetBundle3 = x3;
-          if (assetBundle3 != null)
+          if (largeIcon != null)
           {
-            instance.largeIcon = assetBundle3;
+            instance.largeIcon = largeIcon;
             break;
           }
           break;
@@ -340,22 +335,22 @@ public sealed partial class ProtoSerializer : TypeModel
     List<global::Assets.Code.Model.Proto.ClaimableRewardItem> lures = instance.lures;
     if (lures != null)
     {
-      foreach (global::Assets.Code.Model.Proto.ClaimableRewardItem instance1 in lures)
+      foreach (global::Assets.Code.Model.Proto.ClaimableRewardItem item in lures)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
-        global::ProtoSerializer.Write(instance1, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
+        global::ProtoSerializer.Write(item, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
     List<global::Assets.Code.Model.Proto.ClaimableRewardItem> buffs = instance.buffs;
     if (buffs != null)
     {
-      foreach (global::Assets.Code.Model.Proto.ClaimableRewardItem instance1 in buffs)
+      foreach (global::Assets.Code.Model.Proto.ClaimableRewardItem item in buffs)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
-        global::ProtoSerializer.Write(instance1, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
+        global::ProtoSerializer.Write(item, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -364,55 +359,55 @@ public sealed partial class ProtoSerializer : TypeModel
     List<global::Assets.Code.Model.Proto.ClaimableRewardResourceItem> resources = instance.resources;
     if (resources != null)
     {
-      foreach (global::Assets.Code.Model.Proto.ClaimableRewardResourceItem instance1 in resources)
+      foreach (global::Assets.Code.Model.Proto.ClaimableRewardResourceItem item in resources)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
-        global::ProtoSerializer.Write(instance1, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
+        global::ProtoSerializer.Write(item, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
     List<global::Assets.Code.Model.Proto.ClaimableRewardItem> extendedGears = instance.extendedGears;
     if (extendedGears != null)
     {
-      foreach (global::Assets.Code.Model.Proto.ClaimableRewardItem instance1 in extendedGears)
+      foreach (global::Assets.Code.Model.Proto.ClaimableRewardItem item in extendedGears)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
-        global::ProtoSerializer.Write(instance1, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
+        global::ProtoSerializer.Write(item, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
     List<global::Assets.Code.Model.Proto.ClaimableRewardItem> premiumExtendedGears = instance.premiumExtendedGears;
     if (premiumExtendedGears != null)
     {
-      foreach (global::Assets.Code.Model.Proto.ClaimableRewardItem instance1 in premiumExtendedGears)
+      foreach (global::Assets.Code.Model.Proto.ClaimableRewardItem item in premiumExtendedGears)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
-        global::ProtoSerializer.Write(instance1, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
+        global::ProtoSerializer.Write(item, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
     List<global::Assets.Code.Model.Proto.ClaimableRewardItem> timedBoosters = instance.timedBoosters;
     if (timedBoosters != null)
     {
-      foreach (global::Assets.Code.Model.Proto.ClaimableRewardItem instance1 in timedBoosters)
+      foreach (global::Assets.Code.Model.Proto.ClaimableRewardItem item in timedBoosters)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
-        global::ProtoSerializer.Write(instance1, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
+        global::ProtoSerializer.Write(item, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
     List<global::Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures> draftLures = instance.draftLures;
     if (draftLures != null)
     {
-      foreach (global::Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures instance1 in draftLures)
+      foreach (global::Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures item in draftLures)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
-        global::ProtoSerializer.Write(instance1, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
+        global::ProtoSerializer.Write(item, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -421,11 +416,11 @@ public sealed partial class ProtoSerializer : TypeModel
     List<global::Assets.Code.Model.Proto.Rod> rods = instance.rods;
     if (rods != null)
     {
-      foreach (global::Assets.Code.Model.Proto.Rod instance1 in rods)
+      foreach (global::Assets.Code.Model.Proto.Rod item in rods)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
-        global::ProtoSerializer.Write(instance1, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
+        global::ProtoSerializer.Write(item, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -461,155 +456,154 @@ public sealed partial class ProtoSerializer : TypeModel
           global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
           // The existing boosterInfo is passed in, so repeated occurrences of field 3 merge into
           // one object rather than replacing it.
-          global::Assets.Code.Model.Proto.ClaimableRewardBoosterInfo x1 = global::ProtoSerializer.Read(instance.boosterInfo, source);
+          global::Assets.Code.Model.Proto.ClaimableRewardBoosterInfo boosterInfo = global::ProtoSerializer.Read(instance.boosterInfo, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-          global::Assets.Code.Model.Proto.ClaimableRewardBoosterInfo boosterInfo1 = x1;
-          if (boosterInfo1 != null)
+          if (boosterInfo != null)
           {
-            instance.boosterInfo = boosterInfo1;
+            instance.boosterInfo = boosterInfo;
             break;
           }
           break;
         case 4:
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableRewardPart(), source);
-          List<global::Assets.Code.Model.Proto.ClaimableRewardItem> lures1 = instance.lures;
-          if (lures1 == null)
-            lures1 = new List<global::Assets.Code.Model.Proto.ClaimableRewardItem>();
+          List<global::Assets.Code.Model.Proto.ClaimableRewardItem> lures = instance.lures;
+          if (lures == null)
+            lures = new List<global::Assets.Code.Model.Proto.ClaimableRewardItem>();
           // FieldNumber is saved before the loop because TryReadFieldHeader compares each
           // following header against it to decide whether the next element belongs to the same
           // list.
-          int num1 = source.FieldNumber;
+          int luresFieldNumber = source.FieldNumber;
           do
           {
-            List<global::Assets.Code.Model.Proto.ClaimableRewardItem> claimableRewardItemList = lures1;
+            List<global::Assets.Code.Model.Proto.ClaimableRewardItem> claimableRewardItemList = lures;
             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Assets.Code.Model.Proto.ClaimableRewardItem x2 = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
+            global::Assets.Code.Model.Proto.ClaimableRewardItem item = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-            claimableRewardItemList.Add(x2);
+            claimableRewardItemList.Add(item);
           }
-          while (source.TryReadFieldHeader(num1));
+          while (source.TryReadFieldHeader(luresFieldNumber));
           break;
         case 5:
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableRewardPart(), source);
-          List<global::Assets.Code.Model.Proto.ClaimableRewardItem> buffs1 = instance.buffs;
-          if (buffs1 == null)
-            buffs1 = new List<global::Assets.Code.Model.Proto.ClaimableRewardItem>();
-          int num2 = source.FieldNumber;
+          List<global::Assets.Code.Model.Proto.ClaimableRewardItem> buffs = instance.buffs;
+          if (buffs == null)
+            buffs = new List<global::Assets.Code.Model.Proto.ClaimableRewardItem>();
+          int buffsFieldNumber = source.FieldNumber;
           do
           {
-            List<global::Assets.Code.Model.Proto.ClaimableRewardItem> claimableRewardItemList = buffs1;
+            List<global::Assets.Code.Model.Proto.ClaimableRewardItem> claimableRewardItemList = buffs;
             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Assets.Code.Model.Proto.ClaimableRewardItem x2 = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
+            global::Assets.Code.Model.Proto.ClaimableRewardItem item = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-            claimableRewardItemList.Add(x2);
+            claimableRewardItemList.Add(item);
           }
-          while (source.TryReadFieldHeader(num2));
+          while (source.TryReadFieldHeader(buffsFieldNumber));
           break;
         case 6:
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableRewardPart(), source);
-          List<global::Assets.Code.Model.Proto.ClaimableRewardResourceItem> resources1 = instance.resources;
-          if (resources1 == null)
-            resources1 = new List<global::Assets.Code.Model.Proto.ClaimableRewardResourceItem>();
-          int num3 = source.FieldNumber;
+          List<global::Assets.Code.Model.Proto.ClaimableRewardResourceItem> resources = instance.resources;
+          if (resources == null)
+            resources = new List<global::Assets.Code.Model.Proto.ClaimableRewardResourceItem>();
+          int resourcesFieldNumber = source.FieldNumber;
           do
           {
-            List<global::Assets.Code.Model.Proto.ClaimableRewardResourceItem> rewardResourceItemList = resources1;
+            List<global::Assets.Code.Model.Proto.ClaimableRewardResourceItem> rewardResourceItemList = resources;
             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Assets.Code.Model.Proto.ClaimableRewardResourceItem x2 = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardResourceItem) null, source);
+            global::Assets.Code.Model.Proto.ClaimableRewardResourceItem item = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardResourceItem) null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-            rewardResourceItemList.Add(x2);
+            rewardResourceItemList.Add(item);
           }
-          while (source.TryReadFieldHeader(num3));
+          while (source.TryReadFieldHeader(resourcesFieldNumber));
           break;
         case 7:
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableRewardPart(), source);
-          List<global::Assets.Code.Model.Proto.ClaimableRewardItem> extendedGears1 = instance.extendedGears;
-          if (extendedGears1 == null)
-            extendedGears1 = new List<global::Assets.Code.Model.Proto.ClaimableRewardItem>();
-          int num4 = source.FieldNumber;
+          List<global::Assets.Code.Model.Proto.ClaimableRewardItem> extendedGears = instance.extendedGears;
+          if (extendedGears == null)
+            extendedGears = new List<global::Assets.Code.Model.Proto.ClaimableRewardItem>();
+          int extendedGearsFieldNumber = source.FieldNumber;
           do
           {
-            List<global::Assets.Code.Model.Proto.ClaimableRewardItem> claimableRewardItemList = extendedGears1;
+            List<global::Assets.Code.Model.Proto.ClaimableRewardItem> claimableRewardItemList = extendedGears;
             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Assets.Code.Model.Proto.ClaimableRewardItem x2 = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
+            global::Assets.Code.Model.Proto.ClaimableRewardItem item = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-            claimableRewardItemList.Add(x2);
+            claimableRewardItemList.Add(item);
           }
-          while (source.TryReadFieldHeader(num4));
+          while (source.TryReadFieldHeader(extendedGearsFieldNumber));
           break;
         case 8:
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableRewardPart(), source);
           // Field 8 fills premiumExtendedGears. It is kept apart from field 7 (extendedGears) even
           // though both hold the same item type.
-          List<global::Assets.Code.Model.Proto.ClaimableRewardItem> extendedGears2 = instance.premiumExtendedGears;
-          if (extendedGears2 == null)
-            extendedGears2 = new List<global::Assets.Code.Model.Proto.ClaimableRewardItem>();
-          int num5 = source.FieldNumber;
+          List<global::Assets.Code.Model.Proto.ClaimableRewardItem> premiumExtendedGears = instance.premiumExtendedGears;
+          if (premiumExtendedGears == null)
+            premiumExtendedGears = new List<global::Assets.Code.Model.Proto.ClaimableRewardItem>();
+          int premiumExtendedGearsFieldNumber = source.FieldNumber;
           do
           {
-            List<global::Assets.Code.Model.Proto.ClaimableRewardItem> claimableRewardItemList = extendedGears2;
+            List<global::Assets.Code.Model.Proto.ClaimableRewardItem> claimableRewardItemList = premiumExtendedGears;
             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Assets.Code.Model.Proto.ClaimableRewardItem x2 = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
+            global::Assets.Code.Model.Proto.ClaimableRewardItem item = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-            claimableRewardItemList.Add(x2);
+            claimableRewardItemList.Add(item);
           }
-          while (source.TryReadFieldHeader(num5));
+          while (source.TryReadFieldHeader(premiumExtendedGearsFieldNumber));
           break;
         case 9:
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableRewardPart(), source);
-          List<global::Assets.Code.Model.Proto.ClaimableRewardItem> claimableRewardItemList1 = instance.timedBoosters;
-          if (claimableRewardItemList1 == null)
-            claimableRewardItemList1 = new List<global::Assets.Code.Model.Proto.ClaimableRewardItem>();
-          int num6 = source.FieldNumber;
+          List<global::Assets.Code.Model.Proto.ClaimableRewardItem> timedBoosters = instance.timedBoosters;
+          if (timedBoosters == null)
+            timedBoosters = new List<global::Assets.Code.Model.Proto.ClaimableRewardItem>();
+          int timedBoostersFieldNumber = source.FieldNumber;
           do
           {
-            List<global::Assets.Code.Model.Proto.ClaimableRewardItem> claimableRewardItemList2 = claimableRewardItemList1;
+            List<global::Assets.Code.Model.Proto.ClaimableRewardItem> claimableRewardItemList = timedBoosters;
             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Assets.Code.Model.Proto.ClaimableRewardItem x2 = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
+            global::Assets.Code.Model.Proto.ClaimableRewardItem item = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-            claimableRewardItemList2.Add(x2);
+            claimableRewardItemList.Add(item);
           }
-          while (source.TryReadFieldHeader(num6));
+          while (source.TryReadFieldHeader(timedBoostersFieldNumber));
           break;
         case 10:
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableRewardPart(), source);
-          List<global::Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures> draftLures1 = instance.draftLures;
-          if (draftLures1 == null)
-            draftLures1 = new List<global::Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures>();
-          int num7 = source.FieldNumber;
+          List<global::Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures> draftLures = instance.draftLures;
+          if (draftLures == null)
+            draftLures = new List<global::Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures>();
+          int draftLuresFieldNumber = source.FieldNumber;
           do
           {
-            List<global::Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures> rewardSingleDraftLuresList = draftLures1;
+            List<global::Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures> rewardSingleDraftLuresList = draftLures;
             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures x2 = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures) null, source);
+            global::Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures item = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures) null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-            rewardSingleDraftLuresList.Add(x2);
+            rewardSingleDraftLuresList.Add(item);
           }
-          while (source.TryReadFieldHeader(num7));
+          while (source.TryReadFieldHeader(draftLuresFieldNumber));
           break;
         case 11:
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.ClaimableRewardPart(), source);
-          List<global::Assets.Code.Model.Proto.Rod> rods1 = instance.rods;
-          if (rods1 == null)
-            rods1 = new List<global::Assets.Code.Model.Proto.Rod>();
-          int num8 = source.FieldNumber;
+          List<global::Assets.Code.Model.Proto.Rod> rods = instance.rods;
+          if (rods == null)
+            rods = new List<global::Assets.Code.Model.Proto.Rod>();
+          int rodsFieldNumber = source.FieldNumber;
           do
           {
-            List<global::Assets.Code.Model.Proto.Rod> rodList = rods1;
+            List<global::Assets.Code.Model.Proto.Rod> rodList = rods;
             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Assets.Code.Model.Proto.Rod x2 = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Rod) null, source);
+            global::Assets.Code.Model.Proto.Rod item = global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Rod) null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-            rodList.Add(x2);
+            rodList.Add(item);
           }
-          while (source.TryReadFieldHeader(num8));
+          while (source.TryReadFieldHeader(rodsFieldNumber));
           break;
       }
     }

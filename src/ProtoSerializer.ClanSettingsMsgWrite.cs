@@ -33,33 +33,33 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         if (obj.cardRequestReminderTimeSpecified)
         {
-            int value2 = obj.cardRequestReminderTime;
+            int cardRequestReminderTime = obj.cardRequestReminderTime;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value2, writer);
+            ProtoWriter.WriteInt32(cardRequestReminderTime, writer);
         }
         if (obj.clanBoardMessageLimitSpecified)
         {
-            int value3 = obj.clanBoardMessageLimit;
+            int clanBoardMessageLimit = obj.clanBoardMessageLimit;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value3, writer);
+            ProtoWriter.WriteInt32(clanBoardMessageLimit, writer);
         }
         if (obj.clanChestCooldownSpecified)
         {
-            int value4 = obj.clanChestCooldown;
+            int clanChestCooldown = obj.clanChestCooldown;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value4, writer);
+            ProtoWriter.WriteInt32(clanChestCooldown, writer);
         }
         if (obj.clanChestDurationSpecified)
         {
-            int value5 = obj.clanChestDuration;
+            int clanChestDuration = obj.clanChestDuration;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value5, writer);
+            ProtoWriter.WriteInt32(clanChestDuration, writer);
         }
         if (obj.clanChestStartTimeSpecified)
         {
-            int value6 = obj.clanChestStartTime;
+            int clanChestStartTime = obj.clanChestStartTime;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value6, writer);
+            ProtoWriter.WriteInt32(clanChestStartTime, writer);
         }
         global::Assets.Code.Model.Proto.Content.MinMaxMsg clanDescriptionLength = obj.clanDescriptionLength;
         if (clanDescriptionLength != null)
@@ -74,23 +74,23 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         if (obj.clanEventBucketSizeSpecified)
         {
-            int value7 = obj.clanEventBucketSize;
+            int clanEventBucketSize = obj.clanEventBucketSize;
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value7, writer);
+            ProtoWriter.WriteInt32(clanEventBucketSize, writer);
         }
         if (obj.clanEventMinimumMembersSpecified)
         {
-            int value8 = obj.clanEventMinimumMembers;
+            int clanEventMinimumMembers = obj.clanEventMinimumMembers;
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value8, writer);
+            ProtoWriter.WriteInt32(clanEventMinimumMembers, writer);
         }
         global::Assets.Code.Model.Proto.Content.MinMaxMsg clanNameLength = obj.clanNameLength;
         if (clanNameLength != null)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-            SubItemToken token2 = ProtoWriter.StartSubItem(clanNameLength, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(clanNameLength, writer);
             Write(clanNameLength, writer);
-            ProtoWriter.EndSubItem(token2, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         List<int> clanRequiredThropiesThresholds = obj.clanRequiredThropiesThresholds;
         if (clanRequiredThropiesThresholds != null)
@@ -106,56 +106,56 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         if (obj.clanSearchFunctionSpecified)
         {
-            string value9 = obj.clanSearchFunction;
+            string clanSearchFunction = obj.clanSearchFunction;
             // A string needs both its Specified flag and a non-null value. If the flag is set but
             // the value is null, the field is still omitted.
-            if (value9 != null)
+            if (clanSearchFunction != null)
             {
                 ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-                ProtoWriter.WriteString(value9, writer);
+                ProtoWriter.WriteString(clanSearchFunction, writer);
             }
         }
         if (obj.clanSizeSpecified)
         {
-            int value10 = obj.clanSize;
+            int clanSize = obj.clanSize;
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value10, writer);
+            ProtoWriter.WriteInt32(clanSize, writer);
         }
         global::Assets.Code.Model.Proto.Content.PriceModelMsg createPrice = obj.createPrice;
         if (createPrice != null)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-            SubItemToken token3 = ProtoWriter.StartSubItem(createPrice, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(createPrice, writer);
             Write(createPrice, writer);
-            ProtoWriter.EndSubItem(token3, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         List<global::Assets.Code.Model.Proto.Content.DonationRewardMsg> donationRewards = obj.donationRewards;
         if (donationRewards != null)
         {
             // Each list element goes out as its own field-15 entry in list order. The reader
             // rebuilds the list by appending repeated entries.
-            foreach (global::Assets.Code.Model.Proto.Content.DonationRewardMsg item2 in donationRewards)
+            foreach (global::Assets.Code.Model.Proto.Content.DonationRewardMsg item in donationRewards)
             {
                 ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
-                SubItemToken token4 = ProtoWriter.StartSubItem(item2, writer);
-                Write(item2, writer);
-                ProtoWriter.EndSubItem(token4, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (obj.donationStatsDurationSpecified)
         {
-            int value11 = obj.donationStatsDuration;
+            int donationStatsDuration = obj.donationStatsDuration;
             // Headers for field 16 and above take two bytes, because the header is (number << 3) |
             // wire type. For example, 16 << 3 = 128, which no longer fits in one varint byte,
             // while field 1 with Variant is the single byte 0x08.
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value11, writer);
+            ProtoWriter.WriteInt32(donationStatsDuration, writer);
         }
         if (obj.donationStatsFirstResetTimestampSpecified)
         {
-            int value12 = obj.donationStatsFirstResetTimestamp;
+            int donationStatsFirstResetTimestamp = obj.donationStatsFirstResetTimestamp;
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value12, writer);
+            ProtoWriter.WriteInt32(donationStatsFirstResetTimestamp, writer);
         }
         if (obj.idSpecified)
         {
@@ -169,65 +169,65 @@ public sealed partial class ProtoSerializer : TypeModel
         List<global::Assets.Code.Model.Proto.Content.InfluenceOnClanRankingMsg> influenceOnRanking = obj.influenceOnRanking;
         if (influenceOnRanking != null)
         {
-            foreach (global::Assets.Code.Model.Proto.Content.InfluenceOnClanRankingMsg item3 in influenceOnRanking)
+            foreach (global::Assets.Code.Model.Proto.Content.InfluenceOnClanRankingMsg item in influenceOnRanking)
             {
                 ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
-                SubItemToken token5 = ProtoWriter.StartSubItem(item3, writer);
-                Write(item3, writer);
-                ProtoWriter.EndSubItem(token5, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (obj.invitationTTLSpecified)
         {
-            int value13 = obj.invitationTTL;
+            int invitationTTL = obj.invitationTTL;
             ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value13, writer);
+            ProtoWriter.WriteInt32(invitationTTL, writer);
         }
         List<global::Assets.Code.Model.Proto.Content.ClanKickCooldownMsg> kickCooldowns = obj.kickCooldowns;
         if (kickCooldowns != null)
         {
-            foreach (global::Assets.Code.Model.Proto.Content.ClanKickCooldownMsg item4 in kickCooldowns)
+            foreach (global::Assets.Code.Model.Proto.Content.ClanKickCooldownMsg item in kickCooldowns)
             {
                 ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
-                SubItemToken token6 = ProtoWriter.StartSubItem(item4, writer);
-                Write(item4, writer);
-                ProtoWriter.EndSubItem(token6, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (obj.leagueRankingPlaceMessageLimitSpecified)
         {
-            int value14 = obj.leagueRankingPlaceMessageLimit;
+            int leagueRankingPlaceMessageLimit = obj.leagueRankingPlaceMessageLimit;
             ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value14, writer);
+            ProtoWriter.WriteInt32(leagueRankingPlaceMessageLimit, writer);
         }
         List<global::Assets.Code.Model.Proto.Content.LureRarityExchangeRatesMsg> lureRarityExchangeRates = obj.lureRarityExchangeRates;
         if (lureRarityExchangeRates != null)
         {
-            foreach (global::Assets.Code.Model.Proto.Content.LureRarityExchangeRatesMsg item5 in lureRarityExchangeRates)
+            foreach (global::Assets.Code.Model.Proto.Content.LureRarityExchangeRatesMsg item in lureRarityExchangeRates)
             {
                 ProtoWriter.WriteFieldHeader(23, WireType.String, writer);
-                SubItemToken token7 = ProtoWriter.StartSubItem(item5, writer);
-                Write(item5, writer);
-                ProtoWriter.EndSubItem(token7, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (obj.maxInvitationsToSinglePlayerSpecified)
         {
-            int value15 = obj.maxInvitationsToSinglePlayer;
+            int maxInvitationsToSinglePlayer = obj.maxInvitationsToSinglePlayer;
             ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value15, writer);
+            ProtoWriter.WriteInt32(maxInvitationsToSinglePlayer, writer);
         }
         if (obj.maxWallMessageLengthSpecified)
         {
-            int value16 = obj.maxWallMessageLength;
+            int maxWallMessageLength = obj.maxWallMessageLength;
             ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value16, writer);
+            ProtoWriter.WriteInt32(maxWallMessageLength, writer);
         }
         if (obj.maximumClanSearchResultsCountSpecified)
         {
-            int value17 = obj.maximumClanSearchResultsCount;
+            int maximumClanSearchResultsCount = obj.maximumClanSearchResultsCount;
             ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value17, writer);
+            ProtoWriter.WriteInt32(maximumClanSearchResultsCount, writer);
         }
         if (obj.minimumRoleToEditSpecified)
         {
@@ -258,23 +258,23 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         if (obj.rankSizeSpecified)
         {
-            int value18 = obj.rankSize;
+            int rankSize = obj.rankSize;
             ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value18, writer);
+            ProtoWriter.WriteInt32(rankSize, writer);
         }
         global::Assets.Code.Model.Proto.Content.ClanWallAchievementsLimitMsg wallAchievementsLimit = obj.wallAchievementsLimit;
         if (wallAchievementsLimit != null)
         {
             ProtoWriter.WriteFieldHeader(31, WireType.String, writer);
-            SubItemToken token8 = ProtoWriter.StartSubItem(wallAchievementsLimit, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(wallAchievementsLimit, writer);
             Write(wallAchievementsLimit, writer);
-            ProtoWriter.EndSubItem(token8, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         if (obj.wallTrimValueSpecified)
         {
-            int value19 = obj.wallTrimValue;
+            int wallTrimValue = obj.wallTrimValue;
             ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value19, writer);
+            ProtoWriter.WriteInt32(wallTrimValue, writer);
         }
         // Unknown fields kept from an earlier read are appended after all known fields. This lets
         // data from a newer schema pass through a round trip unchanged.

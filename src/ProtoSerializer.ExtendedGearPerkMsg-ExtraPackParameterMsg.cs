@@ -141,22 +141,21 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoReader.NoteObject((object) gearPerkMsg, reader);
             message = gearPerkMsg;
           }
-          List<ExtendedGearPerkConditionMsg> conditionMsgList1 = message.conditions;
-          if (conditionMsgList1 == null)
-            conditionMsgList1 = new List<ExtendedGearPerkConditionMsg>();
-          int fieldNumber1 = reader.FieldNumber;
+          List<ExtendedGearPerkConditionMsg> conditions = message.conditions;
+          if (conditions == null)
+            conditions = new List<ExtendedGearPerkConditionMsg>();
+          int conditionsFieldNumber = reader.FieldNumber;
           // Consumes this entry and every directly following entry with the same field number. An
           // entry of this field that appears later, after another field, starts this case again.
           do
           {
-            List<ExtendedGearPerkConditionMsg> conditionMsgList2 = conditionMsgList1;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             // Each element is read into a new instance, never merged into an existing one.
             ExtendedGearPerkConditionMsg conditionMsg = ProtoSerializer.Read((ExtendedGearPerkConditionMsg) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            conditionMsgList2.Add(conditionMsg);
+            conditions.Add(conditionMsg);
           }
-          while (reader.TryReadFieldHeader(fieldNumber1));
+          while (reader.TryReadFieldHeader(conditionsFieldNumber));
           continue;
         case 2:
           if (message == null)
@@ -178,19 +177,18 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoReader.NoteObject((object) gearPerkMsg, reader);
             message = gearPerkMsg;
           }
-          List<ExtendedGearPerkEffectMsg> effectList1 = message.effects;
-          if (effectList1 == null)
-            effectList1 = new List<ExtendedGearPerkEffectMsg>();
-          int fieldNumber2 = reader.FieldNumber;
+          List<ExtendedGearPerkEffectMsg> effects = message.effects;
+          if (effects == null)
+            effects = new List<ExtendedGearPerkEffectMsg>();
+          int effectsFieldNumber = reader.FieldNumber;
           do
           {
-            List<ExtendedGearPerkEffectMsg> effectList2 = effectList1;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             ExtendedGearPerkEffectMsg gearPerkEffectMsg = ProtoSerializer.Read((ExtendedGearPerkEffectMsg) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            effectList2.Add(gearPerkEffectMsg);
+            effects.Add(gearPerkEffectMsg);
           }
-          while (reader.TryReadFieldHeader(fieldNumber2));
+          while (reader.TryReadFieldHeader(effectsFieldNumber));
           continue;
         case 4:
           if (message == null)
@@ -199,19 +197,18 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoReader.NoteObject((object) gearPerkMsg, reader);
             message = gearPerkMsg;
           }
-          List<EffectAmountMsg> effectAmountList1 = message.effectsAmount;
-          if (effectAmountList1 == null)
-            effectAmountList1 = new List<EffectAmountMsg>();
-          int fieldNumber3 = reader.FieldNumber;
+          List<EffectAmountMsg> effectsAmount = message.effectsAmount;
+          if (effectsAmount == null)
+            effectsAmount = new List<EffectAmountMsg>();
+          int effectsAmountFieldNumber = reader.FieldNumber;
           do
           {
-            List<EffectAmountMsg> effectAmountList2 = effectAmountList1;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             EffectAmountMsg effectAmountMsg = ProtoSerializer.Read((EffectAmountMsg) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            effectAmountList2.Add(effectAmountMsg);
+            effectsAmount.Add(effectAmountMsg);
           }
-          while (reader.TryReadFieldHeader(fieldNumber3));
+          while (reader.TryReadFieldHeader(effectsAmountFieldNumber));
           continue;
         case 5:
           if (message == null)
@@ -220,16 +217,15 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoReader.NoteObject((object) gearPerkMsg, reader);
             message = gearPerkMsg;
           }
-          AssetBundleEntryMsg bundleEntryMsg1 = message.iconAssetBundleEntry;
-          SubItemToken token1 = ProtoReader.StartSubItem(reader);
+          AssetBundleEntryMsg existing = message.iconAssetBundleEntry;
+          SubItemToken iconToken = ProtoReader.StartSubItem(reader);
           // The existing icon entry, if any, is passed in, so a repeated field 5 merges into it
           // rather than replacing it.
-          AssetBundleEntryMsg bundleEntryMsg2 = ProtoSerializer.Read(bundleEntryMsg1, reader);
-          ProtoReader.EndSubItem(token1, reader);
-          AssetBundleEntryMsg bundleEntryMsg3 = bundleEntryMsg2;
-          if (bundleEntryMsg3 != null)
+          AssetBundleEntryMsg iconAssetBundleEntry = ProtoSerializer.Read(existing, reader);
+          ProtoReader.EndSubItem(iconToken, reader);
+          if (iconAssetBundleEntry != null)
           {
-            message.iconAssetBundleEntry = bundleEntryMsg3;
+            message.iconAssetBundleEntry = iconAssetBundleEntry;
             continue;
           }
           continue;
@@ -405,18 +401,17 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoReader.NoteObject((object) shuffleMsg, reader);
             message = shuffleMsg;
           }
-          List<GuaranteedPerkMsg> guaranteedPerkMsgList1 = message.guaranteedPerks;
-          if (guaranteedPerkMsgList1 == null)
-            guaranteedPerkMsgList1 = new List<GuaranteedPerkMsg>();
+          List<GuaranteedPerkMsg> guaranteedPerks = message.guaranteedPerks;
+          if (guaranteedPerks == null)
+            guaranteedPerks = new List<GuaranteedPerkMsg>();
           int fieldNumber = reader.FieldNumber;
           // Reads all consecutive field 3 entries as separate GuaranteedPerkMsg instances.
           do
           {
-            List<GuaranteedPerkMsg> guaranteedPerkMsgList2 = guaranteedPerkMsgList1;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             GuaranteedPerkMsg guaranteedPerkMsg = ProtoSerializer.Read((GuaranteedPerkMsg) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            guaranteedPerkMsgList2.Add(guaranteedPerkMsg);
+            guaranteedPerks.Add(guaranteedPerkMsg);
           }
           while (reader.TryReadFieldHeader(fieldNumber));
           continue;
@@ -439,16 +434,15 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoReader.NoteObject((object) shuffleMsg, reader);
             message = shuffleMsg;
           }
-          PriceModelMsg priceModelMsg1 = message.price;
+          PriceModelMsg existing = message.price;
           SubItemToken priceToken = ProtoReader.StartSubItem(reader);
           // The existing price object is passed in, so repeated price fields merge into one
           // object.
-          PriceModelMsg priceModelMsg2 = ProtoSerializer.Read(priceModelMsg1, reader);
+          PriceModelMsg price = ProtoSerializer.Read(existing, reader);
           ProtoReader.EndSubItem(priceToken, reader);
-          PriceModelMsg priceModelMsg3 = priceModelMsg2;
-          if (priceModelMsg3 != null)
+          if (price != null)
           {
-            message.price = priceModelMsg3;
+            message.price = price;
             continue;
           }
           continue;
@@ -635,14 +629,14 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoReader.NoteObject((object) extendedGearUpgradeMsg, reader);
             message = extendedGearUpgradeMsg;
           }
-          List<string> stringList1 = message.perk;
-          if (stringList1 == null)
-            stringList1 = new List<string>();
-          int fieldNumber1 = reader.FieldNumber;
+          List<string> perk = message.perk;
+          if (perk == null)
+            perk = new List<string>();
+          int perkFieldNumber = reader.FieldNumber;
           // Collects this entry and all directly following field 3 entries.
           do
-            stringList1.Add(reader.ReadString());
-          while (reader.TryReadFieldHeader(fieldNumber1));
+            perk.Add(reader.ReadString());
+          while (reader.TryReadFieldHeader(perkFieldNumber));
           continue;
         case 4:
           if (message == null)
@@ -673,13 +667,13 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoReader.NoteObject((object) extendedGearUpgradeMsg, reader);
             message = extendedGearUpgradeMsg;
           }
-          List<string> stringList2 = message.shuffles;
-          if (stringList2 == null)
-            stringList2 = new List<string>();
-          int fieldNumber2 = reader.FieldNumber;
+          List<string> shuffles = message.shuffles;
+          if (shuffles == null)
+            shuffles = new List<string>();
+          int shufflesFieldNumber = reader.FieldNumber;
           do
-            stringList2.Add(reader.ReadString());
-          while (reader.TryReadFieldHeader(fieldNumber2));
+            shuffles.Add(reader.ReadString());
+          while (reader.TryReadFieldHeader(shufflesFieldNumber));
           continue;
         default:
           if (message == null)

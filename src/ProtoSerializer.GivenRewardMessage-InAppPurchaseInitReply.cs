@@ -43,9 +43,9 @@ using Assets.Code.Model.Proto;
                     case 2:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.GivenRewardMessage givenRewardMessage2 = new Assets.Code.Model.Proto.GivenRewardMessage();
-                            ProtoBuf.ProtoReader.NoteObject(givenRewardMessage2, source);
-                            instance = givenRewardMessage2;
+                            Assets.Code.Model.Proto.GivenRewardMessage givenRewardMessage = new Assets.Code.Model.Proto.GivenRewardMessage();
+                            ProtoBuf.ProtoReader.NoteObject(givenRewardMessage, source);
+                            instance = givenRewardMessage;
                         }
                         List<Assets.Code.Model.Proto.ClaimableReward> rewards = instance.rewards;
                         if (rewards == null)
@@ -59,21 +59,20 @@ using Assets.Code.Model.Proto;
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            List<Assets.Code.Model.Proto.ClaimableReward> dest = rewards;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read with a null instance, so every entry is a new
                             // ClaimableReward and never merged into an earlier element.
-                            Assets.Code.Model.Proto.ClaimableReward instance2 = ProtoSerializer.Read((Assets.Code.Model.Proto.ClaimableReward)null, source);
+                            Assets.Code.Model.Proto.ClaimableReward item = ProtoSerializer.Read((Assets.Code.Model.Proto.ClaimableReward)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            dest.Add(instance2);
+                            rewards.Add(item);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     default:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.GivenRewardMessage givenRewardMessage3 = new Assets.Code.Model.Proto.GivenRewardMessage();
-                            ProtoBuf.ProtoReader.NoteObject(givenRewardMessage3, source);
-                            instance = givenRewardMessage3;
+                            Assets.Code.Model.Proto.GivenRewardMessage givenRewardMessage = new Assets.Code.Model.Proto.GivenRewardMessage();
+                            ProtoBuf.ProtoReader.NoteObject(givenRewardMessage, source);
+                            instance = givenRewardMessage;
                         }
                         // Unknown field numbers are kept on the instance as extension data instead
                         // of being dropped. Write appends them again, so fields this code does not
@@ -87,9 +86,9 @@ using Assets.Code.Model.Proto;
             // non-null result.
             if (instance == null)
             {
-                Assets.Code.Model.Proto.GivenRewardMessage givenRewardMessage4 = new Assets.Code.Model.Proto.GivenRewardMessage();
-                ProtoBuf.ProtoReader.NoteObject(givenRewardMessage4, source);
-                instance = givenRewardMessage4;
+                Assets.Code.Model.Proto.GivenRewardMessage givenRewardMessage = new Assets.Code.Model.Proto.GivenRewardMessage();
+                ProtoBuf.ProtoReader.NoteObject(givenRewardMessage, source);
+                instance = givenRewardMessage;
             }
             return instance;
         }
@@ -138,26 +137,26 @@ using Assets.Code.Model.Proto;
                 {
                     Assets.Code.Model.Proto.GivenGuaranteedShortEventReward current = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                     ProtoSerializer.Write(current, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             Assets.Code.Model.Proto.GivenRankingShortEventReward rankingReward = instance.rankingReward;
             if (rankingReward != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(rankingReward, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(rankingReward, dest);
                 ProtoSerializer.Write(rankingReward, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             Assets.Code.Model.Proto.GivenRankingShortEventReward clanRankingReward = instance.clanRankingReward;
             if (clanRankingReward != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(clanRankingReward, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(clanRankingReward, dest);
                 ProtoSerializer.Write(clanRankingReward, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // Extension data kept by Read is appended after all known fields, so unknown fields
             // are re-emitted on a later write.
@@ -190,9 +189,9 @@ using Assets.Code.Model.Proto;
                     case 2:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward2 = new Assets.Code.Model.Proto.GivenShortEventReward();
-                            ProtoBuf.ProtoReader.NoteObject(givenShortEventReward2, source);
-                            instance = givenShortEventReward2;
+                            Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward = new Assets.Code.Model.Proto.GivenShortEventReward();
+                            ProtoBuf.ProtoReader.NoteObject(givenShortEventReward, source);
+                            instance = givenShortEventReward;
                         }
                         // If field 2 appears more than once, the last value read wins.
                         int levelDifficulty = source.ReadInt32();
@@ -201,30 +200,29 @@ using Assets.Code.Model.Proto;
                     case 3:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward3 = new Assets.Code.Model.Proto.GivenShortEventReward();
-                            ProtoBuf.ProtoReader.NoteObject(givenShortEventReward3, source);
-                            instance = givenShortEventReward3;
+                            Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward = new Assets.Code.Model.Proto.GivenShortEventReward();
+                            ProtoBuf.ProtoReader.NoteObject(givenShortEventReward, source);
+                            instance = givenShortEventReward;
                         }
                         // The current icon is handed to Read as the instance to fill, so a second
                         // occurrence of field 3 is read into the object already held. The result
                         // is stored only when non-null, so this step never clears an existing
                         // icon.
-                        Assets.Code.Model.Proto.AssetBundle assetBundle = instance.icon;
+                        Assets.Code.Model.Proto.AssetBundle existingIcon = instance.icon;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        Assets.Code.Model.Proto.AssetBundle assetBundle2 = ProtoSerializer.Read(assetBundle, source);
+                        Assets.Code.Model.Proto.AssetBundle icon = ProtoSerializer.Read(existingIcon, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        Assets.Code.Model.Proto.AssetBundle assetBundle3 = assetBundle2;
-                        if (assetBundle3 != null)
+                        if (icon != null)
                         {
-                            instance.icon = assetBundle3;
+                            instance.icon = icon;
                         }
                         continue;
                     case 4:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward4 = new Assets.Code.Model.Proto.GivenShortEventReward();
-                            ProtoBuf.ProtoReader.NoteObject(givenShortEventReward4, source);
-                            instance = givenShortEventReward4;
+                            Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward = new Assets.Code.Model.Proto.GivenShortEventReward();
+                            ProtoBuf.ProtoReader.NoteObject(givenShortEventReward, source);
+                            instance = givenShortEventReward;
                         }
                         List<Assets.Code.Model.Proto.GivenGuaranteedShortEventReward> guaranteedReward = instance.guaranteedReward;
                         if (guaranteedReward == null)
@@ -234,59 +232,56 @@ using Assets.Code.Model.Proto;
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            List<Assets.Code.Model.Proto.GivenGuaranteedShortEventReward> dest = guaranteedReward;
                             // The token from case 3 is reused. Each StartSubItem is closed by its
                             // EndSubItem before the next one starts, so the sub-items still nest
                             // correctly.
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
-                            Assets.Code.Model.Proto.GivenGuaranteedShortEventReward instance2 = ProtoSerializer.Read((Assets.Code.Model.Proto.GivenGuaranteedShortEventReward)null, source);
+                            Assets.Code.Model.Proto.GivenGuaranteedShortEventReward item = ProtoSerializer.Read((Assets.Code.Model.Proto.GivenGuaranteedShortEventReward)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            dest.Add(instance2);
+                            guaranteedReward.Add(item);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     case 5:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward5 = new Assets.Code.Model.Proto.GivenShortEventReward();
-                            ProtoBuf.ProtoReader.NoteObject(givenShortEventReward5, source);
-                            instance = givenShortEventReward5;
+                            Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward = new Assets.Code.Model.Proto.GivenShortEventReward();
+                            ProtoBuf.ProtoReader.NoteObject(givenShortEventReward, source);
+                            instance = givenShortEventReward;
                         }
                         // Like the icon, an existing rankingReward is passed in and replaced only
                         // by a non-null result.
-                        Assets.Code.Model.Proto.GivenRankingShortEventReward instance3 = instance.rankingReward;
+                        Assets.Code.Model.Proto.GivenRankingShortEventReward existingRankingReward = instance.rankingReward;
                         token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        Assets.Code.Model.Proto.GivenRankingShortEventReward givenRankingShortEventReward = ProtoSerializer.Read(instance3, source);
+                        Assets.Code.Model.Proto.GivenRankingShortEventReward rankingReward = ProtoSerializer.Read(existingRankingReward, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        Assets.Code.Model.Proto.GivenRankingShortEventReward givenRankingShortEventReward2 = givenRankingShortEventReward;
-                        if (givenRankingShortEventReward2 != null)
+                        if (rankingReward != null)
                         {
-                            instance.rankingReward = givenRankingShortEventReward2;
+                            instance.rankingReward = rankingReward;
                         }
                         continue;
                     case 6:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward6 = new Assets.Code.Model.Proto.GivenShortEventReward();
-                            ProtoBuf.ProtoReader.NoteObject(givenShortEventReward6, source);
-                            instance = givenShortEventReward6;
+                            Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward = new Assets.Code.Model.Proto.GivenShortEventReward();
+                            ProtoBuf.ProtoReader.NoteObject(givenShortEventReward, source);
+                            instance = givenShortEventReward;
                         }
                         // Field 6 uses the same rule as field 5, applied to the clan ranking.
-                        Assets.Code.Model.Proto.GivenRankingShortEventReward instance4 = instance.clanRankingReward;
+                        Assets.Code.Model.Proto.GivenRankingShortEventReward existingClanRankingReward = instance.clanRankingReward;
                         token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        Assets.Code.Model.Proto.GivenRankingShortEventReward givenRankingShortEventReward3 = ProtoSerializer.Read(instance4, source);
+                        Assets.Code.Model.Proto.GivenRankingShortEventReward clanRankingReward = ProtoSerializer.Read(existingClanRankingReward, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        Assets.Code.Model.Proto.GivenRankingShortEventReward givenRankingShortEventReward4 = givenRankingShortEventReward3;
-                        if (givenRankingShortEventReward4 != null)
+                        if (clanRankingReward != null)
                         {
-                            instance.clanRankingReward = givenRankingShortEventReward4;
+                            instance.clanRankingReward = clanRankingReward;
                         }
                         continue;
                     default:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward7 = new Assets.Code.Model.Proto.GivenShortEventReward();
-                            ProtoBuf.ProtoReader.NoteObject(givenShortEventReward7, source);
-                            instance = givenShortEventReward7;
+                            Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward = new Assets.Code.Model.Proto.GivenShortEventReward();
+                            ProtoBuf.ProtoReader.NoteObject(givenShortEventReward, source);
+                            instance = givenShortEventReward;
                         }
                         source.AppendExtensionData(instance);
                         continue;
@@ -294,9 +289,9 @@ using Assets.Code.Model.Proto;
             }
             if (instance == null)
             {
-                Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward8 = new Assets.Code.Model.Proto.GivenShortEventReward();
-                ProtoBuf.ProtoReader.NoteObject(givenShortEventReward8, source);
-                instance = givenShortEventReward8;
+                Assets.Code.Model.Proto.GivenShortEventReward givenShortEventReward = new Assets.Code.Model.Proto.GivenShortEventReward();
+                ProtoBuf.ProtoReader.NoteObject(givenShortEventReward, source);
+                instance = givenShortEventReward;
             }
             return instance;
         }
@@ -351,9 +346,9 @@ using Assets.Code.Model.Proto;
                     case 2:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.GooglePlayServicesIdResolveRequest googlePlayServicesIdResolveRequest2 = new Assets.Code.Model.Proto.GooglePlayServicesIdResolveRequest();
-                            ProtoBuf.ProtoReader.NoteObject(googlePlayServicesIdResolveRequest2, source);
-                            instance = googlePlayServicesIdResolveRequest2;
+                            Assets.Code.Model.Proto.GooglePlayServicesIdResolveRequest googlePlayServicesIdResolveRequest = new Assets.Code.Model.Proto.GooglePlayServicesIdResolveRequest();
+                            ProtoBuf.ProtoReader.NoteObject(googlePlayServicesIdResolveRequest, source);
+                            instance = googlePlayServicesIdResolveRequest;
                         }
                         string gpgsId = source.ReadString();
                         if (gpgsId != null)
@@ -364,9 +359,9 @@ using Assets.Code.Model.Proto;
                     default:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.GooglePlayServicesIdResolveRequest googlePlayServicesIdResolveRequest3 = new Assets.Code.Model.Proto.GooglePlayServicesIdResolveRequest();
-                            ProtoBuf.ProtoReader.NoteObject(googlePlayServicesIdResolveRequest3, source);
-                            instance = googlePlayServicesIdResolveRequest3;
+                            Assets.Code.Model.Proto.GooglePlayServicesIdResolveRequest googlePlayServicesIdResolveRequest = new Assets.Code.Model.Proto.GooglePlayServicesIdResolveRequest();
+                            ProtoBuf.ProtoReader.NoteObject(googlePlayServicesIdResolveRequest, source);
+                            instance = googlePlayServicesIdResolveRequest;
                         }
                         source.AppendExtensionData(instance);
                         continue;
@@ -374,9 +369,9 @@ using Assets.Code.Model.Proto;
             }
             if (instance == null)
             {
-                Assets.Code.Model.Proto.GooglePlayServicesIdResolveRequest googlePlayServicesIdResolveRequest4 = new Assets.Code.Model.Proto.GooglePlayServicesIdResolveRequest();
-                ProtoBuf.ProtoReader.NoteObject(googlePlayServicesIdResolveRequest4, source);
-                instance = googlePlayServicesIdResolveRequest4;
+                Assets.Code.Model.Proto.GooglePlayServicesIdResolveRequest googlePlayServicesIdResolveRequest = new Assets.Code.Model.Proto.GooglePlayServicesIdResolveRequest();
+                ProtoBuf.ProtoReader.NoteObject(googlePlayServicesIdResolveRequest, source);
+                instance = googlePlayServicesIdResolveRequest;
             }
             return instance;
         }
@@ -467,9 +462,9 @@ using Assets.Code.Model.Proto;
                     case 2:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.Hello hello2 = new Assets.Code.Model.Proto.Hello();
-                            ProtoBuf.ProtoReader.NoteObject(hello2, source);
-                            instance = hello2;
+                            Assets.Code.Model.Proto.Hello hello = new Assets.Code.Model.Proto.Hello();
+                            ProtoBuf.ProtoReader.NoteObject(hello, source);
+                            instance = hello;
                         }
                         bool needsAuthId = source.ReadBoolean();
                         instance.needsAuthId = needsAuthId;
@@ -478,9 +473,9 @@ using Assets.Code.Model.Proto;
                     case 3:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.Hello hello3 = new Assets.Code.Model.Proto.Hello();
-                            ProtoBuf.ProtoReader.NoteObject(hello3, source);
-                            instance = hello3;
+                            Assets.Code.Model.Proto.Hello hello = new Assets.Code.Model.Proto.Hello();
+                            ProtoBuf.ProtoReader.NoteObject(hello, source);
+                            instance = hello;
                         }
                         int osTypeValue = source.ReadInt32();
                         switch (osTypeValue)
@@ -516,9 +511,9 @@ using Assets.Code.Model.Proto;
                     default:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.Hello hello4 = new Assets.Code.Model.Proto.Hello();
-                            ProtoBuf.ProtoReader.NoteObject(hello4, source);
-                            instance = hello4;
+                            Assets.Code.Model.Proto.Hello hello = new Assets.Code.Model.Proto.Hello();
+                            ProtoBuf.ProtoReader.NoteObject(hello, source);
+                            instance = hello;
                         }
                         source.AppendExtensionData(instance);
                         continue;
@@ -526,9 +521,9 @@ using Assets.Code.Model.Proto;
             }
             if (instance == null)
             {
-                Assets.Code.Model.Proto.Hello hello5 = new Assets.Code.Model.Proto.Hello();
-                ProtoBuf.ProtoReader.NoteObject(hello5, source);
-                instance = hello5;
+                Assets.Code.Model.Proto.Hello hello = new Assets.Code.Model.Proto.Hello();
+                ProtoBuf.ProtoReader.NoteObject(hello, source);
+                instance = hello;
             }
             return instance;
         }
@@ -587,9 +582,9 @@ using Assets.Code.Model.Proto;
                     case 2:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.HelloReply helloReply2 = new Assets.Code.Model.Proto.HelloReply();
-                            ProtoBuf.ProtoReader.NoteObject(helloReply2, source);
-                            instance = helloReply2;
+                            Assets.Code.Model.Proto.HelloReply helloReply = new Assets.Code.Model.Proto.HelloReply();
+                            ProtoBuf.ProtoReader.NoteObject(helloReply, source);
+                            instance = helloReply;
                         }
                         string authId = source.ReadString();
                         if (authId != null)
@@ -603,9 +598,9 @@ using Assets.Code.Model.Proto;
                     case 3:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.HelloReply helloReply3 = new Assets.Code.Model.Proto.HelloReply();
-                            ProtoBuf.ProtoReader.NoteObject(helloReply3, source);
-                            instance = helloReply3;
+                            Assets.Code.Model.Proto.HelloReply helloReply = new Assets.Code.Model.Proto.HelloReply();
+                            ProtoBuf.ProtoReader.NoteObject(helloReply, source);
+                            instance = helloReply;
                         }
                         bool showAdditionalContentWindow = source.ReadBoolean();
                         instance.showAdditionalContentWindow = showAdditionalContentWindow;
@@ -614,9 +609,9 @@ using Assets.Code.Model.Proto;
                     default:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.HelloReply helloReply4 = new Assets.Code.Model.Proto.HelloReply();
-                            ProtoBuf.ProtoReader.NoteObject(helloReply4, source);
-                            instance = helloReply4;
+                            Assets.Code.Model.Proto.HelloReply helloReply = new Assets.Code.Model.Proto.HelloReply();
+                            ProtoBuf.ProtoReader.NoteObject(helloReply, source);
+                            instance = helloReply;
                         }
                         source.AppendExtensionData(instance);
                         continue;
@@ -624,9 +619,9 @@ using Assets.Code.Model.Proto;
             }
             if (instance == null)
             {
-                Assets.Code.Model.Proto.HelloReply helloReply5 = new Assets.Code.Model.Proto.HelloReply();
-                ProtoBuf.ProtoReader.NoteObject(helloReply5, source);
-                instance = helloReply5;
+                Assets.Code.Model.Proto.HelloReply helloReply = new Assets.Code.Model.Proto.HelloReply();
+                ProtoBuf.ProtoReader.NoteObject(helloReply, source);
+                instance = helloReply;
             }
             return instance;
         }
@@ -719,9 +714,9 @@ using Assets.Code.Model.Proto;
                     case 2:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.InAppPurchaseCompletedMessage inAppPurchaseCompletedMessage2 = new Assets.Code.Model.Proto.InAppPurchaseCompletedMessage();
-                            ProtoBuf.ProtoReader.NoteObject(inAppPurchaseCompletedMessage2, source);
-                            instance = inAppPurchaseCompletedMessage2;
+                            Assets.Code.Model.Proto.InAppPurchaseCompletedMessage inAppPurchaseCompletedMessage = new Assets.Code.Model.Proto.InAppPurchaseCompletedMessage();
+                            ProtoBuf.ProtoReader.NoteObject(inAppPurchaseCompletedMessage, source);
+                            instance = inAppPurchaseCompletedMessage;
                         }
                         string itemId = source.ReadString();
                         if (itemId != null)
@@ -732,26 +727,25 @@ using Assets.Code.Model.Proto;
                     case 3:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.InAppPurchaseCompletedMessage inAppPurchaseCompletedMessage3 = new Assets.Code.Model.Proto.InAppPurchaseCompletedMessage();
-                            ProtoBuf.ProtoReader.NoteObject(inAppPurchaseCompletedMessage3, source);
-                            instance = inAppPurchaseCompletedMessage3;
+                            Assets.Code.Model.Proto.InAppPurchaseCompletedMessage inAppPurchaseCompletedMessage = new Assets.Code.Model.Proto.InAppPurchaseCompletedMessage();
+                            ProtoBuf.ProtoReader.NoteObject(inAppPurchaseCompletedMessage, source);
+                            instance = inAppPurchaseCompletedMessage;
                         }
-                        Assets.Code.Model.Proto.ClaimableReward claimableReward = instance.reward;
+                        Assets.Code.Model.Proto.ClaimableReward existingReward = instance.reward;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        Assets.Code.Model.Proto.ClaimableReward claimableReward2 = ProtoSerializer.Read(claimableReward, source);
+                        Assets.Code.Model.Proto.ClaimableReward reward = ProtoSerializer.Read(existingReward, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        Assets.Code.Model.Proto.ClaimableReward claimableReward3 = claimableReward2;
-                        if (claimableReward3 != null)
+                        if (reward != null)
                         {
-                            instance.reward = claimableReward3;
+                            instance.reward = reward;
                         }
                         continue;
                     default:
                         if (instance == null)
                         {
-                            Assets.Code.Model.Proto.InAppPurchaseCompletedMessage inAppPurchaseCompletedMessage4 = new Assets.Code.Model.Proto.InAppPurchaseCompletedMessage();
-                            ProtoBuf.ProtoReader.NoteObject(inAppPurchaseCompletedMessage4, source);
-                            instance = inAppPurchaseCompletedMessage4;
+                            Assets.Code.Model.Proto.InAppPurchaseCompletedMessage inAppPurchaseCompletedMessage = new Assets.Code.Model.Proto.InAppPurchaseCompletedMessage();
+                            ProtoBuf.ProtoReader.NoteObject(inAppPurchaseCompletedMessage, source);
+                            instance = inAppPurchaseCompletedMessage;
                         }
                         source.AppendExtensionData(instance);
                         continue;
@@ -759,9 +753,9 @@ using Assets.Code.Model.Proto;
             }
             if (instance == null)
             {
-                Assets.Code.Model.Proto.InAppPurchaseCompletedMessage inAppPurchaseCompletedMessage5 = new Assets.Code.Model.Proto.InAppPurchaseCompletedMessage();
-                ProtoBuf.ProtoReader.NoteObject(inAppPurchaseCompletedMessage5, source);
-                instance = inAppPurchaseCompletedMessage5;
+                Assets.Code.Model.Proto.InAppPurchaseCompletedMessage inAppPurchaseCompletedMessage = new Assets.Code.Model.Proto.InAppPurchaseCompletedMessage();
+                ProtoBuf.ProtoReader.NoteObject(inAppPurchaseCompletedMessage, source);
+                instance = inAppPurchaseCompletedMessage;
             }
             return instance;
         }

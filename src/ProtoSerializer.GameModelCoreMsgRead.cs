@@ -89,7 +89,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<RodPropertiesBasketMsg> rodPropertiesBasketList;
         List<RodPropertyMsg> rodProperties;
         List<RodMsg> rods;
-        List<ShortEventIdTargetMsg> seBosterTargetIds;
+        List<ShortEventIdTargetMsg> seBoosterTargetIds;
         List<ShortEventChallengeTargetMsg> seChallengeTargetIds;
         List<ShortEventChampionshipTargetMsg> seChampionshipTargetIds;
         List<ShortEventIdTargetMsg> seClanChestOpenTargetIds;
@@ -132,7 +132,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<ShortEventThresholdMsg> shortEventThresholds;
         List<SpecialPerkScheduleMsg> specialPerksSchedule;
         List<SpecialPerksMsg> specialPerks;
-        List<StarsPerRarityPerLevelMsg> starsPerRaityPerLevel;
+        List<StarsPerRarityPerLevelMsg> starsPerRarityPerLevel;
         List<StartingPlayerMsg> startingPlayerList;
         List<StoryQuestsGroupMsg> storyQuestsGroups;
         List<TimeLimitedLureMsg> timeLimitedLures;
@@ -226,11 +226,11 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         // The items are added to the local copy of the reference, which is the
                         // same list object loaded from achievementQuestTable above.
-                        List<QuestMsg> achievementQuestTableInstace = tempAchievementQuestTable;
+                        List<QuestMsg> achievementQuestTableInstance = tempAchievementQuestTable;
                         var achievementQuestTableToken = ProtoReader.StartSubItem(reader);
                         QuestMsg achievementQuestTableInstance2 = Read((QuestMsg)null, reader);
                         ProtoReader.EndSubItem(achievementQuestTableToken, reader);
-                        achievementQuestTableInstace.Add(achievementQuestTableInstance2);
+                        achievementQuestTableInstance.Add(achievementQuestTableInstance2);
                     } while (reader.TryReadFieldHeader(fieldNumberAchievementQuestTable));
                     continue;
                 case 3:
@@ -264,7 +264,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     assetBundleEntries = gameModelCoreMsgClassInstance.assetBundleEntries;
                     if (assetBundleEntries == null) assetBundleEntries = new List<AssetBundleEntryMsg>();
 
-                    int fieldNumberAssetbBundleEntries = reader.FieldNumber;
+                    int fieldNumberAssetBundleEntries = reader.FieldNumber;
                     do
                     {
                         List<AssetBundleEntryMsg> assetBundleEntriesInstance = assetBundleEntries;
@@ -272,7 +272,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         AssetBundleEntryMsg assetBundleEntriesInstance2 = Read((AssetBundleEntryMsg)null, reader);
                         ProtoReader.EndSubItem(assetBundleEntriesToken, reader);
                         assetBundleEntriesInstance.Add(assetBundleEntriesInstance2);
-                    } while (reader.TryReadFieldHeader(fieldNumberAssetbBundleEntries));
+                    } while (reader.TryReadFieldHeader(fieldNumberAssetBundleEntries));
                     continue;
                 case 5:
                     // Read boosterParamsTable.
@@ -585,9 +585,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         List<ClanLeagueMsg> cLeaguesInstance = clanLeagues;
 
-                        var cleagueninstaceToken = ProtoReader.StartSubItem(reader);
+                        var clanLeaguesToken = ProtoReader.StartSubItem(reader);
                         ClanLeagueMsg cLeaguesInstance2 = Read((ClanLeagueMsg)null, reader);
-                        ProtoReader.EndSubItem(cleagueninstaceToken, reader);
+                        ProtoReader.EndSubItem(clanLeaguesToken, reader);
 
                         cLeaguesInstance.Add(cLeaguesInstance2);
                     } while (reader.TryReadFieldHeader(fieldNumberclanLeagues));
@@ -607,9 +607,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         List<ClanSettingsMsg> cSettingsInstance = clanSettingsList;
 
-                        var csettingsninstaceToken = ProtoReader.StartSubItem(reader);
+                        var clanSettingsToken = ProtoReader.StartSubItem(reader);
                         ClanSettingsMsg cSettingsInstance2 = Read((ClanSettingsMsg)null, reader);
-                        ProtoReader.EndSubItem(csettingsninstaceToken, reader);
+                        ProtoReader.EndSubItem(clanSettingsToken, reader);
 
                         cSettingsInstance.Add(cSettingsInstance2);
                     } while (reader.TryReadFieldHeader(fieldNumberclanSettings));
@@ -689,12 +689,12 @@ public sealed partial class ProtoSerializer : TypeModel
 
                     do
                     {
-                        List<DuelChatMsg> duelChatTableInstance2 = duelChats;
+                        List<DuelChatMsg> duelChatTableInstance = duelChats;
 
-                        var duelChastTableToken = ProtoReader.StartSubItem(reader);
-                        DuelChatMsg duelChatTableInstance = Read((DuelChatMsg)null, reader);
-                        ProtoReader.EndSubItem(duelChastTableToken, reader);
-                        duelChatTableInstance2.Add(duelChatTableInstance);
+                        var duelChatTableToken = ProtoReader.StartSubItem(reader);
+                        DuelChatMsg duelChatTableInstance2 = Read((DuelChatMsg)null, reader);
+                        ProtoReader.EndSubItem(duelChatTableToken, reader);
+                        duelChatTableInstance.Add(duelChatTableInstance2);
                     } while (reader.TryReadFieldHeader(fieldNumberDuelChats));
                     continue;
                 case 25:
@@ -751,11 +751,11 @@ public sealed partial class ProtoSerializer : TypeModel
                     int fieldNumberDuelSettings = reader.FieldNumber;
                     do
                     {
-                        List<DuelSettingsMsg> duelSettingsTableInstance2 = duelSettings;
+                        List<DuelSettingsMsg> duelSettingsTableInstance = duelSettings;
                         var duelSettingsTableToken = ProtoReader.StartSubItem(reader);
-                        DuelSettingsMsg duelSettingsTableInstance = Read((DuelSettingsMsg)null, reader);
+                        DuelSettingsMsg duelSettingsTableInstance2 = Read((DuelSettingsMsg)null, reader);
                         ProtoReader.EndSubItem(duelSettingsTableToken, reader);
-                        duelSettingsTableInstance2.Add(duelSettingsTableInstance);
+                        duelSettingsTableInstance.Add(duelSettingsTableInstance2);
                     } while (reader.TryReadFieldHeader(fieldNumberDuelSettings));
                     continue;
                 case 28:
@@ -771,13 +771,13 @@ public sealed partial class ProtoSerializer : TypeModel
                     int fieldNumberEventDrivenLureList = reader.FieldNumber;
                     do
                     {
-                        List<EventDrivenLureMsg> eventDrivenLureTableInstance2 = eventDrivenLureList;
+                        List<EventDrivenLureMsg> eventDrivenLureTableInstance = eventDrivenLureList;
 
                         var eventDrivenLureToken = ProtoReader.StartSubItem(reader);
-                        EventDrivenLureMsg eventDrivenLureTableInstance = Read((EventDrivenLureMsg)null, reader);
+                        EventDrivenLureMsg eventDrivenLureTableInstance2 = Read((EventDrivenLureMsg)null, reader);
                         ProtoReader.EndSubItem(eventDrivenLureToken, reader);
 
-                        eventDrivenLureTableInstance2.Add(eventDrivenLureTableInstance);
+                        eventDrivenLureTableInstance.Add(eventDrivenLureTableInstance2);
                     } while (reader.TryReadFieldHeader(fieldNumberEventDrivenLureList));
                     continue;
                 case 29:
@@ -830,7 +830,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     extendedGearShuffleList = gameModelCoreMsgClassInstance.extendedGearShuffleTable;
                     if (extendedGearShuffleList == null) extendedGearShuffleList = new List<ExtendedGearShuffleMsg>();
 
-                    int fieldNumberExtenedGearShuffleList = reader.FieldNumber;
+                    int fieldNumberExtendedGearShuffleList = reader.FieldNumber;
 
                     do
                     {
@@ -839,7 +839,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         ExtendedGearShuffleMsg extendedGearShuffleListInstance2 = Read((ExtendedGearShuffleMsg)null, reader);
                         ProtoReader.EndSubItem(extendedGearShuffleListToken, reader);
                         extendedGearShuffleListInstance.Add(extendedGearShuffleListInstance2);
-                    } while (reader.TryReadFieldHeader(fieldNumberExtenedGearShuffleList));
+                    } while (reader.TryReadFieldHeader(fieldNumberExtendedGearShuffleList));
                     continue;
                 case 32:
                     // Read extendedGearTable.
@@ -875,9 +875,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     do
                     {
                         List<ExtendedGearUpgradeMsg> extendedGearUpgradeTableInstance = extendedGearUpgradeList;
-                        var extendedGearTableToken = ProtoReader.StartSubItem(reader);
+                        var extendedGearUpgradeTableToken = ProtoReader.StartSubItem(reader);
                         ExtendedGearUpgradeMsg extendedGearUpgradeTableInstance2 = Read((ExtendedGearUpgradeMsg)null, reader);
-                        ProtoReader.EndSubItem(extendedGearTableToken, reader);
+                        ProtoReader.EndSubItem(extendedGearUpgradeTableToken, reader);
                         extendedGearUpgradeTableInstance.Add(extendedGearUpgradeTableInstance2);
                     } while (reader.TryReadFieldHeader(fieldNumberExtendedGearUpgradeList));
                     continue;
@@ -1132,10 +1132,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         List<InAppPurchasePackPriceMsg> inAppPackPricesInstance = inAppPurchasePacksPrices;
 
                         var inAppPackPricesToken = ProtoReader.StartSubItem(reader);
-                        InAppPurchasePackPriceMsg inAppPrackPricestInstance2 = Read((InAppPurchasePackPriceMsg)null, reader);
+                        InAppPurchasePackPriceMsg inAppPackPricesInstance2 = Read((InAppPurchasePackPriceMsg)null, reader);
                         ProtoReader.EndSubItem(inAppPackPricesToken, reader);
 
-                        inAppPackPricesInstance.Add(inAppPrackPricestInstance2);
+                        inAppPackPricesInstance.Add(inAppPackPricesInstance2);
                     } while (reader.TryReadFieldHeader(fieldNumberInAppPacksPrice));
                     continue;
                 case 46:
@@ -1196,13 +1196,13 @@ public sealed partial class ProtoSerializer : TypeModel
 
                     do
                     {
-                        List<IncreasingPriceMsg> increasingPriceListInstance9 = increasingPriceList;
+                        List<IncreasingPriceMsg> increasingPriceListInstance = increasingPriceList;
 
                         var increasingPriceListToken = ProtoReader.StartSubItem(reader);
-                        IncreasingPriceMsg increasingPriceListInstance8 = Read((IncreasingPriceMsg)null, reader);
+                        IncreasingPriceMsg increasingPriceListInstance2 = Read((IncreasingPriceMsg)null, reader);
                         ProtoReader.EndSubItem(increasingPriceListToken, reader);
 
-                        increasingPriceListInstance9.Add(increasingPriceListInstance8);
+                        increasingPriceListInstance.Add(increasingPriceListInstance2);
 
                     } while (reader.TryReadFieldHeader(fieldNumberIncPriceList));
                     continue;
@@ -1238,7 +1238,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     leagues = gameModelCoreMsgClassInstance.leagueTable;
                     if (leagues == null) leagues = new List<LeagueMsg>();
 
-                    int fieldNumberLegues = reader.FieldNumber;
+                    int fieldNumberLeagues = reader.FieldNumber;
                     do
                     {
                         List<LeagueMsg> leaguesInstance = leagues;
@@ -1246,7 +1246,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         LeagueMsg leaguesInstance2 = Read((LeagueMsg)null, reader);
                         ProtoReader.EndSubItem(leaguesToken, reader);
                         leaguesInstance.Add(leaguesInstance2);
-                    } while (reader.TryReadFieldHeader(fieldNumberLegues));
+                    } while (reader.TryReadFieldHeader(fieldNumberLeagues));
                     continue;
                 case 51:
                     // Read levelTable.
@@ -1283,11 +1283,11 @@ public sealed partial class ProtoSerializer : TypeModel
                     int fieldNumberLockFeatureList = reader.FieldNumber;
                     do
                     {
-                        List<LockFeatureMsg> lockFeaturesInstanct = lockFeatures;
+                        List<LockFeatureMsg> lockFeaturesInstance = lockFeatures;
                         var lockFeaturesToken = ProtoReader.StartSubItem(reader);
-                        LockFeatureMsg lockFeaturesInstanct2 = Read((LockFeatureMsg)null, reader);
+                        LockFeatureMsg lockFeaturesInstance2 = Read((LockFeatureMsg)null, reader);
                         ProtoReader.EndSubItem(lockFeaturesToken, reader);
-                        lockFeaturesInstanct.Add(lockFeaturesInstanct2);
+                        lockFeaturesInstance.Add(lockFeaturesInstance2);
                     } while (reader.TryReadFieldHeader(fieldNumberLockFeatureList));
                     continue;
                 case 53:
@@ -1604,7 +1604,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     resourceCounterIcons = gameModelCoreMsgClassInstance.resourceIconTable;
                     if (resourceCounterIcons == null) resourceCounterIcons = new List<ResourceIconMsg>();
 
-                    int fieldNumberResorceCounterIcons = reader.FieldNumber;
+                    int fieldNumberResourceCounterIcons = reader.FieldNumber;
                     do
                     {
                         List<ResourceIconMsg> resourceCounterIconInstance = resourceCounterIcons;
@@ -1612,7 +1612,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         ResourceIconMsg resourceCounterIconInstance2 = Read((ResourceIconMsg)null, reader);
                         ProtoReader.EndSubItem(resourceCounterIconToken, reader);
                         resourceCounterIconInstance.Add(resourceCounterIconInstance2);
-                    } while (reader.TryReadFieldHeader(fieldNumberResorceCounterIcons));
+                    } while (reader.TryReadFieldHeader(fieldNumberResourceCounterIcons));
                     continue;
                 case 68:
                     // Read reventTable.
@@ -1711,9 +1711,9 @@ public sealed partial class ProtoSerializer : TypeModel
                         {
                             List<RodPropertiesBasketMsg> rodPropertiesBasketTableInstance = rodPropertiesBasketList;
 
-                            var rodPropertiesBasketTokne = ProtoReader.StartSubItem(reader);
+                            var rodPropertiesBasketToken = ProtoReader.StartSubItem(reader);
                             RodPropertiesBasketMsg rodPropertiesBasketTableInstance2 = Read((RodPropertiesBasketMsg)null, reader);
-                            ProtoReader.EndSubItem(rodPropertiesBasketTokne, reader);
+                            ProtoReader.EndSubItem(rodPropertiesBasketToken, reader);
 
                             rodPropertiesBasketTableInstance.Add(rodPropertiesBasketTableInstance2);
                         } while (reader.TryReadFieldHeader(fieldNumberRodPropertiesBasketList));
@@ -1762,7 +1762,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         } while (reader.TryReadFieldHeader(fieldNumberRodsTable));
                         continue;
                     case 75:
-                        // Read seBosterTargetIds.
+                        // Read seBoosterTargetIds.
                         if (gameModelCoreMsgClassInstance == null)
                         {
                             gameModelCoreMsgClassInstance = new GameModelCoreMsg();
@@ -1771,20 +1771,20 @@ public sealed partial class ProtoSerializer : TypeModel
                         // ShortEventIdTargetMsg is the element type for fields 75, 78, 84–91, 93,
                         // 95–98, 100–102 and 107. An entry's table is given only by its field
                         // number, because the items themselves have the same shape.
-                        seBosterTargetIds = gameModelCoreMsgClassInstance.seBoosterTargetTable;
-                        if (seBosterTargetIds == null) seBosterTargetIds = new List<ShortEventIdTargetMsg>();
+                        seBoosterTargetIds = gameModelCoreMsgClassInstance.seBoosterTargetTable;
+                        if (seBoosterTargetIds == null) seBoosterTargetIds = new List<ShortEventIdTargetMsg>();
 
                         int fieldNumberSeBoostersTargetIds = reader.FieldNumber;
 
                         do
                         {
-                            List<ShortEventIdTargetMsg> seBosterTargetInstance = seBosterTargetIds;
+                            List<ShortEventIdTargetMsg> seBoosterTargetInstance = seBoosterTargetIds;
 
                             var seBoosterTargetToken = ProtoReader.StartSubItem(reader);
-                            ShortEventIdTargetMsg seBosterTargetInstance2 = Read((ShortEventIdTargetMsg)null, reader);
+                            ShortEventIdTargetMsg seBoosterTargetInstance2 = Read((ShortEventIdTargetMsg)null, reader);
                             ProtoReader.EndSubItem(seBoosterTargetToken, reader);
 
-                            seBosterTargetInstance.Add(seBosterTargetInstance2);
+                            seBoosterTargetInstance.Add(seBoosterTargetInstance2);
                         } while (reader.TryReadFieldHeader(fieldNumberSeBoostersTargetIds));
                         continue;
                     case 76:
@@ -1797,7 +1797,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         seChallengeTargetIds = gameModelCoreMsgClassInstance.seChallengeTargetTable;
                         if (seChallengeTargetIds == null) seChallengeTargetIds = new List<ShortEventChallengeTargetMsg>();
 
-                        int fieldNumberSeChalengeTargetIds = reader.FieldNumber;
+                        int fieldNumberSeChallengeTargetIds = reader.FieldNumber;
                         do
                         {
                             List<ShortEventChallengeTargetMsg> seChallengeTargetInstance = seChallengeTargetIds;
@@ -1807,7 +1807,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoReader.EndSubItem(seChallengeTargetToken, reader);
 
                             seChallengeTargetInstance.Add(seChallengeTargetInstance2);
-                        } while (reader.TryReadFieldHeader(fieldNumberSeChalengeTargetIds));
+                        } while (reader.TryReadFieldHeader(fieldNumberSeChallengeTargetIds));
                         continue;
                     case 77:
                         // Read seChampionshipTargetTable.
@@ -1954,9 +1954,9 @@ public sealed partial class ProtoSerializer : TypeModel
                         {
                             List<ShortEventIntTargetMsg> seDuelStreakTargetInstance = seDuelStreakTargetIds;
 
-                            var seDeulStreakTargetToken = ProtoReader.StartSubItem(reader);
+                            var seDuelStreakTargetToken = ProtoReader.StartSubItem(reader);
                             ShortEventIntTargetMsg seDuelStreakTargetInstance2 = Read((ShortEventIntTargetMsg)null, reader);
-                            ProtoReader.EndSubItem(seDeulStreakTargetToken, reader);
+                            ProtoReader.EndSubItem(seDuelStreakTargetToken, reader);
 
                             seDuelStreakTargetInstance.Add(seDuelStreakTargetInstance2);
                         } while (reader.TryReadFieldHeader(fieldNumberSeDuelStreakTargetIds));
@@ -1971,7 +1971,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         seDuelTargetIds = gameModelCoreMsgClassInstance.seDuelTargetTable;
                         if (seDuelTargetIds == null) seDuelTargetIds = new List<ShortEventIdTargetMsg>();
 
-                        int fieldNumberSeDuellTargetIds = reader.FieldNumber;
+                        int fieldNumberSeDuelTargetIds = reader.FieldNumber;
                         do
                         {
                             List<ShortEventIdTargetMsg> seDuelTargetInstance = seDuelTargetIds;
@@ -1979,7 +1979,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ShortEventIdTargetMsg seDuelTargetInstance2 = Read((ShortEventIdTargetMsg)null, reader);
                             ProtoReader.EndSubItem(seDuelTargetToken, reader);
                             seDuelTargetInstance.Add(seDuelTargetInstance2);
-                        } while (reader.TryReadFieldHeader(fieldNumberSeDuellTargetIds));
+                        } while (reader.TryReadFieldHeader(fieldNumberSeDuelTargetIds));
                         continue;
                     case 85:
                         // Read seFishFisheryTargetTable.
@@ -2011,17 +2011,17 @@ public sealed partial class ProtoSerializer : TypeModel
                         seFishRarityTargetIds = gameModelCoreMsgClassInstance.seFishRarityTargetTable;
                         if (seFishRarityTargetIds == null) seFishRarityTargetIds = new List<ShortEventIdTargetMsg>();
 
-                        int fieldNumberFishRatityTargetIds = reader.FieldNumber;
+                        int fieldNumberFishRarityTargetIds = reader.FieldNumber;
                         do
                         {
-                            List<ShortEventIdTargetMsg> seFishRatityTargetInstance = seFishRarityTargetIds;
+                            List<ShortEventIdTargetMsg> seFishRarityTargetInstance = seFishRarityTargetIds;
 
                             var seFishRarityTargetToken = ProtoReader.StartSubItem(reader);
-                            ShortEventIdTargetMsg seFishRatityTargetInstance2 = Read((ShortEventIdTargetMsg)null, reader);
+                            ShortEventIdTargetMsg seFishRarityTargetInstance2 = Read((ShortEventIdTargetMsg)null, reader);
                             ProtoReader.EndSubItem(seFishRarityTargetToken, reader);
 
-                            seFishRatityTargetInstance.Add(seFishRatityTargetInstance2);
-                        } while (reader.TryReadFieldHeader(fieldNumberFishRatityTargetIds));
+                            seFishRarityTargetInstance.Add(seFishRarityTargetInstance2);
+                        } while (reader.TryReadFieldHeader(fieldNumberFishRarityTargetIds));
                         continue;
                     case 87:
                         // Read seFishTargetTable.
@@ -2726,20 +2726,20 @@ public sealed partial class ProtoSerializer : TypeModel
                             gameModelCoreMsgClassInstance = new GameModelCoreMsg();
                             ProtoReader.NoteObject(gameModelCoreMsgClassInstance, reader);
                         }
-                        starsPerRaityPerLevel = gameModelCoreMsgClassInstance.starsPerLevelPerRarityTable;
-                        if (starsPerRaityPerLevel == null) starsPerRaityPerLevel = new List<StarsPerRarityPerLevelMsg>();
+                        starsPerRarityPerLevel = gameModelCoreMsgClassInstance.starsPerLevelPerRarityTable;
+                        if (starsPerRarityPerLevel == null) starsPerRarityPerLevel = new List<StarsPerRarityPerLevelMsg>();
 
-                        int field119StarsPerRaityPerLevel = reader.FieldNumber;
+                        int field119StarsPerRarityPerLevel = reader.FieldNumber;
                         do
                         {
-                            List<StarsPerRarityPerLevelMsg> field119List = starsPerRaityPerLevel;
+                            List<StarsPerRarityPerLevelMsg> field119List = starsPerRarityPerLevel;
 
                             var field119Token = ProtoReader.StartSubItem(reader);
                             StarsPerRarityPerLevelMsg field119Item = Read((StarsPerRarityPerLevelMsg)null, reader);
                             ProtoReader.EndSubItem(field119Token, reader);
 
                             field119List.Add(field119Item);
-                        } while (reader.TryReadFieldHeader(field119StarsPerRaityPerLevel));
+                        } while (reader.TryReadFieldHeader(field119StarsPerRarityPerLevel));
                         continue;
                     case 120:
                         // Read startingPlayerTable.
@@ -2776,17 +2776,17 @@ public sealed partial class ProtoSerializer : TypeModel
                         tempAchievementQuestTable = gameModelCoreMsgClassInstance.storyQuestTable;
                         if (tempAchievementQuestTable == null) tempAchievementQuestTable = new List<QuestMsg>();
 
-                        int fieldNumberTempAchievementQuestTable = reader.FieldNumber;
+                        int fieldNumberStoryQuestTable = reader.FieldNumber;
                         do
                         {
-                            List<QuestMsg> tempAchievementQuestTableInstance = tempAchievementQuestTable;
+                            List<QuestMsg> storyQuestTableInstance = tempAchievementQuestTable;
 
-                            var tempAchievementQuestTableToken = ProtoReader.StartSubItem(reader);
-                            QuestMsg tempAchievementQuestTableInstance2 = Read((QuestMsg)null, reader);
-                            ProtoReader.EndSubItem(tempAchievementQuestTableToken, reader);
+                            var storyQuestTableToken = ProtoReader.StartSubItem(reader);
+                            QuestMsg storyQuestTableInstance2 = Read((QuestMsg)null, reader);
+                            ProtoReader.EndSubItem(storyQuestTableToken, reader);
 
-                            tempAchievementQuestTableInstance.Add(tempAchievementQuestTableInstance2);
-                        } while (reader.TryReadFieldHeader(fieldNumberTempAchievementQuestTable));
+                            storyQuestTableInstance.Add(storyQuestTableInstance2);
+                        } while (reader.TryReadFieldHeader(fieldNumberStoryQuestTable));
                         continue;
                     case 122:
                         // Read storyQuestsGroupTable.

@@ -29,18 +29,16 @@ public sealed partial class ProtoSerializer : TypeModel
 			// it.
 			if (value == null)
 			{
-				Assets.Code.Model.Proto.MarkRodAsSeenReply markRodAsSeenReply = new Assets.Code.Model.Proto.MarkRodAsSeenReply();
-				ProtoReader.NoteObject(markRodAsSeenReply, reader);
-				value = markRodAsSeenReply;
+				value = new Assets.Code.Model.Proto.MarkRodAsSeenReply();
+				ProtoReader.NoteObject(value, reader);
 			}
 			reader.AppendExtensionData(value);
 		}
 		// Empty input, or input with no fields, still returns a new instance, never null.
 		if (value == null)
 		{
-			Assets.Code.Model.Proto.MarkRodAsSeenReply markRodAsSeenReply2 = new Assets.Code.Model.Proto.MarkRodAsSeenReply();
-			ProtoReader.NoteObject(markRodAsSeenReply2, reader);
-			value = markRodAsSeenReply2;
+			value = new Assets.Code.Model.Proto.MarkRodAsSeenReply();
+			ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -82,18 +80,16 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MarkRodAsSeenRequest markRodAsSeenRequest = new Assets.Code.Model.Proto.MarkRodAsSeenRequest();
-					ProtoReader.NoteObject(markRodAsSeenRequest, reader);
-					value = markRodAsSeenRequest;
+					value = new Assets.Code.Model.Proto.MarkRodAsSeenRequest();
+					ProtoReader.NoteObject(value, reader);
 				}
 				reader.AppendExtensionData(value);
 				break;
 			case 1:
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MarkRodAsSeenRequest markRodAsSeenRequest2 = new Assets.Code.Model.Proto.MarkRodAsSeenRequest();
-					ProtoReader.NoteObject(markRodAsSeenRequest2, reader);
-					value = markRodAsSeenRequest2;
+					value = new Assets.Code.Model.Proto.MarkRodAsSeenRequest();
+					ProtoReader.NoteObject(value, reader);
 				}
 				ulong instanceId = reader.ReadUInt64();
 				value.instanceId = instanceId;
@@ -103,9 +99,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 2:
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MarkRodAsSeenRequest markRodAsSeenRequest3 = new Assets.Code.Model.Proto.MarkRodAsSeenRequest();
-					ProtoReader.NoteObject(markRodAsSeenRequest3, reader);
-					value = markRodAsSeenRequest3;
+					value = new Assets.Code.Model.Proto.MarkRodAsSeenRequest();
+					ProtoReader.NoteObject(value, reader);
 				}
 				string gearId = reader.ReadString();
 				if (gearId != null)
@@ -120,9 +115,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (value == null)
 		{
-			Assets.Code.Model.Proto.MarkRodAsSeenRequest markRodAsSeenRequest4 = new Assets.Code.Model.Proto.MarkRodAsSeenRequest();
-			ProtoReader.NoteObject(markRodAsSeenRequest4, reader);
-			value = markRodAsSeenRequest4;
+			value = new Assets.Code.Model.Proto.MarkRodAsSeenRequest();
+			ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -143,17 +137,15 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (value == null)
 			{
-				Assets.Code.Model.Proto.MarkSeenWindowIntroductionReply markSeenWindowIntroductionReply = new Assets.Code.Model.Proto.MarkSeenWindowIntroductionReply();
-				ProtoReader.NoteObject(markSeenWindowIntroductionReply, reader);
-				value = markSeenWindowIntroductionReply;
+				value = new Assets.Code.Model.Proto.MarkSeenWindowIntroductionReply();
+				ProtoReader.NoteObject(value, reader);
 			}
 			reader.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			Assets.Code.Model.Proto.MarkSeenWindowIntroductionReply markSeenWindowIntroductionReply2 = new Assets.Code.Model.Proto.MarkSeenWindowIntroductionReply();
-			ProtoReader.NoteObject(markSeenWindowIntroductionReply2, reader);
-			value = markSeenWindowIntroductionReply2;
+			value = new Assets.Code.Model.Proto.MarkSeenWindowIntroductionReply();
+			ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -185,18 +177,16 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MarkSeenWindowIntroductionRequest markSeenWindowIntroductionRequest = new Assets.Code.Model.Proto.MarkSeenWindowIntroductionRequest();
-					ProtoReader.NoteObject(markSeenWindowIntroductionRequest, reader);
-					value = markSeenWindowIntroductionRequest;
+					value = new Assets.Code.Model.Proto.MarkSeenWindowIntroductionRequest();
+					ProtoReader.NoteObject(value, reader);
 				}
 				reader.AppendExtensionData(value);
 				break;
 			case 1:
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MarkSeenWindowIntroductionRequest markSeenWindowIntroductionRequest2 = new Assets.Code.Model.Proto.MarkSeenWindowIntroductionRequest();
-					ProtoReader.NoteObject(markSeenWindowIntroductionRequest2, reader);
-					value = markSeenWindowIntroductionRequest2;
+					value = new Assets.Code.Model.Proto.MarkSeenWindowIntroductionRequest();
+					ProtoReader.NoteObject(value, reader);
 				}
 				string id = reader.ReadString();
 				if (id != null)
@@ -208,9 +198,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (value == null)
 		{
-			Assets.Code.Model.Proto.MarkSeenWindowIntroductionRequest markSeenWindowIntroductionRequest3 = new Assets.Code.Model.Proto.MarkSeenWindowIntroductionRequest();
-			ProtoReader.NoteObject(markSeenWindowIntroductionRequest3, reader);
-			value = markSeenWindowIntroductionRequest3;
+			value = new Assets.Code.Model.Proto.MarkSeenWindowIntroductionRequest();
+			ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -247,18 +236,16 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MultiMessageReply multiMessageReply = new Assets.Code.Model.Proto.MultiMessageReply();
-					ProtoReader.NoteObject(multiMessageReply, reader);
-					value = multiMessageReply;
+					value = new Assets.Code.Model.Proto.MultiMessageReply();
+					ProtoReader.NoteObject(value, reader);
 				}
 				reader.AppendExtensionData(value);
 				break;
 			case 1:
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MultiMessageReply multiMessageReply2 = new Assets.Code.Model.Proto.MultiMessageReply();
-					ProtoReader.NoteObject(multiMessageReply2, reader);
-					value = multiMessageReply2;
+					value = new Assets.Code.Model.Proto.MultiMessageReply();
+					ProtoReader.NoteObject(value, reader);
 				}
 				List<Assets.Code.Model.Proto.SerializedMessage> list = value.replies;
 				if (list == null)
@@ -284,9 +271,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (value == null)
 		{
-			Assets.Code.Model.Proto.MultiMessageReply multiMessageReply3 = new Assets.Code.Model.Proto.MultiMessageReply();
-			ProtoReader.NoteObject(multiMessageReply3, reader);
-			value = multiMessageReply3;
+			value = new Assets.Code.Model.Proto.MultiMessageReply();
+			ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -323,18 +309,16 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MultiMessageRequest multiMessageRequest = new Assets.Code.Model.Proto.MultiMessageRequest();
-					ProtoReader.NoteObject(multiMessageRequest, reader);
-					value = multiMessageRequest;
+					value = new Assets.Code.Model.Proto.MultiMessageRequest();
+					ProtoReader.NoteObject(value, reader);
 				}
 				reader.AppendExtensionData(value);
 				break;
 			case 1:
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MultiMessageRequest multiMessageRequest2 = new Assets.Code.Model.Proto.MultiMessageRequest();
-					ProtoReader.NoteObject(multiMessageRequest2, reader);
-					value = multiMessageRequest2;
+					value = new Assets.Code.Model.Proto.MultiMessageRequest();
+					ProtoReader.NoteObject(value, reader);
 				}
 				List<Assets.Code.Model.Proto.SerializedMessage> list = value.requests;
 				if (list == null)
@@ -357,9 +341,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (value == null)
 		{
-			Assets.Code.Model.Proto.MultiMessageRequest multiMessageRequest3 = new Assets.Code.Model.Proto.MultiMessageRequest();
-			ProtoReader.NoteObject(multiMessageRequest3, reader);
-			value = multiMessageRequest3;
+			value = new Assets.Code.Model.Proto.MultiMessageRequest();
+			ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -509,9 +492,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MyProfileReply myProfileReply = new Assets.Code.Model.Proto.MyProfileReply();
-					ProtoReader.NoteObject(myProfileReply, reader);
-					value = myProfileReply;
+					value = new Assets.Code.Model.Proto.MyProfileReply();
+					ProtoReader.NoteObject(value, reader);
 				}
 				reader.AppendExtensionData(value);
 				break;
@@ -519,9 +501,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MyProfileReply myProfileReply2 = new Assets.Code.Model.Proto.MyProfileReply();
-					ProtoReader.NoteObject(myProfileReply2, reader);
-					value = myProfileReply2;
+					value = new Assets.Code.Model.Proto.MyProfileReply();
+					ProtoReader.NoteObject(value, reader);
 				}
 				// A singular sub-message is read into the existing instance. If field 3 appears
 				// twice, the second occurrence merges its fields into the same PlayerInfo instead
@@ -543,9 +524,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MyProfileReply myProfileReply3 = new Assets.Code.Model.Proto.MyProfileReply();
-					ProtoReader.NoteObject(myProfileReply3, reader);
-					value = myProfileReply3;
+					value = new Assets.Code.Model.Proto.MyProfileReply();
+					ProtoReader.NoteObject(value, reader);
 				}
 				List<Assets.Code.Model.Proto.LockedFeatureType> list = value.lockedFeatures;
 				if (list == null)
@@ -666,9 +646,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MyProfileReply myProfileReply4 = new Assets.Code.Model.Proto.MyProfileReply();
-					ProtoReader.NoteObject(myProfileReply4, reader);
-					value = myProfileReply4;
+					value = new Assets.Code.Model.Proto.MyProfileReply();
+					ProtoReader.NoteObject(value, reader);
 				}
 				// Merges into any CurrentChampionshipInfo already present, in the same way as
 				// field 3.
@@ -687,9 +666,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MyProfileReply myProfileReply5 = new Assets.Code.Model.Proto.MyProfileReply();
-					ProtoReader.NoteObject(myProfileReply5, reader);
-					value = myProfileReply5;
+					value = new Assets.Code.Model.Proto.MyProfileReply();
+					ProtoReader.NoteObject(value, reader);
 				}
 				// Merges into any ClanNotificationInfo already present, in the same way as field
 				// 3.
@@ -708,9 +686,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MyProfileReply myProfileReply6 = new Assets.Code.Model.Proto.MyProfileReply();
-					ProtoReader.NoteObject(myProfileReply6, reader);
-					value = myProfileReply6;
+					value = new Assets.Code.Model.Proto.MyProfileReply();
+					ProtoReader.NoteObject(value, reader);
 				}
 				uint unreadInboxMessagesCount = reader.ReadUInt32();
 				value.unreadInboxMessagesCount = unreadInboxMessagesCount;
@@ -723,9 +700,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MyProfileReply myProfileReply7 = new Assets.Code.Model.Proto.MyProfileReply();
-					ProtoReader.NoteObject(myProfileReply7, reader);
-					value = myProfileReply7;
+					value = new Assets.Code.Model.Proto.MyProfileReply();
+					ProtoReader.NoteObject(value, reader);
 				}
 				uint waitingInvitationCount = reader.ReadUInt32();
 				value.waitingInvitationCount = waitingInvitationCount;
@@ -738,9 +714,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MyProfileReply myProfileReply8 = new Assets.Code.Model.Proto.MyProfileReply();
-					ProtoReader.NoteObject(myProfileReply8, reader);
-					value = myProfileReply8;
+					value = new Assets.Code.Model.Proto.MyProfileReply();
+					ProtoReader.NoteObject(value, reader);
 				}
 				List<Assets.Code.Model.Proto.FacebookStoreProductInfo> list2 = value.facebookStoreProducts;
 				if (list2 == null)
@@ -763,9 +738,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Assets.Code.Model.Proto.MyProfileReply myProfileReply9 = new Assets.Code.Model.Proto.MyProfileReply();
-					ProtoReader.NoteObject(myProfileReply9, reader);
-					value = myProfileReply9;
+					value = new Assets.Code.Model.Proto.MyProfileReply();
+					ProtoReader.NoteObject(value, reader);
 				}
 				List<Assets.Code.Model.Proto.ZenvalorStoreProductInfo> list3 = value.zenvalorStoreProducts;
 				if (list3 == null)
@@ -789,9 +763,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		// With no fields at all, an empty reply is still returned instead of null.
 		if (value == null)
 		{
-			Assets.Code.Model.Proto.MyProfileReply myProfileReply10 = new Assets.Code.Model.Proto.MyProfileReply();
-			ProtoReader.NoteObject(myProfileReply10, reader);
-			value = myProfileReply10;
+			value = new Assets.Code.Model.Proto.MyProfileReply();
+			ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}

@@ -464,11 +464,11 @@ public sealed partial class ProtoSerializer : TypeModel
 		List<Assets.Code.Model.Proto.ZenvalorStoreProductInfo> zenvalorStoreProducts = value.zenvalorStoreProducts;
 		if (zenvalorStoreProducts != null)
 		{
-			foreach (Assets.Code.Model.Proto.ZenvalorStoreProductInfo item2 in zenvalorStoreProducts)
+			foreach (Assets.Code.Model.Proto.ZenvalorStoreProductInfo item in zenvalorStoreProducts)
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -717,10 +717,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					value = new Assets.Code.Model.Proto.MyProfileReply();
 					ProtoReader.NoteObject(value, reader);
 				}
-				List<Assets.Code.Model.Proto.FacebookStoreProductInfo> list2 = value.facebookStoreProducts;
-				if (list2 == null)
+				List<Assets.Code.Model.Proto.FacebookStoreProductInfo> list = value.facebookStoreProducts;
+				if (list == null)
 				{
-					list2 = new List<Assets.Code.Model.Proto.FacebookStoreProductInfo>();
+					list = new List<Assets.Code.Model.Proto.FacebookStoreProductInfo>();
 				}
 				int field = reader.FieldNumber;
 				do
@@ -729,7 +729,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					// Each store product is read into a new instance and appended in wire order.
 					Assets.Code.Model.Proto.FacebookStoreProductInfo item = Read((Assets.Code.Model.Proto.FacebookStoreProductInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(field));
 				break;
@@ -741,19 +741,19 @@ public sealed partial class ProtoSerializer : TypeModel
 					value = new Assets.Code.Model.Proto.MyProfileReply();
 					ProtoReader.NoteObject(value, reader);
 				}
-				List<Assets.Code.Model.Proto.ZenvalorStoreProductInfo> list3 = value.zenvalorStoreProducts;
-				if (list3 == null)
+				List<Assets.Code.Model.Proto.ZenvalorStoreProductInfo> list = value.zenvalorStoreProducts;
+				if (list == null)
 				{
-					list3 = new List<Assets.Code.Model.Proto.ZenvalorStoreProductInfo>();
+					list = new List<Assets.Code.Model.Proto.ZenvalorStoreProductInfo>();
 				}
 				int field = reader.FieldNumber;
 				do
 				{
 					token = ProtoReader.StartSubItem(reader);
 					// Each store product is read into a new instance and appended in wire order.
-					Assets.Code.Model.Proto.ZenvalorStoreProductInfo item2 = Read((Assets.Code.Model.Proto.ZenvalorStoreProductInfo)null, reader);
+					Assets.Code.Model.Proto.ZenvalorStoreProductInfo item = Read((Assets.Code.Model.Proto.ZenvalorStoreProductInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list3.Add(item2);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(field));
 				break;

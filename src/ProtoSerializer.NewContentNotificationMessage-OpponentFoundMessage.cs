@@ -19,20 +19,18 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 1:
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.NewContentNotificationMessage newContentNotificationMessage = new Assets.Code.Model.Proto.NewContentNotificationMessage();
+					obj = new Assets.Code.Model.Proto.NewContentNotificationMessage();
 					// The new instance is registered with the reader before any field is set,
 					// matching every other Read here.
-					ProtoReader.NoteObject(newContentNotificationMessage, source);
-					obj = newContentNotificationMessage;
+					ProtoReader.NoteObject(obj, source);
 				}
 				obj.isRestartForced = source.ReadBoolean();
 				break;
 			default:
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.NewContentNotificationMessage newContentNotificationMessage2 = new Assets.Code.Model.Proto.NewContentNotificationMessage();
-					ProtoReader.NoteObject(newContentNotificationMessage2, source);
-					obj = newContentNotificationMessage2;
+					obj = new Assets.Code.Model.Proto.NewContentNotificationMessage();
+					ProtoReader.NoteObject(obj, source);
 				}
 				// Unrecognised fields are kept in the object's extension data instead of being
 				// dropped.
@@ -42,9 +40,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			Assets.Code.Model.Proto.NewContentNotificationMessage newContentNotificationMessage3 = new Assets.Code.Model.Proto.NewContentNotificationMessage();
-			ProtoReader.NoteObject(newContentNotificationMessage3, source);
-			obj = newContentNotificationMessage3;
+			obj = new Assets.Code.Model.Proto.NewContentNotificationMessage();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -128,9 +125,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OfferedBundle offeredBundle4 = new Assets.Code.Model.Proto.OfferedBundle();
-					ProtoReader.NoteObject(offeredBundle4, source);
-					obj = offeredBundle4;
+					obj = new Assets.Code.Model.Proto.OfferedBundle();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text4 = source.ReadString();
 				if (text4 != null)
@@ -143,9 +139,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OfferedBundle offeredBundle3 = new Assets.Code.Model.Proto.OfferedBundle();
-					ProtoReader.NoteObject(offeredBundle3, source);
-					obj = offeredBundle3;
+					obj = new Assets.Code.Model.Proto.OfferedBundle();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text3 = source.ReadString();
 				if (text3 != null)
@@ -158,9 +153,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OfferedBundle offeredBundle6 = new Assets.Code.Model.Proto.OfferedBundle();
-					ProtoReader.NoteObject(offeredBundle6, source);
-					obj = offeredBundle6;
+					obj = new Assets.Code.Model.Proto.OfferedBundle();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int num3 = source.ReadInt32();
 				obj.purchaseCount = num3;
@@ -170,9 +164,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OfferedBundle offeredBundle5 = new Assets.Code.Model.Proto.OfferedBundle();
-					ProtoReader.NoteObject(offeredBundle5, source);
-					obj = offeredBundle5;
+					obj = new Assets.Code.Model.Proto.OfferedBundle();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int num2 = source.ReadInt32();
 				obj.purchaseLimit = num2;
@@ -182,9 +175,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OfferedBundle offeredBundle2 = new Assets.Code.Model.Proto.OfferedBundle();
-					ProtoReader.NoteObject(offeredBundle2, source);
-					obj = offeredBundle2;
+					obj = new Assets.Code.Model.Proto.OfferedBundle();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int num4 = source.ReadInt32();
 				obj.timeToExpire = num4;
@@ -194,9 +186,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OfferedBundle offeredBundle = new Assets.Code.Model.Proto.OfferedBundle();
-					ProtoReader.NoteObject(offeredBundle, source);
-					obj = offeredBundle;
+					obj = new Assets.Code.Model.Proto.OfferedBundle();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int num5 = source.ReadInt32();
 				// An unknown bundle type throws instead of being kept as extension data, so the
@@ -225,9 +216,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OfferedBundle offeredBundle7 = new Assets.Code.Model.Proto.OfferedBundle();
-					ProtoReader.NoteObject(offeredBundle7, source);
-					obj = offeredBundle7;
+					obj = new Assets.Code.Model.Proto.OfferedBundle();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -235,9 +225,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			Assets.Code.Model.Proto.OfferedBundle offeredBundle8 = new Assets.Code.Model.Proto.OfferedBundle();
-			ProtoReader.NoteObject(offeredBundle8, source);
-			obj = offeredBundle8;
+			obj = new Assets.Code.Model.Proto.OfferedBundle();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -328,9 +317,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OneSignalIdSubmit oneSignalIdSubmit2 = new Assets.Code.Model.Proto.OneSignalIdSubmit();
-					ProtoReader.NoteObject(oneSignalIdSubmit2, source);
-					obj = oneSignalIdSubmit2;
+					obj = new Assets.Code.Model.Proto.OneSignalIdSubmit();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -345,9 +333,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OneSignalIdSubmit oneSignalIdSubmit = new Assets.Code.Model.Proto.OneSignalIdSubmit();
-					ProtoReader.NoteObject(oneSignalIdSubmit, source);
-					obj = oneSignalIdSubmit;
+					obj = new Assets.Code.Model.Proto.OneSignalIdSubmit();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -355,9 +342,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			Assets.Code.Model.Proto.OneSignalIdSubmit oneSignalIdSubmit3 = new Assets.Code.Model.Proto.OneSignalIdSubmit();
-			ProtoReader.NoteObject(oneSignalIdSubmit3, source);
-			obj = oneSignalIdSubmit3;
+			obj = new Assets.Code.Model.Proto.OneSignalIdSubmit();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -382,17 +368,15 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				Assets.Code.Model.Proto.OneSignalIdSubmitReply oneSignalIdSubmitReply = new Assets.Code.Model.Proto.OneSignalIdSubmitReply();
-				ProtoReader.NoteObject(oneSignalIdSubmitReply, source);
-				obj = oneSignalIdSubmitReply;
+				obj = new Assets.Code.Model.Proto.OneSignalIdSubmitReply();
+				ProtoReader.NoteObject(obj, source);
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			Assets.Code.Model.Proto.OneSignalIdSubmitReply oneSignalIdSubmitReply2 = new Assets.Code.Model.Proto.OneSignalIdSubmitReply();
-			ProtoReader.NoteObject(oneSignalIdSubmitReply2, source);
-			obj = oneSignalIdSubmitReply2;
+			obj = new Assets.Code.Model.Proto.OneSignalIdSubmitReply();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -458,9 +442,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OpenClanChestReply openClanChestReply2 = new Assets.Code.Model.Proto.OpenClanChestReply();
-					ProtoReader.NoteObject(openClanChestReply2, source);
-					obj = openClanChestReply2;
+					obj = new Assets.Code.Model.Proto.OpenClanChestReply();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int num3 = source.ReadInt32();
 				// Wire value 0 matches no Status, so a reply carrying 0 fails to decode instead of
@@ -492,9 +475,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OpenClanChestReply openClanChestReply3 = new Assets.Code.Model.Proto.OpenClanChestReply();
-					ProtoReader.NoteObject(openClanChestReply3, source);
-					obj = openClanChestReply3;
+					obj = new Assets.Code.Model.Proto.OpenClanChestReply();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -507,9 +489,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OpenClanChestReply openClanChestReply = new Assets.Code.Model.Proto.OpenClanChestReply();
-					ProtoReader.NoteObject(openClanChestReply, source);
-					obj = openClanChestReply;
+					obj = new Assets.Code.Model.Proto.OpenClanChestReply();
+					ProtoReader.NoteObject(obj, source);
 				}
 				// The existing reward is passed in, so a second field-3 record merges into the
 				// same object instead of replacing it.
@@ -528,9 +509,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OpenClanChestReply openClanChestReply4 = new Assets.Code.Model.Proto.OpenClanChestReply();
-					ProtoReader.NoteObject(openClanChestReply4, source);
-					obj = openClanChestReply4;
+					obj = new Assets.Code.Model.Proto.OpenClanChestReply();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -538,9 +518,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			Assets.Code.Model.Proto.OpenClanChestReply openClanChestReply5 = new Assets.Code.Model.Proto.OpenClanChestReply();
-			ProtoReader.NoteObject(openClanChestReply5, source);
-			obj = openClanChestReply5;
+			obj = new Assets.Code.Model.Proto.OpenClanChestReply();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -611,17 +590,15 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				Assets.Code.Model.Proto.OpenClanChestRequest openClanChestRequest = new Assets.Code.Model.Proto.OpenClanChestRequest();
-				ProtoReader.NoteObject(openClanChestRequest, source);
-				obj = openClanChestRequest;
+				obj = new Assets.Code.Model.Proto.OpenClanChestRequest();
+				ProtoReader.NoteObject(obj, source);
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			Assets.Code.Model.Proto.OpenClanChestRequest openClanChestRequest2 = new Assets.Code.Model.Proto.OpenClanChestRequest();
-			ProtoReader.NoteObject(openClanChestRequest2, source);
-			obj = openClanChestRequest2;
+			obj = new Assets.Code.Model.Proto.OpenClanChestRequest();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -669,9 +646,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OpeningTimedBoosterInfo openingTimedBoosterInfo2 = new Assets.Code.Model.Proto.OpeningTimedBoosterInfo();
-					ProtoReader.NoteObject(openingTimedBoosterInfo2, source);
-					obj = openingTimedBoosterInfo2;
+					obj = new Assets.Code.Model.Proto.OpeningTimedBoosterInfo();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int num2 = source.ReadInt32();
 				obj.index = num2;
@@ -681,9 +657,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OpeningTimedBoosterInfo openingTimedBoosterInfo3 = new Assets.Code.Model.Proto.OpeningTimedBoosterInfo();
-					ProtoReader.NoteObject(openingTimedBoosterInfo3, source);
-					obj = openingTimedBoosterInfo3;
+					obj = new Assets.Code.Model.Proto.OpeningTimedBoosterInfo();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int num3 = source.ReadInt32();
 				obj.timeToOpen = num3;
@@ -693,9 +668,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OpeningTimedBoosterInfo openingTimedBoosterInfo = new Assets.Code.Model.Proto.OpeningTimedBoosterInfo();
-					ProtoReader.NoteObject(openingTimedBoosterInfo, source);
-					obj = openingTimedBoosterInfo;
+					obj = new Assets.Code.Model.Proto.OpeningTimedBoosterInfo();
+					ProtoReader.NoteObject(obj, source);
 				}
 				List<Assets.Code.Model.Proto.TimedBoosterInstantOpenPrice> list = obj.prices;
 				if (list == null)
@@ -722,9 +696,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					Assets.Code.Model.Proto.OpeningTimedBoosterInfo openingTimedBoosterInfo4 = new Assets.Code.Model.Proto.OpeningTimedBoosterInfo();
-					ProtoReader.NoteObject(openingTimedBoosterInfo4, source);
-					obj = openingTimedBoosterInfo4;
+					obj = new Assets.Code.Model.Proto.OpeningTimedBoosterInfo();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -732,9 +705,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			Assets.Code.Model.Proto.OpeningTimedBoosterInfo openingTimedBoosterInfo5 = new Assets.Code.Model.Proto.OpeningTimedBoosterInfo();
-			ProtoReader.NoteObject(openingTimedBoosterInfo5, source);
-			obj = openingTimedBoosterInfo5;
+			obj = new Assets.Code.Model.Proto.OpeningTimedBoosterInfo();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -825,17 +797,15 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				Assets.Code.Model.Proto.OpponentFoundMessage opponentFoundMessage = new Assets.Code.Model.Proto.OpponentFoundMessage();
-				ProtoReader.NoteObject(opponentFoundMessage, source);
-				obj = opponentFoundMessage;
+				obj = new Assets.Code.Model.Proto.OpponentFoundMessage();
+				ProtoReader.NoteObject(obj, source);
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			Assets.Code.Model.Proto.OpponentFoundMessage opponentFoundMessage2 = new Assets.Code.Model.Proto.OpponentFoundMessage();
-			ProtoReader.NoteObject(opponentFoundMessage2, source);
-			obj = opponentFoundMessage2;
+			obj = new Assets.Code.Model.Proto.OpponentFoundMessage();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}

@@ -128,10 +128,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					obj = new Assets.Code.Model.Proto.OfferedBundle();
 					ProtoReader.NoteObject(obj, source);
 				}
-				string text4 = source.ReadString();
-				if (text4 != null)
+				string id = source.ReadString();
+				if (id != null)
 				{
-					obj.id = text4;
+					obj.id = id;
 				}
 				break;
 			}
@@ -142,10 +142,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					obj = new Assets.Code.Model.Proto.OfferedBundle();
 					ProtoReader.NoteObject(obj, source);
 				}
-				string text3 = source.ReadString();
-				if (text3 != null)
+				string bundleId = source.ReadString();
+				if (bundleId != null)
 				{
-					obj.bundleId = text3;
+					obj.bundleId = bundleId;
 				}
 				break;
 			}
@@ -156,8 +156,8 @@ public sealed partial class ProtoSerializer : TypeModel
 					obj = new Assets.Code.Model.Proto.OfferedBundle();
 					ProtoReader.NoteObject(obj, source);
 				}
-				int num3 = source.ReadInt32();
-				obj.purchaseCount = num3;
+				int purchaseCount = source.ReadInt32();
+				obj.purchaseCount = purchaseCount;
 				break;
 			}
 			case 6:
@@ -167,8 +167,8 @@ public sealed partial class ProtoSerializer : TypeModel
 					obj = new Assets.Code.Model.Proto.OfferedBundle();
 					ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.purchaseLimit = num2;
+				int purchaseLimit = source.ReadInt32();
+				obj.purchaseLimit = purchaseLimit;
 				break;
 			}
 			case 7:
@@ -178,8 +178,8 @@ public sealed partial class ProtoSerializer : TypeModel
 					obj = new Assets.Code.Model.Proto.OfferedBundle();
 					ProtoReader.NoteObject(obj, source);
 				}
-				int num4 = source.ReadInt32();
-				obj.timeToExpire = num4;
+				int timeToExpire = source.ReadInt32();
+				obj.timeToExpire = timeToExpire;
 				break;
 			}
 			case 8:
@@ -189,10 +189,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					obj = new Assets.Code.Model.Proto.OfferedBundle();
 					ProtoReader.NoteObject(obj, source);
 				}
-				int num5 = source.ReadInt32();
+				int rawValue = source.ReadInt32();
 				// An unknown bundle type throws instead of being kept as extension data, so the
 				// server's enum and this switch must stay in step.
-				switch (num5)
+				switch (rawValue)
 				{
 				case 1:
 					type = Assets.Code.Model.Proto.OfferedBundle.Type.SMALL;
@@ -207,7 +207,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					type = Assets.Code.Model.Proto.OfferedBundle.Type.SPECIAL_OFFER;
 					break;
 				default:
-					source.ThrowEnumException(typeof(Assets.Code.Model.Proto.OfferedBundle.Type), num5);
+					source.ThrowEnumException(typeof(Assets.Code.Model.Proto.OfferedBundle.Type), rawValue);
 					break;
 				}
 				obj.type = type;
@@ -423,9 +423,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			// The reward is nested as a length-prefixed sub-message; StartSubItem and EndSubItem
 			// must bracket exactly one Write call or the length prefix will not match.
-			SubItemToken value = ProtoWriter.StartSubItem(reward, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(reward, dest);
 			Write(reward, dest);
-			ProtoWriter.EndSubItem(value, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -445,19 +445,19 @@ public sealed partial class ProtoSerializer : TypeModel
 					obj = new Assets.Code.Model.Proto.OpenClanChestReply();
 					ProtoReader.NoteObject(obj, source);
 				}
-				int num3 = source.ReadInt32();
+				int rawValue = source.ReadInt32();
 				// Wire value 0 matches no Status, so a reply carrying 0 fails to decode instead of
 				// reading as a default.
-				switch (num3)
+				switch (rawValue)
 				{
 				case 1:
 					status = Assets.Code.Model.Proto.OpenClanChestReply.Status.SUCCESS;
 					break;
 				default:
-					switch (num3)
+					switch (rawValue)
 					{
 					default:
-						source.ThrowEnumException(typeof(Assets.Code.Model.Proto.OpenClanChestReply.Status), num3);
+						source.ThrowEnumException(typeof(Assets.Code.Model.Proto.OpenClanChestReply.Status), rawValue);
 						break;
 					case 2:
 						status = Assets.Code.Model.Proto.OpenClanChestReply.Status.FAIL_UNSPECIFIED;
@@ -494,15 +494,15 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				// The existing reward is passed in, so a second field-3 record merges into the
 				// same object instead of replacing it.
-				Assets.Code.Model.Proto.ClaimableReward obj2 = obj.reward;
+				Assets.Code.Model.Proto.ClaimableReward existingReward = obj.reward;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				Assets.Code.Model.Proto.ClaimableReward claimableReward = Read(obj2, source);
+				Assets.Code.Model.Proto.ClaimableReward readReward = Read(existingReward, source);
 				ProtoReader.EndSubItem(token, source);
-				Assets.Code.Model.Proto.ClaimableReward claimableReward2 = claimableReward;
+				Assets.Code.Model.Proto.ClaimableReward reward = readReward;
 				// A null result leaves any reward already on the message untouched.
-				if (claimableReward2 != null)
+				if (reward != null)
 				{
-					obj.reward = claimableReward2;
+					obj.reward = reward;
 				}
 				break;
 			}
@@ -626,9 +626,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					Assets.Code.Model.Proto.TimedBoosterInstantOpenPrice current = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-					SubItemToken value = ProtoWriter.StartSubItem(current, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(current, dest);
 					Write(current, dest);
-					ProtoWriter.EndSubItem(value, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
@@ -649,8 +649,8 @@ public sealed partial class ProtoSerializer : TypeModel
 					obj = new Assets.Code.Model.Proto.OpeningTimedBoosterInfo();
 					ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.index = num2;
+				int index = source.ReadInt32();
+				obj.index = index;
 				break;
 			}
 			case 2:
@@ -660,8 +660,8 @@ public sealed partial class ProtoSerializer : TypeModel
 					obj = new Assets.Code.Model.Proto.OpeningTimedBoosterInfo();
 					ProtoReader.NoteObject(obj, source);
 				}
-				int num3 = source.ReadInt32();
-				obj.timeToOpen = num3;
+				int timeToOpen = source.ReadInt32();
+				obj.timeToOpen = timeToOpen;
 				break;
 			}
 			case 3:
@@ -682,13 +682,12 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<Assets.Code.Model.Proto.TimedBoosterInstantOpenPrice> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Each price is read into a fresh instance (null passed), so entries never
 					// share state with one another.
 					Assets.Code.Model.Proto.TimedBoosterInstantOpenPrice item = Read((Assets.Code.Model.Proto.TimedBoosterInstantOpenPrice)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				break;

@@ -20,7 +20,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// Re-emits unknown fields that Read stored through AppendExtensionData. A message carrying
 		// fields from a newer schema therefore round-trips without losing them. This must stay
 		// after the known fields.
-		ProtoWriter.AppendExtensionData(obj,(ProtoWriter)writer);
+		ProtoWriter.AppendExtensionData(obj,writer);
 	}
 	/// <summary>
 	/// obj may be passed in to merge into an existing instance; if it is null, a new one is created
@@ -60,7 +60,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if(((Object)obj).GetType()!=typeof(Assets.Code.Model.Proto.SendDuelChatReply)){ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.SendDuelChatReply),((Object)obj).GetType());}
 		System.Boolean result = obj.result;
 		{ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteBoolean(result,writer);}
-		ProtoWriter.AppendExtensionData(obj,(ProtoWriter)writer);
+		ProtoWriter.AppendExtensionData(obj,writer);
 	}
 	private static Assets.Code.Model.Proto.SendDuelChatReply Read(Assets.Code.Model.Proto.SendDuelChatReply obj,ProtoReader reader)
 	{
@@ -91,7 +91,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// A null id is omitted from the wire entirely. On read, the member then keeps whatever the
 		// constructor set.
 		if(id!=null){ProtoWriter.WriteFieldHeader(1,WireType.String,writer);ProtoWriter.WriteString(id,writer);}
-		ProtoWriter.AppendExtensionData(obj,(ProtoWriter)writer);
+		ProtoWriter.AppendExtensionData(obj,writer);
 	}
 	private static Assets.Code.Model.Proto.SendDuelChatRequest Read(Assets.Code.Model.Proto.SendDuelChatRequest obj,ProtoReader reader)
 	{
@@ -122,7 +122,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if(((Object)obj).GetType()!=typeof(Assets.Code.Model.Proto.SendDuelResultToClanWallReply)){ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.SendDuelResultToClanWallReply),((Object)obj).GetType());}
 		System.Boolean result = obj.result;
 		{ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteBoolean(result,writer);}
-		ProtoWriter.AppendExtensionData(obj,(ProtoWriter)writer);
+		ProtoWriter.AppendExtensionData(obj,writer);
 	}
 	private static Assets.Code.Model.Proto.SendDuelResultToClanWallReply Read(Assets.Code.Model.Proto.SendDuelResultToClanWallReply obj,ProtoReader reader)
 	{
@@ -151,7 +151,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if(((Object)obj).GetType()!=typeof(Assets.Code.Model.Proto.SendDuelResultToClanWallRequest)){ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.SendDuelResultToClanWallRequest),((Object)obj).GetType());}
 		System.String message = obj.message;
 		if(message!=null){ProtoWriter.WriteFieldHeader(1,WireType.String,writer);ProtoWriter.WriteString(message,writer);}
-		ProtoWriter.AppendExtensionData(obj,(ProtoWriter)writer);
+		ProtoWriter.AppendExtensionData(obj,writer);
 	}
 	private static Assets.Code.Model.Proto.SendDuelResultToClanWallRequest Read(Assets.Code.Model.Proto.SendDuelResultToClanWallRequest obj,ProtoReader reader)
 	{
@@ -185,7 +185,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// Byte arrays go out length-prefixed. A null array is omitted, but an empty array is
 		// written as a zero-length field.
 		if(data!=null){ProtoWriter.WriteFieldHeader(2,WireType.String,writer);ProtoWriter.WriteBytes(data,writer);}
-		ProtoWriter.AppendExtensionData(obj,(ProtoWriter)writer);
+		ProtoWriter.AppendExtensionData(obj,writer);
 	}
 	private static Assets.Code.Model.Proto.SerializedMessage Read(Assets.Code.Model.Proto.SerializedMessage obj,ProtoReader reader)
 	{
@@ -228,7 +228,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if(type!=null){ProtoWriter.WriteFieldHeader(1,WireType.String,writer);ProtoWriter.WriteString(type,writer);}
 		System.String message = obj.message;
 		if(message!=null){ProtoWriter.WriteFieldHeader(2,WireType.String,writer);ProtoWriter.WriteString(message,writer);}
-		ProtoWriter.AppendExtensionData(obj,(ProtoWriter)writer);
+		ProtoWriter.AppendExtensionData(obj,writer);
 	}
 	private static Assets.Code.Model.Proto.ServerError Read(Assets.Code.Model.Proto.ServerError obj,ProtoReader reader)
 	{
@@ -265,7 +265,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if(((Object)obj).GetType()!=typeof(Assets.Code.Model.Proto.ServerShutdownReply)){ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ServerShutdownReply),((Object)obj).GetType());}
 		System.UInt32 timeout = obj.timeout;
 		{ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteUInt32(timeout,writer);}
-		ProtoWriter.AppendExtensionData(obj,(ProtoWriter)writer);
+		ProtoWriter.AppendExtensionData(obj,writer);
 	}
 	private static Assets.Code.Model.Proto.ServerShutdownReply Read(Assets.Code.Model.Proto.ServerShutdownReply obj,ProtoReader reader)
 	{
@@ -295,7 +295,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if(((Object)obj).GetType()!=typeof(Assets.Code.Model.Proto.SessionSupersededReply)){ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.SessionSupersededReply),((Object)obj).GetType());}
 		
 		
-		ProtoWriter.AppendExtensionData(obj,(ProtoWriter)writer);
+		ProtoWriter.AppendExtensionData(obj,writer);
 	}
 	private static Assets.Code.Model.Proto.SessionSupersededReply Read(Assets.Code.Model.Proto.SessionSupersededReply obj,ProtoReader reader)
 	{
@@ -319,7 +319,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if(((Object)obj).GetType()!=typeof(Assets.Code.Model.Proto.SetDifficultyReply)){ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.SetDifficultyReply),((Object)obj).GetType());}
 		System.Boolean result = obj.result;
 		{ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteBoolean(result,writer);}
-		ProtoWriter.AppendExtensionData(obj,(ProtoWriter)writer);
+		ProtoWriter.AppendExtensionData(obj,writer);
 	}
 	private static Assets.Code.Model.Proto.SetDifficultyReply Read(Assets.Code.Model.Proto.SetDifficultyReply obj,ProtoReader reader)
 	{
@@ -351,7 +351,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// hard is written even when false, after id, keeping field numbers in ascending order.
 		System.Boolean hard = obj.hard;
 		{ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);ProtoWriter.WriteBoolean(hard,writer);}
-		ProtoWriter.AppendExtensionData(obj,(ProtoWriter)writer);
+		ProtoWriter.AppendExtensionData(obj,writer);
 	}
 	private static Assets.Code.Model.Proto.SetDifficultyRequest Read(Assets.Code.Model.Proto.SetDifficultyRequest obj,ProtoReader reader)
 	{
@@ -387,7 +387,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if(((Object)obj).GetType()!=typeof(Assets.Code.Model.Proto.SetInstantFishing)){ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.SetInstantFishing),((Object)obj).GetType());}
 		System.Boolean isActive = obj.isActive;
 		{ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteBoolean(isActive,writer);}
-		ProtoWriter.AppendExtensionData(obj,(ProtoWriter)writer);
+		ProtoWriter.AppendExtensionData(obj,writer);
 	}
 	private static Assets.Code.Model.Proto.SetInstantFishing Read(Assets.Code.Model.Proto.SetInstantFishing obj,ProtoReader reader)
 	{
@@ -425,7 +425,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		{ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);ProtoWriter.WriteInt32(lifetime,writer);}}
 		System.Int32 newItemsCount = obj.newItemsCount;
 		{ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);ProtoWriter.WriteInt32(newItemsCount,writer);}
-		ProtoWriter.AppendExtensionData(obj,(ProtoWriter)writer);
+		ProtoWriter.AppendExtensionData(obj,writer);
 	}
 	private static Assets.Code.Model.Proto.ShopAdditionalItemsGroupMessage Read(Assets.Code.Model.Proto.ShopAdditionalItemsGroupMessage obj,ProtoReader reader)
 	{

@@ -36,9 +36,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// so reference tracking sees the same object that gets filled in.
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.StartOpenTimedBoosterReply();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.StartOpenTimedBoosterReply)obj;
+					instance = new Assets.Code.Model.Proto.StartOpenTimedBoosterReply();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -46,9 +45,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.StartOpenTimedBoosterReply();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.StartOpenTimedBoosterReply)obj;
+					instance = new Assets.Code.Model.Proto.StartOpenTimedBoosterReply();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				bool result = source.ReadBoolean();
 				instance.result = result;
@@ -59,11 +57,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		// An empty message with no fields still yields a new default object rather than null.
 		if (instance == null)
 		{
-			object obj = new Assets.Code.Model.Proto.StartOpenTimedBoosterReply();
-			ProtoBuf.ProtoReader.NoteObject(obj, source);
-			instance = (Assets.Code.Model.Proto.StartOpenTimedBoosterReply)obj;
+			instance = new Assets.Code.Model.Proto.StartOpenTimedBoosterReply();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
-		return (Assets.Code.Model.Proto.StartOpenTimedBoosterReply)instance;
+		return instance;
 	}
 	#endregion
 	#region Assets.Code.Model.Proto.StartOpenTimedBoosterRequest
@@ -91,9 +88,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.StartOpenTimedBoosterRequest();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.StartOpenTimedBoosterRequest)obj;
+					instance = new Assets.Code.Model.Proto.StartOpenTimedBoosterRequest();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -101,9 +97,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.StartOpenTimedBoosterRequest();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.StartOpenTimedBoosterRequest)obj;
+					instance = new Assets.Code.Model.Proto.StartOpenTimedBoosterRequest();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int index = source.ReadInt32();
 				instance.index = index;
@@ -113,11 +108,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			object obj = new Assets.Code.Model.Proto.StartOpenTimedBoosterRequest();
-			ProtoBuf.ProtoReader.NoteObject(obj, source);
-			instance = (Assets.Code.Model.Proto.StartOpenTimedBoosterRequest)obj;
+			instance = new Assets.Code.Model.Proto.StartOpenTimedBoosterRequest();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
-		return (Assets.Code.Model.Proto.StartOpenTimedBoosterRequest)instance;
+		return instance;
 	}
 	#endregion
 	#region Assets.Code.Model.Proto.Store
@@ -226,9 +220,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.StoryQuestInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.StoryQuestInfo)obj;
+					instance = new Assets.Code.Model.Proto.StoryQuestInfo();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -236,9 +229,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.StoryQuestInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.StoryQuestInfo)obj;
+					instance = new Assets.Code.Model.Proto.StoryQuestInfo();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int completedQuestsAmount = source.ReadInt32();
 				instance.completedQuestsAmount = completedQuestsAmount;
@@ -248,9 +240,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.StoryQuestInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.StoryQuestInfo)obj;
+					instance = new Assets.Code.Model.Proto.StoryQuestInfo();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// The existing sub-message is passed in so repeated occurrences of field 2 merge
 				// into one object instead of replacing it.
@@ -270,11 +261,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			object obj = new Assets.Code.Model.Proto.StoryQuestInfo();
-			ProtoBuf.ProtoReader.NoteObject(obj, source);
-			instance = (Assets.Code.Model.Proto.StoryQuestInfo)obj;
+			instance = new Assets.Code.Model.Proto.StoryQuestInfo();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
-		return (Assets.Code.Model.Proto.StoryQuestInfo)instance;
+		return instance;
 	}
 	#endregion
 	#region Assets.Code.Model.Proto.SuccessFinishFishingInfo
@@ -306,8 +296,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		List<Assets.Code.Model.Proto.SuccessFinishFishingInfo.Badge> list = instance.badges;
 		if (list != null)
 		{
-			List<Assets.Code.Model.Proto.SuccessFinishFishingInfo.Badge> obj = list;
-			foreach (Assets.Code.Model.Proto.SuccessFinishFishingInfo.Badge item in obj)
+			foreach (Assets.Code.Model.Proto.SuccessFinishFishingInfo.Badge item in list)
 			{
 				// Each badge gets its own header, so the writer always emits the unpacked form
 				// even though the reader also accepts packed input.
@@ -388,9 +377,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.SuccessFinishFishingInfo)obj;
+					instance = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -398,9 +386,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.SuccessFinishFishingInfo)obj;
+					instance = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				string fishSizeId = source.ReadString();
 				// ReadString returning null leaves any earlier value in place.
@@ -414,9 +401,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.SuccessFinishFishingInfo)obj;
+					instance = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int basePoints = source.ReadInt32();
 				instance.basePoints = basePoints;
@@ -426,9 +412,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.SuccessFinishFishingInfo)obj;
+					instance = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int scReward = source.ReadInt32();
 				instance.scReward = scReward;
@@ -438,9 +423,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.SuccessFinishFishingInfo)obj;
+					instance = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// Incoming badges are appended to any list already on the instance rather than
 				// replacing it, so merging into an existing object accumulates badges.
@@ -533,9 +517,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.SuccessFinishFishingInfo)obj;
+					instance = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int bonusComboPoints = source.ReadInt32();
 				instance.bonusComboPoints = bonusComboPoints;
@@ -545,9 +528,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.SuccessFinishFishingInfo)obj;
+					instance = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				Assets.Code.Model.Proto.ClaimableReward bossReward = instance.bossReward;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -565,9 +547,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.SuccessFinishFishingInfo)obj;
+					instance = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				Assets.Code.Model.Proto.FishingCap capInfo = instance.capInfo;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -583,9 +564,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.SuccessFinishFishingInfo)obj;
+					instance = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int placeInRanking = source.ReadInt32();
 				instance.placeInRanking = placeInRanking;
@@ -598,9 +578,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.SuccessFinishFishingInfo)obj;
+					instance = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				Assets.Code.Model.Proto.FishingDetails details = instance.details;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -616,11 +595,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			object obj = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
-			ProtoBuf.ProtoReader.NoteObject(obj, source);
-			instance = (Assets.Code.Model.Proto.SuccessFinishFishingInfo)obj;
+			instance = new Assets.Code.Model.Proto.SuccessFinishFishingInfo();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
-		return (Assets.Code.Model.Proto.SuccessFinishFishingInfo)instance;
+		return instance;
 	}
 	#endregion
 	#region Assets.Code.Model.Proto.SuccessFinishFishingInfo.Badge
@@ -719,9 +697,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.TimedBooster();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.TimedBooster)obj;
+					instance = new Assets.Code.Model.Proto.TimedBooster();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -729,9 +706,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.TimedBooster();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.TimedBooster)obj;
+					instance = new Assets.Code.Model.Proto.TimedBooster();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				string boosterId = source.ReadString();
 				if (boosterId != null)
@@ -744,9 +720,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					object obj = new Assets.Code.Model.Proto.TimedBooster();
-					ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (Assets.Code.Model.Proto.TimedBooster)obj;
+					instance = new Assets.Code.Model.Proto.TimedBooster();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				string targetLeague = source.ReadString();
 				if (targetLeague != null)
@@ -759,11 +734,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			object obj = new Assets.Code.Model.Proto.TimedBooster();
-			ProtoBuf.ProtoReader.NoteObject(obj, source);
-			instance = (Assets.Code.Model.Proto.TimedBooster)obj;
+			instance = new Assets.Code.Model.Proto.TimedBooster();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
-		return (Assets.Code.Model.Proto.TimedBooster)instance;
+		return instance;
 	}
 	#endregion
 	#region Assets.Code.Model.Proto.TimedBoosterInfo
@@ -778,8 +752,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		List<Assets.Code.Model.Proto.TimedBooster> list = instance.timedBoosters;
 		if (list != null)
 		{
-			List<Assets.Code.Model.Proto.TimedBooster> obj = list;
-			foreach (Assets.Code.Model.Proto.TimedBooster item in obj)
+			foreach (Assets.Code.Model.Proto.TimedBooster item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);

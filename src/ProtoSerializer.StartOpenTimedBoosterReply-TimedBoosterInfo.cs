@@ -12,12 +12,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.StartOpenTimedBoosterReply), instance.GetType());
 		}
-		bool field;
+		bool result;
 		// Field 1 is always written, even when false, so the peer always receives an explicit
 		// value.
-		field = instance.result;
+		result = instance.result;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(field, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(result, dest);
 		// Unknown fields kept from an earlier read are appended last so they survive a round trip
 		// through this client.
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -70,12 +70,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.StartOpenTimedBoosterRequest), instance.GetType());
 		}
-		int field;
+		int index;
 		// The index is always written, including zero, as a plain varint; a negative value takes
 		// ten bytes on the wire.
-		field = instance.index;
+		index = instance.index;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(field, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(index, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static Assets.Code.Model.Proto.StartOpenTimedBoosterRequest Read(Assets.Code.Model.Proto.StartOpenTimedBoosterRequest instance, ProtoBuf.ProtoReader source)
@@ -194,18 +194,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.StoryQuestInfo), instance.GetType());
 		}
-		int field;
+		int completedQuestsAmount;
 		// completedQuestsAmount is always sent, while currentQuest is left out when null, so a
 		// null quest reads back as whatever the reader's instance already holds.
-		field = instance.completedQuestsAmount;
+		completedQuestsAmount = instance.completedQuestsAmount;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(field, dest);
-		Assets.Code.Model.Proto.CurrentStoryQuestInfo obj = instance.currentQuest;
-		if (obj != null)
+		ProtoBuf.ProtoWriter.WriteInt32(completedQuestsAmount, dest);
+		Assets.Code.Model.Proto.CurrentStoryQuestInfo currentQuest = instance.currentQuest;
+		if (currentQuest != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
-			Write(obj, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(currentQuest, dest);
+			Write(currentQuest, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

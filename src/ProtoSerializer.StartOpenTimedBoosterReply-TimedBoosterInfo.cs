@@ -122,26 +122,26 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (instance)
 		{
-		case (Assets.Code.Model.Proto.Store)0:
-			ProtoBuf.ProtoWriter.WriteInt32((int)(Assets.Code.Model.Proto.Store)0, dest);
+		case Assets.Code.Model.Proto.Store.None:
+			ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Store.None, dest);
 			break;
-		case (Assets.Code.Model.Proto.Store)1:
-			ProtoBuf.ProtoWriter.WriteInt32((int)(Assets.Code.Model.Proto.Store)1, dest);
+		case Assets.Code.Model.Proto.Store.GooglePlay:
+			ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Store.GooglePlay, dest);
 			break;
-		case (Assets.Code.Model.Proto.Store)2:
-			ProtoBuf.ProtoWriter.WriteInt32((int)(Assets.Code.Model.Proto.Store)2, dest);
+		case Assets.Code.Model.Proto.Store.AppStore:
+			ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Store.AppStore, dest);
 			break;
-		case (Assets.Code.Model.Proto.Store)3:
-			ProtoBuf.ProtoWriter.WriteInt32((int)(Assets.Code.Model.Proto.Store)3, dest);
+		case Assets.Code.Model.Proto.Store.MacAppStore:
+			ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Store.MacAppStore, dest);
 			break;
-		case (Assets.Code.Model.Proto.Store)4:
-			ProtoBuf.ProtoWriter.WriteInt32((int)(Assets.Code.Model.Proto.Store)4, dest);
+		case Assets.Code.Model.Proto.Store.AmazonApps:
+			ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Store.AmazonApps, dest);
 			break;
-		case (Assets.Code.Model.Proto.Store)5:
-			ProtoBuf.ProtoWriter.WriteInt32((int)(Assets.Code.Model.Proto.Store)5, dest);
+		case Assets.Code.Model.Proto.Store.Tizen:
+			ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Store.Tizen, dest);
 			break;
-		case (Assets.Code.Model.Proto.Store)6:
-			ProtoBuf.ProtoWriter.WriteInt32((int)(Assets.Code.Model.Proto.Store)6, dest);
+		case Assets.Code.Model.Proto.Store.CloudMoolah:
+			ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Store.CloudMoolah, dest);
 			break;
 		// Only values 0 through 6 are sent; any other Store value throws instead of being written
 		// as a raw number.
@@ -156,26 +156,26 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		int num = source.ReadInt32();
 		switch (num)
 		{
-		case (int)(Assets.Code.Model.Proto.Store)0:
-			result = (Assets.Code.Model.Proto.Store)0;
+		case (int)Assets.Code.Model.Proto.Store.None:
+			result = Assets.Code.Model.Proto.Store.None;
 			break;
-		case (int)(Assets.Code.Model.Proto.Store)1:
-			result = (Assets.Code.Model.Proto.Store)1;
+		case (int)Assets.Code.Model.Proto.Store.GooglePlay:
+			result = Assets.Code.Model.Proto.Store.GooglePlay;
 			break;
-		case (int)(Assets.Code.Model.Proto.Store)2:
-			result = (Assets.Code.Model.Proto.Store)2;
+		case (int)Assets.Code.Model.Proto.Store.AppStore:
+			result = Assets.Code.Model.Proto.Store.AppStore;
 			break;
-		case (int)(Assets.Code.Model.Proto.Store)3:
-			result = (Assets.Code.Model.Proto.Store)3;
+		case (int)Assets.Code.Model.Proto.Store.MacAppStore:
+			result = Assets.Code.Model.Proto.Store.MacAppStore;
 			break;
-		case (int)(Assets.Code.Model.Proto.Store)4:
-			result = (Assets.Code.Model.Proto.Store)4;
+		case (int)Assets.Code.Model.Proto.Store.AmazonApps:
+			result = Assets.Code.Model.Proto.Store.AmazonApps;
 			break;
-		case (int)(Assets.Code.Model.Proto.Store)5:
-			result = (Assets.Code.Model.Proto.Store)5;
+		case (int)Assets.Code.Model.Proto.Store.Tizen:
+			result = Assets.Code.Model.Proto.Store.Tizen;
 			break;
-		case (int)(Assets.Code.Model.Proto.Store)6:
-			result = (Assets.Code.Model.Proto.Store)6;
+		case (int)Assets.Code.Model.Proto.Store.CloudMoolah:
+			result = Assets.Code.Model.Proto.Store.CloudMoolah;
 			break;
 		// An unknown number read from the wire throws; the default assignment only satisfies
 		// definite assignment and is never returned.

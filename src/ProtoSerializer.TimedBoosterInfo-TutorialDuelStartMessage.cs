@@ -61,11 +61,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				// merges into the object already read instead of replacing it.
 				global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo openingTimedBoosterInfo = Read(openingBoosterInfo, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-				global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo openingTimedBoosterInfo2 = openingTimedBoosterInfo;
 				// A null result leaves the current value untouched.
-				if (openingTimedBoosterInfo2 != null)
+				if (openingTimedBoosterInfo != null)
 				{
-					instance.openingBoosterInfo = openingTimedBoosterInfo2;
+					instance.openingBoosterInfo = openingTimedBoosterInfo;
 				}
 				continue;
 			}
@@ -146,10 +145,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				global::Assets.Code.Model.Proto.SinglePrice singlePrice = Read(price, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				global::Assets.Code.Model.Proto.SinglePrice singlePrice2 = singlePrice;
-				if (singlePrice2 != null)
+				if (singlePrice != null)
 				{
-					instance.price = singlePrice2;
+					instance.price = singlePrice;
 				}
 				continue;
 			}
@@ -609,10 +607,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				global::Assets.Code.Model.Proto.TutorialDuelOpponentInfo tutorialDuelOpponentInfo = Read(opponentProfile, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				global::Assets.Code.Model.Proto.TutorialDuelOpponentInfo tutorialDuelOpponentInfo2 = tutorialDuelOpponentInfo;
-				if (tutorialDuelOpponentInfo2 != null)
+				if (tutorialDuelOpponentInfo != null)
 				{
-					instance.opponentProfile = tutorialDuelOpponentInfo2;
+					instance.opponentProfile = tutorialDuelOpponentInfo;
 				}
 				continue;
 			case 2:
@@ -707,10 +704,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				// one profile.
 				global::Assets.Code.Model.Proto.PlayerGeneralInfo playerGeneralInfo = Read(opponentProfile, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				global::Assets.Code.Model.Proto.PlayerGeneralInfo playerGeneralInfo2 = playerGeneralInfo;
-				if (playerGeneralInfo2 != null)
+				if (playerGeneralInfo != null)
 				{
-					instance.opponentProfile = playerGeneralInfo2;
+					instance.opponentProfile = playerGeneralInfo;
 				}
 				continue;
 			case 2:

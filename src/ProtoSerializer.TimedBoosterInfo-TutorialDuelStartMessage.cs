@@ -56,11 +56,11 @@ public sealed partial class ProtoSerializer : TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo openingBoosterInfo = instance.openingBoosterInfo;
-				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				global::ProtoBuf.SubItemToken openingToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				// The existing openingBoosterInfo is passed in, so a second occurrence of field 2
 				// merges into the object already read instead of replacing it.
 				global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo openingTimedBoosterInfo = Read(openingBoosterInfo, source);
-				global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(openingToken, source);
 				// A null result leaves the current value untouched.
 				if (openingTimedBoosterInfo != null)
 				{
@@ -580,9 +580,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			foreach (global::Assets.Code.Model.Proto.DuelSelectFishInfo duelSelectFishInfo in list)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(duelSelectFishInfo, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(duelSelectFishInfo, dest);
 				Write(duelSelectFishInfo, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
@@ -629,9 +629,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				do
 				{
 					List<global::Assets.Code.Model.Proto.DuelSelectFishInfo> list = fishToChoose;
-					global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::ProtoBuf.SubItemToken fishToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::Assets.Code.Model.Proto.DuelSelectFishInfo item = Read((global::Assets.Code.Model.Proto.DuelSelectFishInfo)null, source);
-					global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(fishToken, source);
 					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
@@ -777,9 +777,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (inDuelInfo != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(inDuelInfo, dest);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(inDuelInfo, dest);
 			Write(inDuelInfo, dest);
-			global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
 	}

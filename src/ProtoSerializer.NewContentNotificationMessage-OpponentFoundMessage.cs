@@ -494,15 +494,14 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				// The existing reward is passed in, so a second field-3 record merges into the
 				// same object instead of replacing it.
-				Assets.Code.Model.Proto.ClaimableReward existingReward = obj.reward;
+				Assets.Code.Model.Proto.ClaimableReward reward = obj.reward;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				Assets.Code.Model.Proto.ClaimableReward readReward = Read(existingReward, source);
+				Assets.Code.Model.Proto.ClaimableReward claimableReward = Read(reward, source);
 				ProtoReader.EndSubItem(token, source);
-				Assets.Code.Model.Proto.ClaimableReward reward = readReward;
 				// A null result leaves any reward already on the message untouched.
-				if (reward != null)
+				if (claimableReward != null)
 				{
-					obj.reward = reward;
+					obj.reward = claimableReward;
 				}
 				break;
 			}

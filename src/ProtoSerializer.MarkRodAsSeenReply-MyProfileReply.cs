@@ -486,7 +486,6 @@ public sealed partial class ProtoSerializer : TypeModel
 			// One token variable is shared across cases. Each StartSubItem must be matched by
 			// EndSubItem in the same case before the loop moves on.
 			SubItemToken token;
-			Assets.Code.Model.Proto.PlayerInfo playerInfo;
 			switch (fieldNumber)
 			{
 			default:
@@ -511,12 +510,11 @@ public sealed partial class ProtoSerializer : TypeModel
 				token = ProtoReader.StartSubItem(reader);
 				Assets.Code.Model.Proto.PlayerInfo readPlayerInfo = Read(existingPlayerInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				playerInfo = readPlayerInfo;
 				// The assignment only happens for a non-null result, so it never clears a
 				// playerInfo that was already set.
-				if (playerInfo != null)
+				if (readPlayerInfo != null)
 				{
-					value.playerInfo = playerInfo;
+					value.playerInfo = readPlayerInfo;
 				}
 				break;
 			}
@@ -655,10 +653,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				token = ProtoReader.StartSubItem(reader);
 				Assets.Code.Model.Proto.CurrentChampionshipInfo readChampionshipInfo = Read(existingChampionshipInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Assets.Code.Model.Proto.CurrentChampionshipInfo currentChampionshipInfo = readChampionshipInfo;
-				if (currentChampionshipInfo != null)
+				if (readChampionshipInfo != null)
 				{
-					value.CurrentChampionshipInfo = currentChampionshipInfo;
+					value.CurrentChampionshipInfo = readChampionshipInfo;
 				}
 				break;
 			}
@@ -675,10 +672,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				token = ProtoReader.StartSubItem(reader);
 				Assets.Code.Model.Proto.ClanNotificationInfo readClanNotificationInfo = Read(existingClanNotificationInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Assets.Code.Model.Proto.ClanNotificationInfo clanNotificationInfo = readClanNotificationInfo;
-				if (clanNotificationInfo != null)
+				if (readClanNotificationInfo != null)
 				{
-					value.clanNotificationInfo = clanNotificationInfo;
+					value.clanNotificationInfo = readClanNotificationInfo;
 				}
 				break;
 			}

@@ -8,26 +8,25 @@
         /// </summary>
         private static void Write(global::Assets.Code.Model.Proto.ParametrizedTranslation obj, global::ProtoBuf.ProtoWriter writer)
         {
-var typed = obj;
 // Subclasses are rejected because this writer emits only ParametrizedTranslation's own fields.
 // Extra members of a derived type would otherwise be lost without notice.
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.ParametrizedTranslation)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.ParametrizedTranslation), obj.GetType());
 // isSet=1 bool
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 // isSet is written on every call, so false still costs 2 bytes: header 0x08 and a 0 byte.
-global::ProtoBuf.ProtoWriter.WriteBoolean(typed.isSet, writer);
+global::ProtoBuf.ProtoWriter.WriteBoolean(obj.isSet, writer);
 // translationId=2 string
-if(typed.translationId != null)
+if(obj.translationId != null)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-    global::ProtoBuf.ProtoWriter.WriteString(typed.translationId, writer);
+    global::ProtoBuf.ProtoWriter.WriteString(obj.translationId, writer);
 }
 // parameters=3 rep
-if (typed.parameters != null)
+if (obj.parameters != null)
 {
     // Only the list itself is checked for null. Each element goes through Write, whose GetType
     // call needs a non-null element.
-    foreach(var subItem in typed.parameters)
+    foreach(var subItem in obj.parameters)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
         // Each parameter is length-prefixed. StartSubItem and EndSubItem must stay paired around
@@ -39,7 +38,7 @@ if (typed.parameters != null)
 }
             // Fields Read did not recognise are re-emitted after the known ones, so data carrying
             // field numbers unknown here survives a read-write round trip.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(typed, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 
         }
 
@@ -101,21 +100,20 @@ if (typed.parameters != null)
 
         private static void Write(global::Assets.Code.Model.Proto.ParametrizedTranslationParameter obj, global::ProtoBuf.ProtoWriter writer)
         {
-var typed = obj;
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.ParametrizedTranslationParameter)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.ParametrizedTranslationParameter), obj.GetType());
 // key=1 string
-if(typed.key != null)
+if(obj.key != null)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-    global::ProtoBuf.ProtoWriter.WriteString(typed.key, writer);
+    global::ProtoBuf.ProtoWriter.WriteString(obj.key, writer);
 }
 // value=2 string
-if(typed.value != null)
+if(obj.value != null)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-    global::ProtoBuf.ProtoWriter.WriteString(typed.value, writer);
+    global::ProtoBuf.ProtoWriter.WriteString(obj.value, writer);
 }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(typed, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 
         }
 
@@ -146,20 +144,19 @@ if(typed.value != null)
 
         private static void Write(global::Assets.Code.Model.Proto.PerkEffect obj, global::ProtoBuf.ProtoWriter writer)
         {
-var typed = obj;
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.PerkEffect)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.PerkEffect), obj.GetType());
 // perkType=1 string
-if(typed.perkType != null)
+if(obj.perkType != null)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-    global::ProtoBuf.ProtoWriter.WriteString(typed.perkType, writer);
+    global::ProtoBuf.ProtoWriter.WriteString(obj.perkType, writer);
 }
 // effect=2 float
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
 // Fixed32 always spends 4 bytes plus the 1-byte header, whatever the value, and it is written even
 // when effect is 0.
-global::ProtoBuf.ProtoWriter.WriteSingle(typed.effect, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(typed, writer);
+global::ProtoBuf.ProtoWriter.WriteSingle(obj.effect, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 
         }
 
@@ -190,18 +187,17 @@ global::ProtoBuf.ProtoWriter.WriteSingle(typed.effect, writer);
 
         private static void Write(global::Assets.Code.Model.Proto.PerkInSlot obj, global::ProtoBuf.ProtoWriter writer)
         {
-var typed = obj;
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.PerkInSlot)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.PerkInSlot), obj.GetType());
 // perkId=1 string
-if(typed.perkId != null)
+if(obj.perkId != null)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-    global::ProtoBuf.ProtoWriter.WriteString(typed.perkId, writer);
+    global::ProtoBuf.ProtoWriter.WriteString(obj.perkId, writer);
 }
 // perkEffects=2 rep
-if (typed.perkEffects != null)
+if (obj.perkEffects != null)
 {
-    foreach(var subItem in typed.perkEffects)
+    foreach(var subItem in obj.perkEffects)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, writer);
@@ -209,7 +205,7 @@ if (typed.perkEffects != null)
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
 }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(typed, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 
         }
 
@@ -250,34 +246,33 @@ if (typed.perkEffects != null)
 
         private static void Write(global::Assets.Code.Model.Proto.PerkSlot obj, global::ProtoBuf.ProtoWriter writer)
         {
-var typed = obj;
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.PerkSlot)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.PerkSlot), obj.GetType());
 // slotIndex=1 int
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 // Always written, even for slot 0, so a reader gets field 1 from every PerkSlot this writer
 // produces.
-global::ProtoBuf.ProtoWriter.WriteInt32(typed.slotIndex, writer);
+global::ProtoBuf.ProtoWriter.WriteInt32(obj.slotIndex, writer);
 // perkInfo=2 message
-if(typed.perkInfo != null)
+if(obj.perkInfo != null)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     // perkInfo is framed as a length-prefixed sub-message, so Read must wrap its nested read in
     // StartSubItem and EndSubItem the same way.
-    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed.perkInfo, writer);
-    Write(typed.perkInfo, writer);
+    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.perkInfo, writer);
+    Write(obj.perkInfo, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 // shuffleIds=3 rep
-if (typed.shuffleIds != null)
+if (obj.shuffleIds != null)
 {
-    foreach(var subItem in typed.shuffleIds)
+    foreach(var subItem in obj.shuffleIds)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
         // Each id gets its own header, because repeated strings cannot be packed.
         global::ProtoBuf.ProtoWriter.WriteString(subItem, writer);
     }
 }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(typed, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 
         }
 
@@ -333,89 +328,88 @@ if (typed.shuffleIds != null)
         /// </summary>
         private static void Write(global::Assets.Code.Model.Proto.PlayerGeneralInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
-var typed = obj;
 if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.PlayerGeneralInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.PlayerGeneralInfo), obj.GetType());
 // id=1 string
-if(typed.id != null)
+if(obj.id != null)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-    global::ProtoBuf.ProtoWriter.WriteString(typed.id, writer);
+    global::ProtoBuf.ProtoWriter.WriteString(obj.id, writer);
 }
 // name=2 string
-if(typed.name != null)
+if(obj.name != null)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-    global::ProtoBuf.ProtoWriter.WriteString(typed.name, writer);
+    global::ProtoBuf.ProtoWriter.WriteString(obj.name, writer);
 }
 // country=3 string
-if(typed.country != null)
+if(obj.country != null)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-    global::ProtoBuf.ProtoWriter.WriteString(typed.country, writer);
+    global::ProtoBuf.ProtoWriter.WriteString(obj.country, writer);
 }
 // rank=4 int
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 // Always written, even when 0. A negative int is sign-extended to a 10-byte varint, so rank -1
 // costs 11 bytes with its header, while rank 300 costs 3 (1 header + 2).
-global::ProtoBuf.ProtoWriter.WriteInt32(typed.rank, writer);
+global::ProtoBuf.ProtoWriter.WriteInt32(obj.rank, writer);
 // facebookUserId=5 string
-if (typed.facebookUserIdSpecified)
+if (obj.facebookUserIdSpecified)
 {
-    if(typed.facebookUserId != null)
+    if(obj.facebookUserId != null)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(typed.facebookUserId, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(obj.facebookUserId, writer);
     }
 }
 // throphies=6 int
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-global::ProtoBuf.ProtoWriter.WriteInt32(typed.throphies, writer);
+global::ProtoBuf.ProtoWriter.WriteInt32(obj.throphies, writer);
 // leagueId=7 string
-if(typed.leagueId != null)
+if(obj.leagueId != null)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-    global::ProtoBuf.ProtoWriter.WriteString(typed.leagueId, writer);
+    global::ProtoBuf.ProtoWriter.WriteString(obj.leagueId, writer);
 }
 // level=8 int
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-global::ProtoBuf.ProtoWriter.WriteInt32(typed.level, writer);
+global::ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer);
 // clanName=9 string
-if (typed.clanNameSpecified)
+if (obj.clanNameSpecified)
 {
-    if(typed.clanName != null)
+    if(obj.clanName != null)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(typed.clanName, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(obj.clanName, writer);
     }
 }
 // clanBadge=10 int
-if (typed.clanBadgeSpecified)
+if (obj.clanBadgeSpecified)
 {
     // Written whenever the flag is set, including a badge of 0. Without the flag even a nonzero
     // badge is dropped.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(typed.clanBadge, writer);
+    global::ProtoBuf.ProtoWriter.WriteInt32(obj.clanBadge, writer);
 }
 // clanId=11 int64
-if (typed.clanIdSpecified)
+if (obj.clanIdSpecified)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
     // Plain varint, not zigzag: clanId 1 takes one byte, but any negative id takes ten.
-    global::ProtoBuf.ProtoWriter.WriteInt64(typed.clanId, writer);
+    global::ProtoBuf.ProtoWriter.WriteInt64(obj.clanId, writer);
 }
 // prestigePoints=12 int
-if (typed.prestigePointsSpecified)
+if (obj.prestigePointsSpecified)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(typed.prestigePoints, writer);
+    global::ProtoBuf.ProtoWriter.WriteInt32(obj.prestigePoints, writer);
 }
 // playerId=13 int
-if (typed.playerIdSpecified)
+if (obj.playerIdSpecified)
 {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(typed.playerId, writer);
+    global::ProtoBuf.ProtoWriter.WriteInt32(obj.playerId, writer);
 }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(typed, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 
         }
 
